@@ -1,0 +1,7 @@
+namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
+{
+    public class WorkOnlineRegistrationSignRow
+    {
+        public string Name { get; set; }
+    }
+}

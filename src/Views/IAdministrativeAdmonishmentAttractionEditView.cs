@@ -1,0 +1,14 @@
+using MessagingToolkit.QRCode.Codec;
+using MessagingToolkit.QRCode.Codec.Data;
+using IS.DaldeNia.Core.Data;
+using IS.DaldeNia.UI.Common.ViewModels;
+using IS.DaldeNia.UI.NSI;
+using IS.DaldeNia.UI.Common.Helpers;
+
+namespace IS.DaldeNia.UI.AdministrativeViolation.Views
+{
+    public interface IAdministrativeAdmonishmentAttractionEditView : IEditView
+    {
+        IExecutableDataForm<PersonView> SelectedPersonDataWinForm { get; }
+    }
+}

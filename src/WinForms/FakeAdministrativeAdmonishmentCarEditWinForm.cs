@@ -1,0 +1,9 @@
+using IS.DaldeNia.Core.Data;
+using IS.DaldeNia.UI.Common.WinForms;
+
+namespace IS.DaldeNia.UI.AdministrativeViolation.WinForms
+{
+    public class FakeAdministrativeAdmonishmentCarEditWinForm : AbstractEditWinForm<AdmonishmentObjectViolation>
+    {
+    }
+}

@@ -1,0 +1,12 @@
+using IS.DaldeNia.Core.Data;
+using IS.DaldeNia.UI.Common.WinForms;
+
+namespace IS.DaldeNia.UI.AdministrativeViolation.WinForms
+{
+    public class FakeWorkOnLineRaidEditWinForm  : AbstractEditWinForm<WorkOnLineRaid>
+	{
+        public FakeWorkOnLineRaidEditWinForm()
+        {
+        }
+	}
+}
