@@ -12,7 +12,7 @@ using IS.DaldeNia.UI.Common.ViewModels;
 
 namespace IS.DaldeNia.UI.AdministrativeViolation
 {
-    public static class AdministrativeViolationBlankWordManager
+    public static partial class AdministrativeViolationBlankWordManager
     {
         public static void PrintDecisionSamara(AdministrativeViolationView violationView, Core.Data.AdministrativeViolation violation, PersonView person, Inspectorate inspectorate, string templatesType, Bitmap qrCode,
             Dictionary<string, string> dictionaryPaymentInfo)

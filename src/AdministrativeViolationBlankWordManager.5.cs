@@ -1,6 +1,6 @@
 namespace IS.DaldeNia.UI.AdministrativeViolation
 {
-    public static class AdministrativeViolationBlankWordManager
+    public static partial class AdministrativeViolationBlankWordManager
     {
         #region Methods
 
