@@ -23,6 +23,14 @@ namespace IS.DaldeNia
             this.registersMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.directoriesMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.reportsMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.articleViolationsMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.considerMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.explanationMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.violationTemplateMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.establishedTemplateMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.eventTypeMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.dispatchMethodMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.statementTemplateMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.mainMenuStrip.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -57,6 +65,15 @@ namespace IS.DaldeNia
             // 
             // directoriesMenuItem
             // 
+            this.directoriesMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.articleViolationsMenuItem,
+            this.considerMenuItem,
+            this.explanationMenuItem,
+            this.violationTemplateMenuItem,
+            this.establishedTemplateMenuItem,
+            this.eventTypeMenuItem,
+            this.dispatchMethodMenuItem,
+            this.statementTemplateMenuItem});
             this.directoriesMenuItem.Name = "directoriesMenuItem";
             this.directoriesMenuItem.Text = "Справочники";
             // 
@@ -64,6 +81,54 @@ namespace IS.DaldeNia
             // 
             this.reportsMenuItem.Name = "reportsMenuItem";
             this.reportsMenuItem.Text = "Отчёты";
+            // 
+            // articleViolationsMenuItem
+            // 
+            this.articleViolationsMenuItem.Name = "articleViolationsMenuItem";
+            this.articleViolationsMenuItem.Text = "Статьи КоАП";
+            this.articleViolationsMenuItem.Click += new System.EventHandler(this.articleViolationsMenuItem_Click);
+            // 
+            // considerMenuItem
+            // 
+            this.considerMenuItem.Name = "considerMenuItem";
+            this.considerMenuItem.Text = "Рассмотрения";
+            this.considerMenuItem.Click += new System.EventHandler(this.considerMenuItem_Click);
+            // 
+            // explanationMenuItem
+            // 
+            this.explanationMenuItem.Name = "explanationMenuItem";
+            this.explanationMenuItem.Text = "Объяснения";
+            this.explanationMenuItem.Click += new System.EventHandler(this.explanationMenuItem_Click);
+            // 
+            // violationTemplateMenuItem
+            // 
+            this.violationTemplateMenuItem.Name = "violationTemplateMenuItem";
+            this.violationTemplateMenuItem.Text = "Шаблоны нарушений";
+            this.violationTemplateMenuItem.Click += new System.EventHandler(this.violationTemplateMenuItem_Click);
+            // 
+            // establishedTemplateMenuItem
+            // 
+            this.establishedTemplateMenuItem.Name = "establishedTemplateMenuItem";
+            this.establishedTemplateMenuItem.Text = "Шаблоны установленных фактов";
+            this.establishedTemplateMenuItem.Click += new System.EventHandler(this.establishedTemplateMenuItem_Click);
+            // 
+            // eventTypeMenuItem
+            // 
+            this.eventTypeMenuItem.Name = "eventTypeMenuItem";
+            this.eventTypeMenuItem.Text = "Типы мероприятий рейдов";
+            this.eventTypeMenuItem.Click += new System.EventHandler(this.eventTypeMenuItem_Click);
+            // 
+            // dispatchMethodMenuItem
+            // 
+            this.dispatchMethodMenuItem.Name = "dispatchMethodMenuItem";
+            this.dispatchMethodMenuItem.Text = "Способы вручения предостережений";
+            this.dispatchMethodMenuItem.Click += new System.EventHandler(this.dispatchMethodMenuItem_Click);
+            // 
+            // statementTemplateMenuItem
+            // 
+            this.statementTemplateMenuItem.Name = "statementTemplateMenuItem";
+            this.statementTemplateMenuItem.Text = "Шаблоны формулировок предостережений";
+            this.statementTemplateMenuItem.Click += new System.EventHandler(this.statementTemplateMenuItem_Click);
             // 
             // MainForm
             // 
@@ -88,5 +153,13 @@ namespace IS.DaldeNia
         private System.Windows.Forms.ToolStripMenuItem registersMenuItem;
         private System.Windows.Forms.ToolStripMenuItem directoriesMenuItem;
         private System.Windows.Forms.ToolStripMenuItem reportsMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem articleViolationsMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem considerMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem explanationMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem violationTemplateMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem establishedTemplateMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem eventTypeMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem dispatchMethodMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem statementTemplateMenuItem;
     }
 }

@@ -1,5 +1,8 @@
 using System;
+using System.Globalization;
+using System.Threading;
 using System.Windows.Forms;
+using IS.DaldeNia.Platform.DAL.Common;
 
 namespace IS.DaldeNia
 {
@@ -8,8 +11,14 @@ namespace IS.DaldeNia
         [STAThread]
         private static void Main()
         {
+            Thread.CurrentThread.CurrentCulture = Thread.CurrentThread.CurrentUICulture = new CultureInfo("ru-RU");
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+
+            // Хранилище данных и текущий пользователь (из App.config и начальных данных)
+            Store.Open();
+            Platform.DAL.Common.Current.Init();
+
             Application.Run(new MainForm());
         }
     }

@@ -24,7 +24,6 @@ using System.Windows;
 using DevExpress.XtraEditors;
 using IS.DaldeNia.UI.Payment;
 using MessagingToolkit.QRCode.Codec;
-using MessagingToolkit.QRCode.Codec.Data;
 using IS.DaldeNia.UI.GISGMP;
 using IS.DaldeNia.DAL.Stealing;
 using IS.DaldeNia.Core.Data.Frontol;

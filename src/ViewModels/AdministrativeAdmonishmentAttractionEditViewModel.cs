@@ -13,7 +13,6 @@ using IS.DaldeNia.UI.Common.ViewModels;
 using IS.DaldeNia.DAL.AdministrativeViolation;
 using IS.DaldeNia.DAL.Attraction;
 using IS.DaldeNia.DAL;
-using System.Windows.Documents;
 using System.Windows;
 
 namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels

@@ -13,7 +13,6 @@ using IS.DaldeNia.Platform.Core.Data.Enum;
 using IS.DaldeNia.UI.Common.ViewModels;
 using IS.DaldeNia.DAL.AdministrativeViolation;
 using IS.DaldeNia.DAL;
-using System.Windows.Documents;
 using System.Windows;
 using IS.DaldeNia.DAL.Registration;
 using System.Linq.Expressions;

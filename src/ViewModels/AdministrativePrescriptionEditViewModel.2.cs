@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Windows.Controls;
 using IS.DaldeNia.Core.Data;
 using IS.DaldeNia.UI.Common.ViewModels;
 using IS.DaldeNia.Platform.Core.Data.Enum;
@@ -12,7 +11,6 @@ using IS.DaldeNia.DAL.NSI;
 using IS.DaldeNia.DAL.AdministrativeViolation;
 using IS.DaldeNia.Platform.Core.Data;
 using IS.DaldeNia.DAL.Common;
-using System.Windows.Controls.Primitives;
 using IS.DaldeNia.UI.AdministrativeViolation.Views;
 namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
 {

@@ -1,6 +1,5 @@
 using IS.DaldeNia.Core.Data;
 using IS.DaldeNia.DAL.AdministrativeViolation;
-using IS.DaldeNia.Platform.Core.Data.Contracts;
 using IS.DaldeNia.Platform.Core.Data.Enum;
 using IS.DaldeNia.Platform.DAL.Common;
 using IS.DaldeNia.UI.Common.ViewModels;

@@ -3,7 +3,6 @@ using System.Linq;
 using IS.DaldeNia.Core.Data;
 using IS.DaldeNia.DAL.AdministrativeViolation;
 using IS.DaldeNia.Platform.Core.Data;
-using IS.DaldeNia.Platform.Core.Data.Contracts;
 using IS.DaldeNia.Platform.Core.Data.Enum;
 using IS.DaldeNia.UI.Common.ViewModels;
 using Enumerable = System.Linq.Enumerable;

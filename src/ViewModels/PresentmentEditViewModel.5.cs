@@ -22,7 +22,6 @@ using IS.DaldeNia.UI.GISGMP.Views;
 using IS.DaldeNia.UI.NSI.Views;
 using IS.DaldeNia.UI.Payment.Views;
 using MessagingToolkit.QRCode.Codec;
-using MessagingToolkit.QRCode.Codec.Util;
 using IS.DaldeNia.BLL.NSI;
 using IS.DaldeNia.Core.Configuration.Provider;
 using IS.DaldeNia.DAL.Attraction;

@@ -22,7 +22,6 @@ using IS.DaldeNia.UI.GISGMP.Utils;
 using IS.DaldeNia.DAL.GISGMP;
 using IS.DaldeNia.UI.Common.DAL;
 using MessagingToolkit.QRCode.Codec;
-using MessagingToolkit.QRCode.Codec.Data;
 using IS.DaldeNia.DAL.GISGMP.Common;
 using IS.DaldeNia.Core.Report.View;
 using IS.DaldeNia.Core.Report.Element;

@@ -1,8 +1,6 @@
 using System.Windows;
-using System.Windows.Controls;
 
 using MessagingToolkit.QRCode.Codec;
-using MessagingToolkit.QRCode.Codec.Data;
 using IS.DaldeNia.Core.Data;
 using IS.DaldeNia.UI.Common.ViewModels;
 using IS.DaldeNia.UI.NSI;

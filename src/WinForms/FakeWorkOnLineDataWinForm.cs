@@ -9,7 +9,6 @@ using IS.DaldeNia.Core.BL.AdministrativeViolation.ControlRight.Entities;
 using DevExpress.XtraReports.UI;
 using IS.DaldeNia.Core.Data.Domain.AdministrativeViolation.MTZ.Views;
 using MessagingToolkit.QRCode.Codec;
-using MessagingToolkit.QRCode.Codec.Data;
 using Microsoft.Win32;
 using IS.DaldeNia.Core.Data.Domain.AdministrativeViolation.Cek.Entities;
 using IS.DaldeNia.Core.BL.AdministrativeViolation.Cek.Entities;

@@ -1,0 +1,11 @@
+using IS.DaldeNia.Platform.Core.Data;
+
+namespace IS.DaldeNia.Core.Data
+{
+    /// <summary> Другой инспектор, участвовавший в рейде. </summary>
+    public class WorkOnLineRaidOtherInspector : DomainObject
+    {
+        public virtual long Raid_Id { get; set; }
+        public virtual long Inspector_Id { get; set; }
+    }
+}

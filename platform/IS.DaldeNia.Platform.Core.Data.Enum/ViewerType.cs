@@ -1,0 +1,9 @@
+namespace IS.DaldeNia.Platform.Core.Data.Enum
+{
+    /// <summary> Режим просмотра документа. </summary>
+    public enum ViewerType
+    {
+        Edit,
+        View
+    }
+}

@@ -1,0 +1,14 @@
+namespace IS.DaldeNia.Platform.Core.Data
+{
+    /// <summary> Платное действие (начисление) по документу: штраф, госпошлина. </summary>
+    public class PaidAction : DomainObject
+    {
+        public virtual long? Operation_Id { get; set; }
+        public virtual Operation Operation { get; set; }
+        public virtual long? PaidActionType_Id { get; set; }
+        /// <summary> Внутренний тип платного действия (для начислений, созданных программой). </summary>
+        public virtual int? InternalPaidActionType { get; set; }
+        public virtual decimal? Price { get; set; }
+        public virtual string KBK { get; set; }
+    }
+}

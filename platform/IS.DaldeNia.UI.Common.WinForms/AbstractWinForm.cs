@@ -1,0 +1,46 @@
+using System.Windows;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using IS.DaldeNia.UI.Common.ViewModels;
+
+namespace IS.DaldeNia.UI.Common.WinForms
+{
+    /// <summary> Базовое окно программы: сообщения пользователю и курсор ожидания. </summary>
+    public class AbstractWinForm : XtraForm, IView
+    {
+        public AbstractWinForm()
+        {
+            StartPosition = FormStartPosition.CenterParent;
+        }
+
+        public MessageBoxResult ShowMessage(string text, MessageBoxButton button, MessageBoxImage image)
+        {
+            return ShowMessage(text, Text, button, image);
+        }
+
+        public virtual MessageBoxResult ShowMessage(string text, string caption, MessageBoxButton button, MessageBoxImage image)
+        {
+            SetDefaultCursor();
+            return MdiManager.ShowMessage(text, caption, button, image);
+        }
+
+        public void SetWaitCursor()
+        {
+            Cursor = Cursors.WaitCursor;
+            Application.UseWaitCursor = true;
+        }
+
+        public void SetDefaultCursor()
+        {
+            Cursor = Cursors.Default;
+            Application.UseWaitCursor = false;
+        }
+
+        /// <summary> Показывает окно модально поверх активного окна программы. </summary>
+        protected DialogResult ShowModal()
+        {
+            var owner = MdiManager.Owner;
+            return owner != null && !ReferenceEquals(owner, this) ? ShowDialog(owner) : ShowDialog();
+        }
+    }
+}
