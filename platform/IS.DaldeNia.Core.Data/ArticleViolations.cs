@@ -17,7 +17,7 @@ namespace IS.DaldeNia.Core.Data
         public virtual bool AllowHalfFine { get; set; }
         /// <summary> Код бюджетной классификации. </summary>
         public virtual string KBK { get; set; }
-        public virtual int? OrderNumber { get; set; }
+        public virtual decimal? OrderNumber { get; set; }
         public virtual bool IsActive { get; set; }
         /// <summary> Статья добавлена пользователем главной инспекции (не системная). </summary>
         public virtual bool IsCustomerArticle { get; set; }

@@ -12,8 +12,12 @@ namespace IS.DaldeNia.Core.Data
         public virtual string BillSupplierBillID { get; set; }
         /// <summary> Назначение платежа. </summary>
         public virtual string BillBillFor { get; set; }
+        /// <summary> Плательщик. </summary>
+        public virtual long? Person_Id { get; set; }
         public virtual decimal? Money { get; set; }
-        public virtual DateTime? BillDate { get; set; }
+        public virtual string KBK { get; set; }
+        public virtual string OKATO { get; set; }
+        public virtual DateTime? BillBillDate { get; set; }
         public virtual bool IsSended { get; set; }
         /// <summary> Статус изменения начисления (уточнение, аннулирование). </summary>
         public virtual string ChangeStatus { get; set; }

@@ -15,7 +15,7 @@ namespace IS.DaldeNia.DAL.AdministrativeViolation
 
         public List<AdministrativePrescription> GetByWorkOnline(long workOnLineId)
         {
-            return Query.Where(x => x.WorkOnline_Id == workOnLineId).ToList();
+            return Query.Where(x => x.WorkOnLine_Id == workOnLineId).ToList();
         }
 
         /// <summary>Связывает протокол с предписанием (и должностное лицо, если задано). Возвращает текст ошибки или пустую строку.</summary>

@@ -227,7 +227,7 @@ namespace IS.DaldeNia.DAL.AdministrativeViolation
 
         protected override IEnumerable<ViolationEquipmentView> Build()
         {
-            return UnitOfWork.DbSet<Equipment>().ToList().Select(x =>
+            return UnitOfWork.DbSet<Core.Data.Equipment>().ToList().Select(x =>
             {
                 var v = ViewMap.New<ViolationEquipmentView>(x);
                 v.Equipment_Id = x.Id;
@@ -240,7 +240,7 @@ namespace IS.DaldeNia.DAL.AdministrativeViolation
         public List<ViolationEquipmentView> Get(long personNumber)
         {
             var ids = OperationRows.PersonIds(UnitOfWork, personNumber);
-            var own = new HashSet<long>(UnitOfWork.DbSet<Equipment>().Where(x => x.Person_Id.HasValue && ids.Contains(x.Person_Id.Value)).Select(x => x.Id));
+            var own = new HashSet<long>(UnitOfWork.DbSet<Core.Data.Equipment>().Where(x => x.Person_Id.HasValue && ids.Contains(x.Person_Id.Value)).Select(x => x.Id));
             return Build().Where(x => own.Contains(x.Equipment_Id)).ToList();
         }
     }
@@ -254,7 +254,7 @@ namespace IS.DaldeNia.DAL.AdministrativeViolation
 
         protected override IEnumerable<ViolationAttractionView> Build()
         {
-            return UnitOfWork.DbSet<Attraction>().ToList().Select(x =>
+            return UnitOfWork.DbSet<Core.Data.Attraction>().ToList().Select(x =>
             {
                 var v = ViewMap.New<ViolationAttractionView>(x);
                 var p = x.Person_Id.HasValue ? UnitOfWork.Find<Person>(x.Person_Id.Value) : null;

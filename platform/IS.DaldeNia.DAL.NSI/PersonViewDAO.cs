@@ -82,7 +82,7 @@ namespace IS.DaldeNia.DAL.NSI
         {
             if (string.IsNullOrWhiteSpace(certificate)) return null;
             var norm = certificate.Replace(" ", string.Empty);
-            var c = UnitOfWork.DbSet<Certificate>().ToList()
+            var c = UnitOfWork.DbSet<Core.Data.Certificate>().ToList()
                 .Where(x => x.Person_Id.HasValue && ((x.Serie ?? string.Empty) + x.Number).Replace(" ", string.Empty) == norm)
                 .OrderByDescending(x => x.IssueDate).FirstOrDefault();
             return c == null ? null : One(c.Person_Id.Value);

@@ -51,11 +51,26 @@ namespace IS.DaldeNia.Platform.DAL.Common
         /// <summary>Строки сущностей типа T (и его подтипов) этой единицы работы.</summary>
         public IQueryable<T> DbSet<T>() where T : class
         {
+            if (!EntityMeta.IsEntity(typeof(T))) return ViewRows<T>();
             Sync();
             return _map.Values.SelectMany(x => x.Values).OfType<T>()
                 .Where(x => !IsDeleted((DomainObject)(object)x))
                 .OrderBy(x => ((DomainObject)(object)x).Id)
                 .ToList().AsQueryable();
+        }
+
+        /// <summary>Строки представления T (XxxView), построенные его DAO (наследником BaseViewDAO&lt;T&gt;).</summary>
+        private IQueryable<T> ViewRows<T>() where T : class
+        {
+            var daoType = AppDomain.CurrentDomain.GetAssemblies().SelectMany(a =>
+                {
+                    try { return a.GetTypes(); }
+                    catch (System.Reflection.ReflectionTypeLoadException e) { return e.Types.Where(x => x != null).ToArray(); }
+                })
+                .FirstOrDefault(x => !x.IsAbstract && typeof(BaseViewDAO<T>).IsAssignableFrom(x));
+            if (daoType == null) return Enumerable.Empty<T>().AsQueryable();
+            var dao = (BaseViewDAO<T>)Activator.CreateInstance(daoType, this);
+            return dao.GetAll().AsQueryable();
         }
 
         /// <summary>Отслеживаемая строка по id или null.</summary>

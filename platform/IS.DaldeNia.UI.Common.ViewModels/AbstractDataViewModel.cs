@@ -16,7 +16,7 @@ namespace IS.DaldeNia.UI.Common.ViewModels
     /// <summary> Модель списка (без типа записи): то, что нужно таблице и панели инструментов. </summary>
     public interface IAbstractDataViewModel : IDisposable
     {
-        DataFormExecuteType ExecuteType { get; }
+        DataFormExecuteType FormExecuteType { get; }
 
         RangeListCollectionView DataCollection { get; }
 
@@ -92,7 +92,7 @@ namespace IS.DaldeNia.UI.Common.ViewModels
 
         #region Свойства
 
-        public DataFormExecuteType ExecuteType
+        public DataFormExecuteType FormExecuteType
         {
             get { return _executeType; }
         }
@@ -366,7 +366,7 @@ namespace IS.DaldeNia.UI.Common.ViewModels
         {
             var form = _view.EditForm;
             if (form == null) return;
-            form.Execute(Platform.Core.Data.Enum.ExecuteType.Add, null, RefreshAndSelect, EditFormProperties);
+            form.Execute(ExecuteType.Add, null, RefreshAndSelect, EditFormProperties);
         }
 
         protected virtual void EditWithCheck()
@@ -384,7 +384,7 @@ namespace IS.DaldeNia.UI.Common.ViewModels
         {
             var form = _view.EditForm;
             if (SelectedItem == null || form == null) return;
-            form.Execute(Platform.Core.Data.Enum.ExecuteType.Edit, ToModel(SelectedItem), RefreshAndSelect, EditFormProperties);
+            form.Execute(ExecuteType.Edit, ToModel(SelectedItem), RefreshAndSelect, EditFormProperties);
         }
 
         protected virtual void ShowWithCheck()
@@ -397,7 +397,7 @@ namespace IS.DaldeNia.UI.Common.ViewModels
         {
             var form = _view.EditForm;
             if (SelectedItem == null || form == null) return;
-            form.Execute(Platform.Core.Data.Enum.ExecuteType.View, ToModel(SelectedItem), null, EditFormProperties);
+            form.Execute(ExecuteType.View, ToModel(SelectedItem), null, EditFormProperties);
         }
 
         protected virtual void AskAndDeleteWithCheck()
