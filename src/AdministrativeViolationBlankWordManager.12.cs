@@ -7,16 +7,11 @@ using IS.DaldeNia.Platform.Common;
 using IS.DaldeNia.Platform.Common.Parsers;
 using IS.DaldeNia.Platform.Core.Data;
 using IS.DaldeNia.Platform.DAL.Common;
-using IS.DaldeNia.Platform.UI.Common.ViewModels;
-using IS.DaldeNia.UI.AdministrativeViolation.ReportsFinancial;
 using IS.DaldeNia.UI.Common;
 using IS.DaldeNia.UI.Common.Helpers;
 using IS.DaldeNia.UI.Common.ViewModels;
 using IS.DaldeNia.DAL.AdministrativeViolation;
 using IS.DaldeNia.DAL.Common;
-using IS.DaldeNia.Platform.UI.UI.ContactForm;
-using IS.DaldeNia.UI.NSI.Forms;
-using IS.DaldeNia.UI.Common.Reports;
 using IS.DaldeNia.Core.Configuration;
 
 

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
 using IS.DaldeNia.UI.Common.Helpers;
-using IS.DaldeNia.BLL.Registration.Validation;
 
 
 namespace IS.DaldeNia.UI.AdministrativeViolation

@@ -11,7 +11,6 @@ using IS.DaldeNia.UI.Common;
 using IS.DaldeNia.DAL.Equipment;
 using IS.DaldeNia.Core.Data.Consts;
 using Nomenclature = IS.DaldeNia.Core.Data.Nomenclature;
-using IS.DaldeNia.Platform.Core.Data.Const;
 using IS.DaldeNia.Platform.DAL.Common;
 using IS.DaldeNia.Platform.Common;
 using IS.DaldeNia.DAL.Attraction;
@@ -26,7 +25,6 @@ using IS.DaldeNia.UI.Payment;
 using MessagingToolkit.QRCode.Codec;
 using IS.DaldeNia.UI.GISGMP;
 using IS.DaldeNia.DAL.Stealing;
-using IS.DaldeNia.Core.Data.Frontol;
 
 namespace IS.DaldeNia.UI.AdministrativeViolation
 {

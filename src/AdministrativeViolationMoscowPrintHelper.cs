@@ -4,7 +4,6 @@ using System.Linq;
 using IS.DaldeNia.Core.Data;
 using IS.DaldeNia.Platform.Core.Data;
 using IS.DaldeNia.UI.Common.Helpers;
-using IS.DaldeNia.BLL.Common.Parsers;
 using IS.DaldeNia.UI.Common.ViewModels;
 using IS.DaldeNia.Platform.Common;
 

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using IS.DaldeNia.Platform.Core.Data;
 using IS.DaldeNia.Core.Data;
-using IS.DaldeNia.BLL.Common.Parsers;
 using IS.DaldeNia.Platform.Common;
 using IS.DaldeNia.Platform.Common.Parsers;
 using IS.DaldeNia.UI.Common;

@@ -23,6 +23,8 @@ namespace IS.DaldeNia.Core.Data
         public virtual string DispatchMethod { get { return Get<string>(); } set { Set(value); } }
         /// <summary> Текст предупреждения. </summary>
         public virtual string Statement { get { return Get<string>(); } set { Set(value); } }
+        /// <summary> Заголовок формулировки предостережения. </summary>
+        public virtual string Title { get { return Get<string>(); } set { Set(value); } }
         public virtual string EventType { get { return Get<string>(); } set { Set(value); } }
         public virtual string NegativeConsequences { get { return Get<string>(); } set { Set(value); } }
         public virtual string Solutions { get { return Get<string>(); } set { Set(value); } }

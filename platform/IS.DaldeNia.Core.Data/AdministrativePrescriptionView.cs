@@ -24,6 +24,12 @@ namespace IS.DaldeNia.Core.Data
         public virtual string PersonName { get; set; }
         public virtual string PersonAddress { get; set; }
         public virtual string PersonBirthAddressAndDate { get; set; }
+        public virtual DateTime? PersonBirthDate { get; set; }
+        /// <summary> Статья КоАП предписания. </summary>
+        public virtual string ArticleViolationsNumberPrescription { get; set; }
+        public virtual DateTime? PrescriptionReceiptDate { get; set; }
+        public virtual DateTime? PrescriptionExecutionDate { get; set; }
+        public virtual string WorkNumber { get; set; }
         public virtual string HomePhone { get; set; }
         public virtual string WorkPhone { get; set; }
         public virtual string WorkPlace { get; set; }

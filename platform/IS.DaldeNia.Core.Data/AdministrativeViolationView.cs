@@ -47,6 +47,11 @@ namespace IS.DaldeNia.Core.Data
         public virtual DateTime? PersonBirthDate { get; set; }
         public virtual string PersonBirthPlace { get; set; }
         public virtual string PersonBirthAddressAndDate { get; set; }
+        /// <summary> Документ, удостоверяющий личность: вид, серия и номер. </summary>
+        public virtual string IdentityDocument { get; set; }
+        /// <summary> Кем выдан документ. </summary>
+        public virtual string IdentityDocumentIssued { get; set; }
+        public virtual DateTime? IdentityDocumentIssueDate { get; set; }
         public virtual string PersonInn { get; set; }
         public virtual string PersonOgrn { get; set; }
         public virtual string RegastrationDateAndPlace { get; set; }
@@ -61,6 +66,10 @@ namespace IS.DaldeNia.Core.Data
         public virtual string InspectorPost { get; set; }
         public virtual string CarName { get; set; }
         public virtual string Mark { get; set; }
+        /// <summary> УИН начисления в ГИС ГМП. </summary>
+        public virtual string BillSupplierBillID { get; set; }
+        /// <summary> Назначение платежа начисления. </summary>
+        public virtual string BillBillFor { get; set; }
         public virtual string WorkNumber { get; set; }
         public virtual string Grz { get; set; }
         public virtual DateTime? GrzReturnDate { get; set; }

@@ -42,6 +42,19 @@ namespace IS.DaldeNia.Core.Data
         /// <summary> Наименование оборудования этой марки. </summary>
         public virtual string TypeName { get; set; }
 
+        /// <summary> Наименование оборудования этой марки (то же, что TypeName). </summary>
+        [JsonIgnore]
+        public virtual string Mark
+        {
+            get { return TypeName; }
+        }
+
+        /// <summary> Строка справочника марок: Mark - марка, Name - наименование. </summary>
+        public static implicit operator IS.DaldeNia.Core.Data.Domain.Equipment.Views.EquipmentMarkView(EquipmentMark mark)
+        {
+            return mark == null ? null : new IS.DaldeNia.Core.Data.Domain.Equipment.Views.EquipmentMarkView { Id = mark.Id, Mark = mark.Name, Name = mark.TypeName };
+        }
+
         public override string ToString()
         {
             return Name;
@@ -55,6 +68,19 @@ namespace IS.DaldeNia.Core.Data
         public virtual string Name { get; set; }
         /// <summary> Наименование аттракциона этой марки. </summary>
         public virtual string TypeName { get; set; }
+
+        /// <summary> Наименование аттракциона этой марки (то же, что TypeName). </summary>
+        [JsonIgnore]
+        public virtual string Mark
+        {
+            get { return TypeName; }
+        }
+
+        /// <summary> Строка справочника марок: Mark - марка, Name - наименование. </summary>
+        public static implicit operator IS.DaldeNia.Core.Data.Domain.Attraction.Views.AttractionMarkView(AttractionMark mark)
+        {
+            return mark == null ? null : new IS.DaldeNia.Core.Data.Domain.Attraction.Views.AttractionMarkView { Id = mark.Id, Mark = mark.Name, Name = mark.TypeName };
+        }
 
         public override string ToString()
         {

@@ -8,6 +8,15 @@ namespace IS.DaldeNia.Core.Data
         /// <summary> 1 - физическое лицо, 2 - юридическое лицо. </summary>
         public int PersonGroup_Id { get; set; }
         public bool IsPhysical { get; set; }
+        /// <summary> Группа лица: ФЛ - частное лицо, ИП - индивидуальный предприниматель, ЮЛ - юридическое лицо. </summary>
+        public string PersonGroupName
+        {
+            get
+            {
+                if (PersonGroup_Id != 1) return "ЮЛ";
+                return PhysicalPersonType_Id == Consts.PhysicalPersonTypeConsts.IP ? "ИП" : "ФЛ";
+            }
+        }
         public long? PhysicalPersonType_Id { get; set; }
         /// <summary> Номер лица в реестре. </summary>
         public long? Number { get; set; }

@@ -41,5 +41,10 @@ namespace IS.DaldeNia.Core.Data
         public virtual string WorkNumber { get; set; }
         public virtual string CarName { get; set; }
         public virtual string Mark { get; set; }
+        public virtual DateTime? PersonBirthDate { get; set; }
+        /// <summary> Выявленные нарушения (через запятую). </summary>
+        public virtual string ViolationsType { get; set; }
+        /// <summary> Вид техники. </summary>
+        public virtual string TypeMachinery { get; set; }
     }
 }

@@ -13,6 +13,12 @@ namespace IS.DaldeNia.DAL.AdministrativeViolation
         {
         }
 
+        /// <summary>Сохраняет документ без изменения оплат по нему; сообщение для пользователя - в message.</summary>
+        public void SaveWithoutPayment(AdministrativePrescription model, long inspectorId, bool isUpdate, ref string message, long? personNumber)
+        {
+            OperationSaver.SaveWithoutPayment(this, model, inspectorId, ref message, personNumber);
+        }
+
         public List<AdministrativePrescription> GetByWorkOnline(long workOnLineId)
         {
             return Query.Where(x => x.WorkOnLine_Id == workOnLineId).ToList();

@@ -14,6 +14,18 @@ namespace IS.DaldeNia.DAL.AdministrativeViolation
         {
         }
 
+        /// <summary>По протоколу записано более одного постановления.</summary>
+        public bool IsDoubleDecision(long id)
+        {
+            return UnitOfWork.DbSet<AdministrationViolationDecision>().Count(x => x.AdministrativeViolation_Id == id) > 1;
+        }
+
+        /// <summary>Сохраняет документ без изменения оплат по нему; сообщение для пользователя - в message.</summary>
+        public void SaveWithoutPayment(Core.Data.AdministrativeViolation model, long inspectorId, bool isUpdate, ref string message, long? personNumber)
+        {
+            OperationSaver.SaveWithoutPayment(this, model, inspectorId, ref message, personNumber);
+        }
+
         /// <summary>Протокол, связанный с представлением, на данное лицо данного типа.</summary>
         public Core.Data.AdministrativeViolation GetByPresentment(long presentmentId, long? personId, long? typePersonId)
         {

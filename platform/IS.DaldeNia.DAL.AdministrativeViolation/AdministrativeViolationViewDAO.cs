@@ -24,14 +24,15 @@ namespace IS.DaldeNia.DAL.AdministrativeViolation
 
         protected override IEnumerable<AdministrativeViolationView> Build()
         {
-            var charged = new HashSet<long>(UnitOfWork.DbSet<GISGMPCharge>().ToList().Select(x => x.Operation_Id ?? 0));
+            var bills = UnitOfWork.DbSet<GISGMPCharge>().ToList();
+            var charged = new HashSet<long>(bills.Select(x => x.Operation_Id ?? 0));
             var prescriptions = UnitOfWork.DbSet<AdministrativePrescription>().ToList();
             var presentments = UnitOfWork.DbSet<Presentment>().ToList();
             var inspectorates = UnitOfWork.DbSet<Inspectorate>().ToList().ToDictionary(x => x.Id);
-            return Violations().Select(x => Row(x, charged, prescriptions, presentments, inspectorates)).ToList();
+            return Violations().Select(x => Row(x, charged, bills, prescriptions, presentments, inspectorates)).ToList();
         }
 
-        private AdministrativeViolationView Row(Core.Data.AdministrativeViolation x, HashSet<long> charged, List<AdministrativePrescription> prescriptions,
+        private AdministrativeViolationView Row(Core.Data.AdministrativeViolation x, HashSet<long> charged, List<GISGMPCharge> bills, List<AdministrativePrescription> prescriptions,
                                                 List<Presentment> presentments, Dictionary<long, Inspectorate> inspectorates)
         {
             var v = ViewMap.New<AdministrativeViolationView>(x);
@@ -59,6 +60,9 @@ namespace IS.DaldeNia.DAL.AdministrativeViolation
                 v.PersonBirthDate = phys.BirthDate;
                 v.PersonBirthPlace = phys.Birthplace;
                 v.PersonBirthAddressAndDate = ViewMap.Join(", ", phys.BirthDate.HasValue ? phys.BirthDate.Value.ToString("dd.MM.yyyy") : null, phys.Birthplace);
+                v.IdentityDocument = (phys.IdentityDocumentName + phys.IdentityDocumentNumber).Trim();
+                v.IdentityDocumentIssued = phys.IdentityDocumentIssuer;
+                v.IdentityDocumentIssueDate = phys.IdentityDocumentIssueDate;
             }
             if (jur != null)
             {
@@ -99,6 +103,12 @@ namespace IS.DaldeNia.DAL.AdministrativeViolation
                 v.PresentmentFormationDate = presentment.FormationDate;
             }
             v.IsExistGISGMPCharge = charged.Contains(x.Id);
+            var bill = bills.LastOrDefault(b => b.Operation_Id == x.Id);
+            if (bill != null)
+            {
+                v.BillSupplierBillID = bill.BillSupplierBillID;
+                v.BillBillFor = bill.BillBillFor;
+            }
             if (d != null)
             {
                 v.AdministrationViolationDecision_Id = d.Id;

@@ -22,6 +22,20 @@ namespace IS.DaldeNia.DAL.AdministrativeViolation
             return i == null ? null : i.Code;
         }
 
+        /// <summary>Выявленные нарушения и виды техники объектов нарушений (через запятую).</summary>
+        public static void Objects(IEnumerable<ObjectViolation> objects, out string violations, out string typeMachinery)
+        {
+            var list = objects == null ? new List<ObjectViolation>() : objects.ToList();
+            violations = string.Join(", ", list.Select(o => o.Violations).Where(t => !string.IsNullOrEmpty(t)).Distinct());
+            typeMachinery = string.Join(", ", list.Where(o => o.TypeMachinery != null).Select(o => o.TypeMachinery.Name).Distinct());
+        }
+
+        public static DateTime? BirthDate(Person person)
+        {
+            var phys = person as PhysicalPerson;
+            return phys == null ? null : phys.BirthDate;
+        }
+
         public static string Number(Platform.Core.Data.Operation x)
         {
             var sp = x.GetSpecialDocument();
@@ -61,6 +75,8 @@ namespace IS.DaldeNia.DAL.AdministrativeViolation
                 v.InspectorPost = x.Inspector == null ? x.PrescriptionCreatingPost : x.Inspector.Post;
                 v.Mark = x.MarkName;
                 v.Grz = x.GrzNumber;
+                v.PersonBirthDate = phys == null ? null : phys.BirthDate;
+                v.ArticleViolationsNumberPrescription = v.Part;
                 return v;
             }).ToList();
         }
@@ -98,6 +114,12 @@ namespace IS.DaldeNia.DAL.AdministrativeViolation
                 v.ViolationStatus = x.AdmonishmentViolationStatus == null ? null : x.AdmonishmentViolationStatus.Name;
                 if (first != null) ViewMap.Fill(v, first);
                 v.Id = x.Id;
+                string violations, typeMachinery;
+                OperationRows.Objects(x.AdmonishmentObjectViolation, out violations, out typeMachinery);
+                v.ViolationsType = violations;
+                v.TypeMachinery = typeMachinery;
+                v.PersonName = x.Person == null ? null : x.Person.Name;
+                v.PersonBirthDate = OperationRows.BirthDate(x.Person);
                 return v;
             }).ToList();
         }
@@ -170,6 +192,12 @@ namespace IS.DaldeNia.DAL.AdministrativeViolation
                 var obj = x.PresentmentObjectViolation.FirstOrDefault();
                 if (obj != null) ViewMap.Fill(v, obj);
                 v.Id = x.Id;
+                string violations, typeMachinery;
+                OperationRows.Objects(x.PresentmentObjectViolation, out violations, out typeMachinery);
+                v.ViolationsType = violations;
+                v.TypeMachinery = typeMachinery;
+                v.PersonName = x.Person == null ? null : x.Person.Name;
+                v.PersonBirthDate = OperationRows.BirthDate(x.Person);
                 return v;
             }).ToList();
         }

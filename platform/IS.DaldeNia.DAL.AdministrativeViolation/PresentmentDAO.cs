@@ -12,6 +12,12 @@ namespace IS.DaldeNia.DAL.AdministrativeViolation
         {
         }
 
+        /// <summary>Сохраняет документ без изменения оплат по нему; сообщение для пользователя - в message.</summary>
+        public void SaveWithoutPayment(Presentment model, long inspectorId, bool isUpdate, ref string message, long? personNumber)
+        {
+            OperationSaver.SaveWithoutPayment(this, model, inspectorId, ref message, personNumber);
+        }
+
         /// <summary>Связывает протокол с представлением (и должностное лицо, если задано). Возвращает текст ошибки или пустую строку.</summary>
         public string AddLinkToProtocol(long presentmentId, long violationId, long? officialId = null)
         {

@@ -57,11 +57,11 @@ namespace IS.DaldeNia.DAL.NSI
             return One(id);
         }
 
-        /// <summary>Лицо по id, если оно данной группы (1 - физическое, 2 - юридическое).</summary>
+        /// <summary>Лицо по id, если оно данной группы (1 - физическое, 2 - юридическое, 0 - любой).</summary>
         public PersonView GetById(long id, int personGroupId)
         {
             var v = One(id);
-            return v != null && v.PersonGroup_Id == personGroupId ? v : null;
+            return v != null && (personGroupId == 0 || v.PersonGroup_Id == personGroupId) ? v : null;
         }
 
         /// <summary>Общие сведения о лице (группа, имя, адрес).</summary>

@@ -49,6 +49,13 @@ namespace IS.DaldeNia.DAL.Registration
         }
 
         /// <summary>Зарегистрированная машина с данным ГРЗ; message - почему не найдена.</summary>
+        /// <summary>То же с out-параметром (третий параметр только отличает перегрузку от ref-версии).</summary>
+        public CarView GetByGRZOnRegistration(string grz, out string message, bool onRegistration = true)
+        {
+            message = string.Empty;
+            return GetByGRZOnRegistration(grz, ref message);
+        }
+
         public CarView GetByGRZOnRegistration(string grz, ref string message)
         {
             if (string.IsNullOrWhiteSpace(grz))

@@ -1,6 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Drawing;
+using System.Text;
+using System.Windows.Forms;
 
 namespace IS.DaldeNia.Platform.Common.Parsers
 {
@@ -12,7 +15,7 @@ namespace IS.DaldeNia.Platform.Common.Parsers
         /// (последняя длина действует для остальных строк). Строк всегда count; не поместившийся
         /// текст дописывается в последнюю строку.
         /// </summary>
-        public static List<string> GetSplit(int count, string text, int[] lengths)
+        public static List<string> GetSplit(int count, string text, params int[] lengths)
         {
             var words = (text ?? string.Empty).Split(new[] { ' ', '\t', '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries);
             return Fill(count, new List<string[]> { words }, i => LengthAt(lengths, i));
@@ -32,6 +35,52 @@ namespace IS.DaldeNia.Platform.Common.Parsers
             }
             var split = paragraphs.Select(p => p.Split(new[] { ' ', '\t' }, StringSplitOptions.RemoveEmptyEntries)).ToList();
             return Fill(count, split, i => length);
+        }
+
+        /// <summary>
+        /// Разбивает текст по словам на строки шириной (в пикселях шрифта font) не больше widths[i]; строк - widths.Length.
+        /// Если текст не помещается и isEnableMinWidth, шрифт уменьшается (по 0,5 пт, не меньше minFontSize);
+        /// в font возвращается шрифт, которым текст разбит. Не поместившийся текст дописывается в последнюю строку.
+        /// </summary>
+        public static void GetSplit(string text, int[] widths, ref List<StringBuilder> strs, ref Font font, bool isEnableMinWidth = false, float minFontSize = 8)
+        {
+            var words = (text ?? string.Empty).Split(new[] { ' ', '\t', '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries);
+            var count = widths == null ? 0 : widths.Length;
+            var current = font;
+            while (true)
+            {
+                var f = current;
+                var lines = SplitByWidth(words, w => TextRenderer.MeasureText(w, f).Width, i => i < count ? widths[i] : int.MaxValue);
+                var fits = lines.Count <= count;
+                if (fits || !isEnableMinWidth || current.Size - 0.5f < minFontSize)
+                {
+                    strs = new List<StringBuilder>();
+                    for (var i = 0; i < count; i++)
+                        strs.Add(new StringBuilder(i < lines.Count ? (i == count - 1 ? string.Join(" ", lines.Skip(i)) : lines[i]) : string.Empty));
+                    font = current;
+                    return;
+                }
+                current = new Font(current.FontFamily, current.Size - 0.5f, current.Style);
+            }
+        }
+
+        private static List<string> SplitByWidth(string[] words, Func<string, int> measure, Func<int, int> widthOf)
+        {
+            var lines = new List<string>();
+            var line = string.Empty;
+            foreach (var word in words)
+            {
+                var candidate = line.Length == 0 ? word : line + " " + word;
+                if (line.Length == 0 || measure(candidate) <= widthOf(lines.Count))
+                    line = candidate;
+                else
+                {
+                    lines.Add(line);
+                    line = word;
+                }
+            }
+            if (line.Length > 0) lines.Add(line);
+            return lines;
         }
 
         private static int LengthAt(int[] lengths, int index)

@@ -6,7 +6,7 @@ namespace IS.DaldeNia.Platform.Common
     public static class ExceptionHelper
     {
         /// <summary> Текст исключения вместе с текстами всех вложенных исключений. </summary>
-        public static string GetFullMessage(Exception exception)
+        public static string GetFullMessage(this Exception exception)
         {
             var result = new StringBuilder();
             for (var e = exception; e != null; e = e.InnerException)

@@ -17,3 +17,13 @@ namespace IS.DaldeNia.Platform.Core.Data
         public virtual string ValueData { get; set; }
     }
 }
+
+namespace IS.DaldeNia.Platform.Core.Data
+{
+    /// <summary> Номера настроек инспекции для печати специальных документов (бланков). </summary>
+    public enum SpecialDocumentOption : long
+    {
+        /// <summary> Получатель штрафа (реквизиты в бланке постановления для юридического лица). </summary>
+        Inspector_Metrologistic = Option.OPTION_TYPE.PENALTY_RECIPIENT__PROPERTIES_HIDDEN_
+    }
+}

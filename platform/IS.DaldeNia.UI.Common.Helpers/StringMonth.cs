@@ -11,7 +11,7 @@ namespace IS.DaldeNia.UI.Common.Helpers
             "июля", "августа", "сентября", "октября", "ноября", "декабря"
         };
 
-        public static string GetStringMonth(int month)
+        public static string GetStringMonth(this int month)
         {
             return month >= 1 && month <= 12 ? Months[month - 1] : string.Empty;
         }

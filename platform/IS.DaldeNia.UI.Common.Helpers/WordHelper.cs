@@ -153,6 +153,41 @@ namespace IS.DaldeNia.UI.Common.Helpers
         }
 
         /// <summary>
+        /// Поле не длиннее maxSymCount символов в строке: длиннее — переносится по словам на следующие строки
+        /// </summary>
+        public static void SetTemplate(object document, object application, string name, string value, int? maxSymCount)
+        {
+            SetTemplate(document, application, name, value, maxSymCount ?? -1, -1, maxSymCount.HasValue);
+        }
+
+        /// <summary>
+        /// Поле шириной length символов, переносится по словам; maxHeight — наибольшее число строк (меньше 1 — без ограничения),
+        /// лишние строки отбрасываются; alarm — предупредить, что текст не поместился.
+        /// </summary>
+        public static void SetTemplate(object document, object application, string name, string value, int length, double maxHeight, bool alarm)
+        {
+            var text = FitValue(value, length, true, false);
+            var lines = text.Split('\n');
+            if (maxHeight >= 1 && lines.Length > (int)maxHeight)
+            {
+                text = string.Join("\n", lines.Take((int)maxHeight));
+                var message = string.Format("Текст поля {0} не поместился в бланк и будет обрезан.", name);
+                Trace.WriteLine(message);
+                if (alarm && !IsService)
+                    System.Windows.Forms.MessageBox.Show(message, "Печать", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
+            }
+            SetTemplate(document, application, name, text);
+        }
+
+        /// <summary>
+        /// Поле — число или другое значение (пусто, если значения нет)
+        /// </summary>
+        public static void SetTemplate(object document, object application, string name, object value, int length = -1)
+        {
+            SetTemplate(document, application, name, Convert.ToString(value), length);
+        }
+
+        /// <summary>
         /// То же, что SetTemplate (шаблоны, совместимые с Office 2003)
         /// </summary>
         public static void SetTemplateExcel2003Compatibility(object document, object application, string name, string value,

@@ -57,9 +57,15 @@ namespace IS.DaldeNia.UI.Common.ViewModels.Controls
             }
         }
 
+        /// <summary> Выбран ли бланк; false — выбор бланка снимается. </summary>
         public bool HasSpecialDocument
         {
             get { return _specialDocument != null; }
+            set
+            {
+                if (!value)
+                    SpecialDocument = null;
+            }
         }
 
         public bool IsEnabled

@@ -75,9 +75,16 @@ namespace IS.DaldeNia.UI.Common.ViewModels
         private readonly List<TItem> _items = new List<TItem>();
 
         protected AbstractDataViewModel(DataFormExecuteType executeType, TView view)
+            : this(executeType, view, null)
+        {
+        }
+
+        /// <param name="properties"> Параметры, переданные форме списка (доступны в FormProperties). </param>
+        protected AbstractDataViewModel(DataFormExecuteType executeType, TView view, object[] properties)
         {
             _executeType = executeType;
             _view = view;
+            FormProperties = properties ?? new object[0];
             Bars = new ObservableCollection<BarModel>();
             DataCollection = new RangeListCollectionView(_items);
             DataCollection.CurrentChanged += (s, e) => OnSelectedItemChanged();
@@ -96,6 +103,9 @@ namespace IS.DaldeNia.UI.Common.ViewModels
         {
             get { return _executeType; }
         }
+
+        /// <summary> Параметры, переданные форме списка. </summary>
+        protected object[] FormProperties { get; private set; }
 
         /// <summary> DAO списка. </summary>
         public TDao Client
@@ -484,6 +494,11 @@ namespace IS.DaldeNia.UI.Common.ViewModels
     {
         protected AbstractDataViewModel(DataFormExecuteType executeType, TView view)
             : base(executeType, view)
+        {
+        }
+
+        protected AbstractDataViewModel(DataFormExecuteType executeType, TView view, object[] properties)
+            : base(executeType, view, properties)
         {
         }
     }

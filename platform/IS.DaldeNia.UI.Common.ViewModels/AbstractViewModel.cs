@@ -69,6 +69,12 @@ namespace IS.DaldeNia.UI.Common.ViewModels
             return GetMemberName(property.Body);
         }
 
+        /// <summary> Имя свойства T по выражению x => x.Свойство. </summary>
+        public static string GetPropertyName<T>(Expression<Func<T, object>> property)
+        {
+            return GetMemberName(property.Body);
+        }
+
         internal static string GetMemberName(System.Linq.Expressions.Expression body)
         {
             if (body is UnaryExpression unary)

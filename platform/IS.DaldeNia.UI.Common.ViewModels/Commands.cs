@@ -124,6 +124,12 @@ namespace IS.DaldeNia.UI.Common.ViewModels
     {
         private bool _hasSelection = true;
 
+        /// <summary> Команда, не зависящая от выбранной записи. </summary>
+        public MyParentCommand(Action execute)
+            : this(MyParentCommandType.Static, execute, true)
+        {
+        }
+
         public MyParentCommand(MyParentCommandType type, Action execute)
             : this(type, execute, true)
         {

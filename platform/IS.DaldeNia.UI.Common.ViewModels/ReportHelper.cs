@@ -14,13 +14,18 @@ namespace IS.DaldeNia.UI.Common.ViewModels
         }
 
         /// <summary> Дата в виде дд.ММ.гггг (пустая строка, если даты нет). </summary>
-        public static string FormateDateToStandartFormat(DateTime? date)
+        public static string FormateDateToStandartFormat(this DateTime? date)
         {
             return date.HasValue ? date.Value.ToString("dd.MM.yyyy") : string.Empty;
         }
 
+        public static string FormateDateToStandartFormat(this DateTime date)
+        {
+            return date.ToString("dd.MM.yyyy");
+        }
+
         /// <summary> Начало текста длиной не более length символов, оборванное по последнему пробелу. </summary>
-        public static string GetFirstTillWhitespace(string text, int length)
+        public static string GetFirstTillWhitespace(this string text, int length)
         {
             if (string.IsNullOrEmpty(text)) return string.Empty;
             text = text.Trim();
@@ -33,7 +38,7 @@ namespace IS.DaldeNia.UI.Common.ViewModels
         /// Остаток текста после начала длиной length (см. GetFirstTillWhitespace); если restLength больше нуля,
         /// остаток укорачивается до restLength символов.
         /// </summary>
-        public static string GetRestFromWhitespace(string text, int length, int restLength)
+        public static string GetRestFromWhitespace(string text, int length, int restLength = 0)
         {
             if (string.IsNullOrEmpty(text)) return string.Empty;
             text = text.Trim();

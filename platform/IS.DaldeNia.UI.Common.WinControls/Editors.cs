@@ -52,11 +52,19 @@ namespace IS.DaldeNia.UI.Common.WinControls
     }
 
     /// <summary> Поле ввода номера машины (самоходной техники). </summary>
-    public class CarNumberEdit : TextEdit
+    public class CarNumberEdit : ButtonEdit
     {
         public CarNumberEdit()
         {
             Properties.CharacterCasing = CharacterCasing.Upper;
+            ButtonClick += CarNumberEdit_ButtonClick;
+        }
+
+        /// <summary> Кнопка «Удалить» очищает номер. </summary>
+        private void CarNumberEdit_ButtonClick(object sender, ButtonPressedEventArgs e)
+        {
+            if (e.Button != null && e.Button.Kind == ButtonPredefines.Delete && !Properties.ReadOnly)
+                EditValue = null;
         }
     }
 
@@ -193,6 +201,18 @@ namespace IS.DaldeNia.UI.Common.WinControls
         }
 
         public event EventHandler EditValueWithTimeChanged;
+
+        /// <summary> Только чтение (дата и время). </summary>
+        [DefaultValue(false)]
+        public bool ReadOnly
+        {
+            get { return _date.Properties.ReadOnly; }
+            set
+            {
+                _date.Properties.ReadOnly = value;
+                _time.Properties.ReadOnly = value;
+            }
+        }
 
         /// <summary> Дата и время. </summary>
         [Bindable(true), DefaultValue(null)]

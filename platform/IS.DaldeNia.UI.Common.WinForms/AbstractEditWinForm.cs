@@ -58,8 +58,12 @@ namespace IS.DaldeNia.UI.Common.WinForms
             }
         }
 
+        /// <summary> Работа формы завершена (запись сохранена или отменена): закрытие не требует отмены. </summary>
+        protected new bool Closed { get; private set; }
+
         private void OnExecutionFinished(T item)
         {
+            Closed = true;
             if (item != null)
             {
                 DialogResult = DialogResult.OK;
@@ -98,8 +102,25 @@ namespace IS.DaldeNia.UI.Common.WinForms
                 ? "Не заполнены обязательные поля: " + string.Join(", ", names) + "."
                 : "Не заполнены обязательные поля (выделены цветом).";
             ShowMessage(text, MessageBoxButton.OK, MessageBoxImage.Warning);
+            if (TabControl != null)
+            {
+                for (var parent = empty[0].Parent; parent != null; parent = parent.Parent)
+                {
+                    if (parent is DevExpress.XtraTab.XtraTabPage page && TabControl.TabPages.Contains(page))
+                    {
+                        TabControl.SelectedTabPage = page;
+                        break;
+                    }
+                }
+            }
             empty[0].Focus();
             return false;
+        }
+
+        /// <summary> Вкладки формы: при незаполненном обязательном поле открывается его вкладка. </summary>
+        protected virtual DevExpress.XtraTab.XtraTabControl TabControl
+        {
+            get { return null; }
         }
 
         private static string GetCaption(Control control)

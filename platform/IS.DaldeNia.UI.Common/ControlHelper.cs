@@ -6,9 +6,15 @@ using DevExpress.XtraEditors;
 
 namespace IS.DaldeNia.UI.Common
 {
-    /// <summary> Проверки значений полей форм. </summary>
+    /// <summary> Проверки значений полей форм и отметка обязательных полей. </summary>
     public static class ControlHelper
     {
+        /// <summary> Отмечает поле редактора обязательным (см. MdiManager.SetMandatory). </summary>
+        public static void SetMandatory(this BaseEdit edit)
+        {
+            MdiManager.SetMandatory(edit);
+        }
+
         /// <summary> Обработчик Validating: числовое значение поля должно лежать в диапазоне [min, max]. </summary>
         public static void ControlRangeValidationEventHandler(object sender, CancelEventArgs e, decimal min, decimal max)
         {

@@ -13,7 +13,6 @@ using IS.DaldeNia.Platform.Common;
 using IS.DaldeNia.Platform.DAL.Common;
 using IS.DaldeNia.Platform.Core.Data.Enum;
 using IS.DaldeNia.UI.AdministrativeViolation.Views;
-using IS.DaldeNia.UI.Common.Executers;
 using IS.DaldeNia.DAL. Common;
 using System.Linq.Expressions;
 using System.Runtime.CompilerServices;

@@ -17,7 +17,6 @@ using IS.DaldeNia.Platform.Core.Data.Consts;
 using IS.DaldeNia.Platform.Core.Data.Enum;
 using IS.DaldeNia.Platform.DAL.Common;
 using IS.DaldeNia.Platform.Common;
-using IS.DaldeNia.UI.NSI.ViewModels.Equipment;
 
 
 namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels

@@ -15,7 +15,7 @@ using System.Windows;
 
 namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
 {
-    public class AdministrativePrescriptionDataViewModel:AbstractOperationDataViewModel<AdministrativePrescriptionView, AdministrativePrescription, AdministrativePrescriptionViewDAO, IAdministrativePrescriptionDataView>
+    public partial class AdministrativePrescriptionDataViewModel:AbstractOperationDataViewModel<AdministrativePrescriptionView, AdministrativePrescription, AdministrativePrescriptionViewDAO, IAdministrativePrescriptionDataView>
     {
         private IAdministrativePrescriptionDataView _view;
         private PersonView _currentPerson;

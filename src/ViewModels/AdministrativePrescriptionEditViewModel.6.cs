@@ -13,22 +13,16 @@ using IS.DaldeNia.DAL.NSI;
 using IS.DaldeNia.DAL.Stealing;
 using IS.DaldeNia.Platform.Common;
 using IS.DaldeNia.Platform.Core.Data;
-using IS.DaldeNia.Platform.Core.Data.Analitics;
 using IS.DaldeNia.Platform.Core.Data.Enum;
 using IS.DaldeNia.Platform.DAL.Common;
 using IS.DaldeNia.UI.AdministrativeViolation.Views;
-using IS.DaldeNia.UI.Attraction.ViewModels.SearchViewModel;
 using IS.DaldeNia.UI.Common;
 using IS.DaldeNia.UI.Common.Helpers;
 using IS.DaldeNia.UI.Common.ViewModels;
 using IS.DaldeNia.UI.Common.ViewModels.Controls;
-using IS.DaldeNia.UI.Equipment.ViewModels;
-using IS.DaldeNia.UI.Equipment.ViewModels.SearchViewModel;
 using IS.DaldeNia.DAL.Common;
-using IS.DaldeNia.UI.GISGMP.Model;
 using IS.DaldeNia.UI.NSI.ViewModels;
 using IS.DaldeNia.DAL.GISGMP;
-using IS.DaldeNia.Core.Data.REST.Container;
 using IS.DaldeNia.DAL.Certificate;
 
 namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels

@@ -13,11 +13,9 @@ using IS.DaldeNia.Platform.Core.Data;
 using IS.DaldeNia.Platform.Core.Data.Consts;
 using IS.DaldeNia.Platform.Core.Data.Enum;
 using IS.DaldeNia.Platform.DAL.Common;
-using IS.DaldeNia.Platform.Print.Objects;
 using IS.DaldeNia.UI.Common.ViewModels;
 using IS.DaldeNia.UI.Common.ViewModels.Controls;
 using IS.DaldeNia.UI.AdministrativeViolation.Views;
-using IS.DaldeNia.UI.Common.ViewModels.Selectors;
 using IS.DaldeNia.UI.Common.Views;
 using System.Windows;
 using Attachment = System.Net.Mail.Attachment;
@@ -27,8 +25,6 @@ using MessageBoxButton = IS.DaldeNia.Core.Data.Enums.MessageBoxButton;
 using System.Linq.Expressions;
 using Profile;
 using IS.DaldeNia.DAL.NSI;
-using IS.DaldeNia.Platform.DAL.Mapping.BillingMap;
-using IS.DaldeNia.Platform.DAL.Mapping.NSI;
 
 namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
 {

@@ -17,27 +17,18 @@ using IS.DaldeNia.Platform.DAL.Common;
 using DevExpress.XtraGrid.Views.Grid;
 using IS.DaldeNia.UI.Common.ViewModels.Controls;
 using IS.DaldeNia.DAL.Certificate;
-using IS.DaldeNia.UI.Common.ViewModels.Factory;
-using IS.DaldeNia.Platform.Core.Merge;
 using IS.DaldeNia.DAL.AdministrativeViolation;
 using IS.DaldeNia.DAL.Operation;
-using IS.DaldeNia.Core.Data.Constructor;
-using IS.DaldeNia.UI.AdministrativeViolation.Dialogs;
 using IS.DaldeNia.UI.AdministrativeViolation.Views;
-using IS.DaldeNia.BLL.Common;
 using IS.DaldeNia.DAL.Payment;
 using IS.DaldeNia.UI.Common.ViewModels;
 using IS.DaldeNia.BLL.Registration;
-using IS.DaldeNia.DAL.Operation.Constructors;
-using IS.DaldeNia.Platform.DAL.Common.Constructors;
-using IS.DaldeNia.Platform.Core.Config;
 using IS.Core.Data;
 using IS.DaldeNia.BLL.AdministrativeViolation;
-using IS.DaldeNia.BLL.Payment;
 
 namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
 {
-    public class AdministrativeViolationDataViewModel : AbstractOperationDataViewModel<AdministrativeViolationView, Core.Data.AdministrativeViolation, AdministrativeViolationViewDAO, IAdministrativeViolationDataView>
+    public partial class AdministrativeViolationDataViewModel : AbstractOperationDataViewModel<AdministrativeViolationView, Core.Data.AdministrativeViolation, AdministrativeViolationViewDAO, IAdministrativeViolationDataView>
     {
         private IAdministrativeViolationDataView _view;
         private PersonView _currentPerson;

@@ -17,7 +17,6 @@ using IS.DaldeNia.Platform.DAL.Common;
 using IS.DaldeNia.UI.AdministrativeViolation.Views;
 using IS.DaldeNia.UI.Common.ViewModels;
 using IS.DaldeNia.UI.Common.ViewModels.Controls;
-using IS.DaldeNia.UI.Common.Views.Dialogs;
 
 namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
 {
@@ -559,22 +558,22 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
 
         private void SelectExplanation()
         {
-            _view.ExplanationDataForm.Execute(DataFormExecuteType.Select, jv);
+            _view.ExplanationDataForm.Execute(DataFormExecuteType.Select, OnSelectTemplateExplanation);
         }
 
         private void SelectConsider()
         {
-            _view.ConsiderDataForm.Execute(DataFormExecuteType.Select, jw);
+            _view.ConsiderDataForm.Execute(DataFormExecuteType.Select, OnSelectTemplateConsider);
         }
 
         public void SelectWorkPlace()
         {
-            _view.SelectPersonDataForm.Execute(DataFormExecuteType.Select, jx);
+            _view.SelectPersonDataForm.Execute(DataFormExecuteType.Select, OnWorkplaceSelected);
         }
 
         public void SelectCarOwner()
         {
-            _view.SelectPersonDataForm.Execute(DataFormExecuteType.Select, jy);
+            _view.SelectPersonDataForm.Execute(DataFormExecuteType.Select, OnOwnerSelected);
         }
 
         /// <summary>

@@ -11,13 +11,11 @@ using IS.DaldeNia.UI.AdministrativeViolation.Views;
 using IS.DaldeNia.DAL.Common;
 using IS.DaldeNia.UI.Common.ViewModels;
 using IS.DaldeNia.UI.Common.ViewModels.Controls;
-using IS.DaldeNia.UI.Common.ViewModels.StatefulPermission;
 using IS.DaldeNia.DAL.NSI;
 using IS.DaldeNia.DAL.GISGMP;
 using IS.DaldeNia.UI.Common;
 using IS.DaldeNia.DAL.Payment;
 using IS.DaldeNia.DAL.Operation;
-using IS.DaldeNia.UI.Common.CustomEventArgs;
 using IS.DaldeNia.BLL.NSI;
 
 namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels

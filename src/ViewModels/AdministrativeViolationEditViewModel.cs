@@ -8,23 +8,17 @@ using System.Text.RegularExpressions;
 using IS.DaldeNia.Core.Configuration.AdministrativeViolation;
 using IS.DaldeNia.Core.Data;
 using IS.DaldeNia.Core.Data.Consts;
-using IS.DaldeNia.UI.Common.Reports.Conditions;
 using IS.DaldeNia.DAL.Payment;
 using IS.DaldeNia.Platform.BLL;
-using IS.DaldeNia.Platform.Common.Extensions;
 using IS.DaldeNia.Platform.Core.Data;
 using IS.DaldeNia.Platform.Core.Data.Consts;
 using IS.DaldeNia.Platform.Core.Data.Enum;
 using IS.DaldeNia.Platform.DAL.Common;
-using IS.DaldeNia.UI.AdministrativeViolation.Consts;
 using IS.DaldeNia.UI.AdministrativeViolation.Views;
 using IS.DaldeNia.UI.Common;
 using IS.DaldeNia.UI.Common.ViewModels;
 using IS.DaldeNia.UI.Common.ViewModels.Controls;
-using IS.DaldeNia.UI.Common.ViewModels.DocumentView;
-using IS.DaldeNia.UI.NSI.Consts;
 using PlatformResource = IS.DaldeNia.Platform.Core.Data.Resources.Resource;
-using IS.DaldeNia.UI.AdministrativeViolation.Reports.DocumentViews;
 using IS.DaldeNia.BLL.AdministrativeViolation;
 using IS.DaldeNia.DAL.AdministrativeViolation;
 using IS.DaldeNia.BLL.NSI;
@@ -32,7 +26,6 @@ using IS.DaldeNia.DAL.NSI;
 using IS.DaldeNia.Platform.Core;
 using IS.DaldeNia.BLL.Registration;
 using IS.DaldeNia.DAL.Registration;
-using IS.DaldeNia.Core.Data.Integration;
 
 namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
 {

@@ -6,27 +6,14 @@ using IS.DaldeNia.UI.AdministrativeViolation.Views;
 using IS.DaldeNia.DAL.AdministrativeViolation;
 using IS.DaldeNia.Core.Data;
 using System.IO; 
-using IS.DaldeNia.Platform.Extensions;
 using System.Windows;
 using System.Data;
 using IS.DaldeNia.DAL.Common;
-using IS.DaldeNia.UI.Common.Extensions;
 using System.Windows.Forms;
 using IS.DaldeNia.Platform.DAL.Common;
-using IS.DaldeNia.UI.Common.DataSource;
-using IS.DaldeNia.UI.Common.UserInterface;
-using IS.DaldeNia.Core.Report.Data;
-using IS.DaldeNia.UI.Common.Utils;
-using IS.DaldeNia.Platform.DAL.GISGMP.Repositories;
-using IS.DaldeNia.UI.GISGMP.Utils;
 using IS.DaldeNia.DAL.GISGMP;
-using IS.DaldeNia.UI.Common.DAL;
 using MessagingToolkit.QRCode.Codec;
-using IS.DaldeNia.DAL.GISGMP.Common;
-using IS.DaldeNia.Core.Report.View;
-using IS.DaldeNia.Core.Report.Element;
 using IS.DaldeNia.DAL.Operation;
-using IS.DaldeNia.UI.Payment.DataSource;
 using IS.DaldeNia.DAL.Attraction;
 
 namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels

@@ -10,7 +10,6 @@ using IS.DaldeNia.DAL.NSI;
 using IS.DaldeNia.Platform.Core.Data;
 using IS.DaldeNia.Platform.Core.Data.Consts;
 using IS.DaldeNia.Platform.Core.Data.Enum;
-using IS.DaldeNia.Platform.Core.Data.NSI;
 using IS.DaldeNia.UI.AdministrativeViolation.Views;
 using IS.DaldeNia.UI.Common.ViewModels;
 using IS.DaldeNia.UI.Common.ViewModels.Controls;
@@ -19,7 +18,6 @@ using ExecuteType = IS.DaldeNia.Platform.Core.Data.Enum.ExecuteType;
 using PunishmentType = IS.DaldeNia.Core.Data.PunishmentType;
 using ViewerType = IS.DaldeNia.Platform.Core.Data.Enum.ViewerType;
 using IS.DaldeNia.Platform.DAL.Common;
-using IS.DaldeNia.UI.Common.ViewModels.Containers;
 
 namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
 {

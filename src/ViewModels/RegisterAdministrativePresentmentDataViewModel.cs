@@ -2,9 +2,7 @@ using IS.DaldeNia.Core.Data;
 using IS.DaldeNia.Core.Data.Consts;
 using IS.DaldeNia.DAL.AdministrativeViolation;
 using IS.DaldeNia.Platform.Core.Data;
-using IS.DaldeNia.UI.AdministrativeViolation.Reports;
 using IS.DaldeNia.UI.Common;
-using IS.DaldeNia.UI.Common.DevXtra.UC;
 using IS.DaldeNia.UI.Common.ViewModels;
 
 namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels

@@ -24,12 +24,11 @@ using IS.DaldeNia.UI.AdministrativeViolation.Views;
 using IS.DaldeNia.UI.Common;
 using IS.DaldeNia.UI.Common.ViewModels;
 using IS.DaldeNia.UI.Common.ViewModels.Controls;
-using IS.DaldeNia.UI.GISGMP.Views;
 using IS.DaldeNia.UI.NSI.ViewModels;
 
 namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
 {
-    public class RegisterAdministrativeViolationDataViewModel : AbstractRegisterDataViewModel<Core.Data.AdministrativeViolationView, Core.Data.AdministrativeViolation, AdministrativeViolationViewDAO, IRegisterAdministrativeViolationDataView>
+    public partial class RegisterAdministrativeViolationDataViewModel : AbstractRegisterDataViewModel<Core.Data.AdministrativeViolationView, Core.Data.AdministrativeViolation, AdministrativeViolationViewDAO, IRegisterAdministrativeViolationDataView>
     {
         private Core.Data.AdministrativeViolationView _searchSelectedItem;
 		private Platform.Core.Data.Inspectorate _inspectorateSearch;

@@ -9,7 +9,6 @@ using IS.DaldeNia.Core.Data;
 using IS.DaldeNia.DAL.AdministrativeViolation;
 using IS.DaldeNia.DAL.NSI;
 using IS.DaldeNia.Platform.Core.Data.Enum;
-using IS.DaldeNia.UI.AdministrativeViolation.Common;
 using IS.DaldeNia.UI.AdministrativeViolation.Views;
 using IS.DaldeNia.UI.Common.ViewModels;
 using IS.DaldeNia.UI.Common.ViewModels.Controls;

@@ -370,7 +370,7 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
         {
             if (SelectedItem != null)
             {
-                _view.ShowEquipmentEditForm.Execute(ExecuteType.View, new Equipment {Id = SelectedItem.Equipment_Id});
+                _view.ShowEquipmentEditForm.Execute(ExecuteType.View, new Core.Data.Equipment {Id = SelectedItem.Equipment_Id});
             }
         }
         #endregion

@@ -9,7 +9,6 @@ using IS.DaldeNia.Platform.DAL.Common;
 using IS.DaldeNia.UI.Common.ViewModels;
 using IS.DaldeNia.UI.Common.ViewModels.Controls;
 using System.Linq.Expressions;
-using IS.DaldeNia.UI.Common.ViewModels.Converters;
 using IS.DaldeNia.UI.Common.Views;
 
 

@@ -8,21 +8,15 @@ using System.Windows;
 using IS.DaldeNia.Core.Data;
 using IS.DaldeNia.Core.Data.Consts;
 using IS.DaldeNia.Core.Data.Domain.WorkOnLine.Views;
-using IS.DaldeNia.Core.Data.Domain.WorkOnLine.Views.WorkOnLineOrdersEventRaidTypeView;
-using IS.DaldeNia.Core.Data.Domain.WorkOrder.Views;
-using IS.DaldeNia.Core.Data.WorkOnLine;
 using IS.DaldeNia.DAL.AdministrativeViolation;
 using IS.DaldeNia.DAL.Common;
 using IS.DaldeNia.DAL.Operation;
 using IS.DaldeNia.Platform.Core.Data.Enum;
 using IS.DaldeNia.Platform.DAL.Common;
-using IS.DaldeNia.Platform.DAL.Common.Exceptions;
-using IS.DaldeNia.Platform.DAL.Persistence;
 using IS.DaldeNia.UI.AdministrativeViolation.ViewModels.Reports;
 using IS.DaldeNia.UI.Common;
 using IS.DaldeNia.UI.Common.ViewModels;
 using IS.DaldeNia.UI.Common.Views;
-using IS.DaldeNia.UI.Common.Views.Enums;
 
 namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
 {

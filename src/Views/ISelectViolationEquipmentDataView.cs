@@ -21,7 +21,7 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.Views
         /// <summary>
         /// Прибор фиксации
         /// </summary>
-        IExecutableForm<Equipment> ShowEquipmentEditForm { get; }
+        IExecutableForm<Core.Data.Equipment> ShowEquipmentEditForm { get; }
         void UpdateDataTable();
         List<ViolationEquipmentView> VisibleRows { get; }
     }

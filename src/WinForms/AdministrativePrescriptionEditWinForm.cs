@@ -12,36 +12,23 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using IS.DaldeNia.BLL.AdministrativeViolation;
-using IS.DaldeNia.BLL.Common;
 using IS.DaldeNia.BLL.NSI;
 using IS.DaldeNia.BLL.Registration;
-using IS.DaldeNia.Core.Configuration.Extension;
 using IS.DaldeNia.Core.Data;
 using IS.DaldeNia.DAL.Common;
-using IS.DaldeNia.DAL.GISGMP.Queries;
 using IS.DaldeNia.DAL.NSI;
-using IS.DaldeNia.UI.AdministrativeViolation.Configuration;
 using IS.DaldeNia.UI.AdministrativeViolation.ViewModels;
 using IS.DaldeNia.UI.AdministrativeViolation.Views;
-using IS.DaldeNia.UI.Attraction.Interfaces;
 using IS.DaldeNia.UI.Common;
 using IS.DaldeNia.UI.Common.Helpers;
-using IS.DaldeNia.UI.Common.Managers;
 using IS.DaldeNia.UI.Common.ViewModels;
 using IS.DaldeNia.UI.Common.Views;
 using IS.DaldeNia.UI.Common.WinControls;
-using IS.DaldeNia.UI.GisGmp.Interface;
-using IS.DaldeNia.UI.GisGmp.Views;
-using IS.DaldeNia.UI.NSI.Views;
 using IS.DaldeNia.Core;
 using IS.DaldeNia.BLL;
-using IS.DaldeNia.Core.Extension;
 using IS.DaldeNia.DAL.AdministrativeViolation;
-using IS.DaldeNia.DAL.Common.DAO;
 using IS.DaldeNia.DAL.GISGMP;
-using IS.DaldeNia.UI.NSI.UserControls;
 using IS.DaldeNia.DAL.Registration;
-using IS.DaldeNia.UI.Common.Extension;
 
 
 

@@ -12,7 +12,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using IS.DaldeNia.BLL.Common;
 using IS.DaldeNia.BLL.NSI;
 using IS.DaldeNia.Core.Configuration;
 using IS.DaldeNia.Core.Data;

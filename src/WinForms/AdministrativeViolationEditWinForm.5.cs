@@ -17,7 +17,6 @@ using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using IS.DaldeNia.Core.Data;
-using IS.DaldeNia.Core.Data.Attributes;
 using IS.DaldeNia.Core.Data.Consts;
 using IS.DaldeNia.DAL.AdministrativeViolation;
 using IS.DaldeNia.DAL.Stealing;

@@ -15,31 +15,24 @@ using IS.DaldeNia.DAL.NSI;
 using IS.DaldeNia.UI.AdministrativeViolation.ViewModels;
 using IS.DaldeNia.UI.AdministrativeViolation.Views;
 using IS.DaldeNia.UI.Attraction.WinForms;
-using IS.DaldeNia.UI.Common.Forms;
-using IS.DaldeNia.UI.Common.Validations;
 using IS.DaldeNia.UI.Common.ViewModels;
 using IS.DaldeNia.UI.Common.ViewModels.Controls;
 using IS.DaldeNia.UI.Common.Views;
 using IS.DaldeNia.UI.Common.WinControls;
-using IS.DaldeNia.UI.AdministrativeViolation.Utilities;
 using IS.DaldeNia.BLL.AdministrativeViolation;
 using IS.DaldeNia.DAL.Registration;
 using DevExpress.Printing;
 using DevExpress.XtraPrinting;
 using System.Drawing.Printing;
 using IS.DaldeNia.UI.NSI.WinForms;
-using IS.DaldeNia.UI.Equipment.WinForms;
 using IS.DaldeNia.UI.Payment.WinForms;
 using IS.DaldeNia.UI.GISGMP.WinForms;
 using IS.DaldeNia.UI.Common;
 using IS.DaldeNia.DAL.Payment;
 using IS.DaldeNia.DAL.GISGMP;
 using IS.DaldeNia.BLL.NSI;
-using IS.DaldeNia.BLL.Common;
 using DevExpress.XtraReports.UI;
 using IS.DaldeNia.DAL.Common;
-using IS.DaldeNia.UI.AdministrativeViolation.Utilities.AdministrativeViolationEdit;
-using IS.DaldeNia.UI.AdministrativeViolation.WinForms.Controls;
 
 namespace IS.DaldeNia.UI.AdministrativeViolation.WinForms
 {

@@ -16,27 +16,18 @@ using DevExpress.XtraGrid.Views.Grid;
 using IS.DaldeNia.BLL.AdministrativeViolation;
 using IS.DaldeNia.Core.Configuration;
 using IS.DaldeNia.Core.Data;
-using IS.DaldeNia.DAL.AdministrativeViolation.Entities;
-using IS.DaldeNia.Platform.Common.FileSystem;
-using IS.DaldeNia.Platform.Core.Data.VersionedContracts;
 using IS.DaldeNia.UI.AdministrativeViolation.ViewModels;
 using IS.DaldeNia.UI.AdministrativeViolation.Views;
-using IS.DaldeNia.UI.AdministrativeViolation.WinForms.Settings;
 using IS.DaldeNia.UI.Common;
-using IS.DaldeNia.UI.Common.Reports.ReportsManager;
 using IS.DaldeNia.UI.Common.ViewModels;
 using IS.DaldeNia.UI.Common.Views;
-using IS.DaldeNia.UI.Common.Views.Events;
 using IS.DaldeNia.UI.Common.WinControls;
 using IS.DaldeNia.UI.Equipment.WinControls;
 using IS.DaldeNia.UI.Common.WinForms;
 using IS.DaldeNia.UI.Equipment.WinControls;
 using IS.DaldeNia.UI.GISGMP;
-using IS.DaldeNia.UI.Payment.Reports.ReportsManager;
 using DevExpress.XtraPrinting;
-using IS.DaldeNia.UI.AdministrativeViolation.ViewModels.Events;
 using CheckEdit = DevExpress.XtraEditors.CheckEdit;
-using IS.DaldeNia.UI.AdministrativeViolation.WinForms.Helpers;
 
 namespace IS.DaldeNia.UI.AdministrativeViolation.WinForms
 {

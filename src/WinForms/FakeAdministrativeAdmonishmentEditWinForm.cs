@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using IS.DaldeNia.UI.AdministrativeViolation.Abstract;
 using IS.DaldeNia.BLL.NSI;
 using IS.DaldeNia.UI.Common.WinForms;
 using IS.DaldeNia.Core.Data;
@@ -8,7 +7,6 @@ using DevExpress.XtraLayout;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraEditors.Controls;
-using IS.DaldeNia.UI.NSI.WinForms.SearchPersonal;
 using IS.DaldeNia.UI.Common;
 using IS.DaldeNia.BLL.AdministrativeViolation;
 using IS.DaldeNia.Platform.BLL;

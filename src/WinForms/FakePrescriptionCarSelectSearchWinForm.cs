@@ -5,7 +5,6 @@
 using System.Windows.Forms;
 using IS.DaldeNia.Core.Data;
 using IS.DaldeNia.Platform.Core.Data;
-using IS.DaldeNia.UI.Common.Common;
 using IS.DaldeNia.UI.Common.WinForms;
 
 namespace IS.DaldeNia.UI.AdministrativeViolation.WinForms

@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using IS.DaldeNia.Core.Data;
-using IS.DaldeNia.UI.AdministrativeViolation.WinForms.PostControls;
 using IS.DaldeNia.UI.Common.WinForms;
 
 namespace IS.DaldeNia.UI.AdministrativeViolation.WinForms

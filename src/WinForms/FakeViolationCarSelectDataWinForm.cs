@@ -4,7 +4,6 @@ using IS.DaldeNia.Core.Configuration;
 using IS.DaldeNia.UI.Common.WinForms;
 using IS.DaldeNia.UI.Common;
 using IS.DaldeNia.BLL.NSI;
-using IS.DaldeNia.UI.Common.Infrastructure;
 using IS.DaldeNia.Core.Data;
 using IS.DaldeNia.DAL.AdministrativeViolation;
 using IS.DaldeNia.Platform.Core.Data;

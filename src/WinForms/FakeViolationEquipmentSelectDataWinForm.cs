@@ -11,15 +11,9 @@ using IS.DaldeNia.BLL.AdministrativeViolation;
 using IS.DaldeNia.Core.Data;
 using IS.DaldeNia.UI.Payment.WinForms;
 using IS.DaldeNia.UI.NSI.WinForms;
-using IS.DaldeNia.Platform.BLL.UnityFactory;
 using IS.DaldeNia.Core.Configuration;
 using IS.DaldeNia.BLL.Registration;
-using IS.DaldeNia.Platform.BLL.Attribute.Print;
 using IS.DaldeNia.UI.Attraction.WinForms;
-using IS.DaldeNia.UI.Common.DevExpressHelpers;
-using IS.DaldeNia.UI.Common.WinForms.Dialogs;
-using IS.DaldeNia.UI.Common.WinForms.Dialogs.Reference;
-using IS.DaldeNia.UI.Equipment.WinForms;
 using IS.DaldeNia.UI.GISGMP.WinForms;
 using System.Windows.Forms;
 

@@ -2,13 +2,11 @@ using IS.DaldeNia.UI.AdministrativeViolation.ViewModels;
 using IS.DaldeNia.UI.Common.ViewModels;
 using IS.DaldeNia.Core.Data;
 using IS.DaldeNia.Platform.Core.Data.Enum;
-using IS.DaldeNia.BLL.Common;
 using IS.DaldeNia.DAL.Common;
 using IS.DaldeNia.UI.Common;
 using IS.DaldeNia.UI.NSI.ViewModels;
 using DevExpress.XtraEditors.Controls;
 using IS.DaldeNia.UI.Attraction.WinForms;
-using IS.DaldeNia.UI.Equipment.WinForms;
 using IS.DaldeNia.UI.NSI.WinForms;
 
 namespace IS.DaldeNia.UI.AdministrativeViolation.WinForms

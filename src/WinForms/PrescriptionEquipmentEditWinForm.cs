@@ -6,7 +6,6 @@ using IS.DaldeNia.UI.AdministrativeViolation.Views;
 using IS.DaldeNia.UI.Common;
 using IS.DaldeNia.UI.Common.ViewModels;
 using IS.DaldeNia.UI.Common.WinControls;
-using IS.DaldeNia.UI.Equipment.WinForms;
 using IS.DaldeNia.UI.NSI.WinForms;
 using DevExpress.XtraEditors.Controls;
 using IS.DaldeNia.UI.Equipment.WinControls;

@@ -5,15 +5,9 @@ using System.Windows.Forms;
 using System.Windows.Media;
 using DevExpress.XtraReports.UI;
 using IS.DaldeNia.Core.Data;
-using IS.DaldeNia.UI.AdministrativeViolation.Reports;
 using IS.DaldeNia.UI.AdministrativeViolation.ViewModels;
 using IS.DaldeNia.UI.Common.ViewModels;
-using IS.DaldeNia.UI.Common.ViewModels.Common.Attachment;
 using IS.DaldeNia.UI.Common.WinControls;
-using IS.DaldeNia.UI.Common.WinControls.Common.Attachment;
-using IS.DaldeNia.UI.Common.WinControls.DevausUtils;
-using IS.DaldeNia.UI.CommonUi;
-using IS.DaldeNia.UI.NSI.Views;
 using DataGridView = IS.DaldeNia.UI.Common.WinControls.DataGridView;
 
 namespace IS.DaldeNia.UI.AdministrativeViolation.WinForms

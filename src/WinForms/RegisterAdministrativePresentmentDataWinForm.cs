@@ -6,7 +6,6 @@ using IS.DaldeNia.Core.Data;
 using IS.DaldeNia.Platform.Core.Data.Enum;
 using IS.DaldeNia.UI.AdministrativeViolation.ViewModels;
 using IS.DaldeNia.UI.Common.ViewModels;
-using IS.DaldeNia.UI.AdministrativeViolation.WinForms.FakeWinForms;
 
 namespace IS.DaldeNia.UI.AdministrativeViolation.WinForms
 {

@@ -7,7 +7,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using IS.DaldeNia.Core.Data;
 using IS.DaldeNia.Core.Data.Enums;
 using IS.DaldeNia.Platform.Core.Data;
-using IS.DaldeNia.UI.AdministrativeViolation.Data;
 using IS.DaldeNia.UI.AdministrativeViolation.ViewModels;
 using IS.DaldeNia.UI.Common;
 using IS.DaldeNia.UI.Common.ViewModels;

@@ -3,16 +3,13 @@ using System.Windows.Forms;
 using DevExpress.Data;
 using DevExpress.XtraGrid.Columns;
 using IS.DaldeNia.Core.Data;
-using IS.DaldeNia.Core.Data.Common;
 using IS.DaldeNia.Platform.Core.Data.Enum;
 using IS.DaldeNia.UI.AdministrativeViolation.ViewModels;
 using IS.DaldeNia.UI.AdministrativeViolation.Views;
 using IS.DaldeNia.UI.Common.ViewModels;
-using IS.DaldeNia.Core.Data.Domain.ArticleViolation;
 using IS.DaldeNia.Core.Data.Domain.WorkOnLine.Views;
 using IS.DaldeNia.UI.NSI.WinForms;
 using IS.DaldeNia.UI.NSI.WinControls;
-using DevExpress.Data.Filtering;
 
 
 

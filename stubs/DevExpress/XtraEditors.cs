@@ -43,6 +43,18 @@ namespace DevExpress.XtraEditors
 
         protected virtual RepositoryItem CreateRepositoryItem() { return new RepositoryItem(); }
 
+        /// <summary>Leaving the editor hands its value to the bound source, as validation does (Mono skips
+        /// validation when the focus moves into another container, e.g. onto a form's buttons panel).</summary>
+        protected override void OnLeave(EventArgs e)
+        {
+            base.OnLeave(e);
+            foreach (Binding binding in DataBindings)
+            {
+                if (binding.DataSourceUpdateMode == DataSourceUpdateMode.OnValidation && binding.IsBinding)
+                    binding.WriteValue();
+            }
+        }
+
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public RepositoryItem Properties { get { return properties; } }
 
@@ -670,7 +682,8 @@ namespace DevExpress.XtraEditors
             var closed = new ClosedEventArgs(accept ? PopupCloseMode.Normal : PopupCloseMode.Cancel);
             Closed?.Invoke(this, closed);
             Properties.RaiseClosed(this, closed);
-            closing.BeginInvoke(new MethodInvoker(closing.Dispose));
+            // the closed window is not disposed here: Mono's modal message loop may still reach it
+            closing.Closed -= OnPopupWindowClosed;
             if (MaskBox.CanFocus) MaskBox.Focus();
         }
 

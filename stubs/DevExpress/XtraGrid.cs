@@ -170,10 +170,60 @@ namespace DevExpress.XtraGrid
         {
             if (list == null) return PropertyDescriptorCollection.Empty;
             var typed = list as ITypedList;
-            if (typed != null) return typed.GetItemProperties(null);
+            if (typed != null) return new PathPropertyCollection(typed.GetItemProperties(null));
             Type type = ElementTypeOf(list);
-            if (type != null) return TypeDescriptor.GetProperties(type);
-            return list.Count > 0 && list[0] != null ? TypeDescriptor.GetProperties(list[0]) : PropertyDescriptorCollection.Empty;
+            if (type != null) return new PathPropertyCollection(TypeDescriptor.GetProperties(type));
+            return list.Count > 0 && list[0] != null ? new PathPropertyCollection(TypeDescriptor.GetProperties(list[0])) : PropertyDescriptorCollection.Empty;
+        }
+
+        /// <summary>The row's properties; a field name such as "TypePerson.Name" finds the nested property.</summary>
+        private sealed class PathPropertyCollection : PropertyDescriptorCollection
+        {
+            public PathPropertyCollection(PropertyDescriptorCollection properties)
+                : base(properties.Cast<PropertyDescriptor>().ToArray())
+            {
+            }
+
+            public override PropertyDescriptor Find(string name, bool ignoreCase)
+            {
+                var found = base.Find(name, ignoreCase);
+                if (found != null || string.IsNullOrEmpty(name) || name.IndexOf('.') < 0) return found;
+                var parts = name.Split('.');
+                var chain = new List<PropertyDescriptor>();
+                var current = base.Find(parts[0], ignoreCase);
+                for (int i = 0; current != null; i++)
+                {
+                    chain.Add(current);
+                    if (i == parts.Length - 1) return new PathPropertyDescriptor(name, chain);
+                    current = TypeDescriptor.GetProperties(current.PropertyType).Find(parts[i + 1], ignoreCase);
+                }
+                return null;
+            }
+        }
+
+        private sealed class PathPropertyDescriptor : PropertyDescriptor
+        {
+            private readonly List<PropertyDescriptor> _chain;
+
+            public PathPropertyDescriptor(string name, List<PropertyDescriptor> chain) : base(name, null) { _chain = chain; }
+
+            public override object GetValue(object component)
+            {
+                foreach (var pd in _chain)
+                {
+                    if (component == null) return null;
+                    component = pd.GetValue(component);
+                }
+                return component;
+            }
+
+            public override Type ComponentType { get { return _chain[0].ComponentType; } }
+            public override bool IsReadOnly { get { return true; } }
+            public override Type PropertyType { get { return _chain[_chain.Count - 1].PropertyType; } }
+            public override bool CanResetValue(object component) { return false; }
+            public override void ResetValue(object component) { }
+            public override void SetValue(object component, object value) { }
+            public override bool ShouldSerializeValue(object component) { return false; }
         }
 
         private static Type ElementTypeOf(object list)

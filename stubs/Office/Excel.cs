@@ -657,6 +657,35 @@ namespace Microsoft.Office.Interop.Excel
 
         public object Clear() => ClearContents();
 
+        /// <summary>Замена текста во всех ячейках диапазона (часть значения, без учёта регистра)</summary>
+        public bool Replace(object what, object replacement, object lookAt = null, object searchOrder = null, object matchCase = null)
+        {
+            var find = Convert.ToString(what);
+            if (string.IsNullOrEmpty(find))
+                return false;
+            var with = Convert.ToString(replacement) ?? string.Empty;
+            var comparison = matchCase is bool exact && exact ? StringComparison.Ordinal : StringComparison.OrdinalIgnoreCase;
+            bool replaced = false;
+            foreach (var key in Worksheet.Values.Keys.Where(Contains).ToList())
+            {
+                if (!(Worksheet.Values[key] is string text))
+                    continue;
+                var result = new System.Text.StringBuilder();
+                int start = 0, index;
+                while ((index = text.IndexOf(find, start, comparison)) >= 0)
+                {
+                    result.Append(text, start, index - start).Append(with);
+                    start = index + find.Length;
+                }
+                if (start == 0)
+                    continue;
+                result.Append(text, start, text.Length - start);
+                Worksheet.SetValue(Worksheet.Row(key), Worksheet.Column(key), result.ToString());
+                replaced = true;
+            }
+            return replaced;
+        }
+
         private bool Contains(long key)
         {
             int r = Worksheet.Row(key), c = Worksheet.Column(key);
