@@ -5,6 +5,9 @@ using System.Windows;
 using IS.DaldeNia.Platform.DAL.Common;
 using IS.DaldeNia.UI.Common.ViewModels;
 
+// Хранилище и текущий пользователь статические: тесты идут по одному.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace IS.DaldeNia.Tests
 {
     /// <summary> Хранилище на копии начальных данных во временной папке; Reopen перечитывает файл данных, как новый запуск. </summary>
