@@ -10,6 +10,8 @@ namespace IS.DaldeNia.Platform.Core.Data
         public virtual string Serie { get; set; }
         public virtual int Number { get; set; }
         public virtual long? Inspectorate_Id { get; set; }
+        /// <summary> Подвид бланка (Subtype), если задан. </summary>
+        public virtual long? Subtype_Id { get; set; }
         /// <summary> Бланк использован (выдан в документе). </summary>
         public virtual bool IsUsed { get; set; }
 

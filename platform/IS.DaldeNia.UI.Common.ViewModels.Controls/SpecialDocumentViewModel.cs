@@ -15,6 +15,7 @@ namespace IS.DaldeNia.UI.Common.ViewModels.Controls
         private readonly AbstractViewModel _owner;
         private SpecialDocument _specialDocument;
         private bool _isEnabled;
+        private Subtype _subtype;
 
         public SpecialDocumentViewModel(AbstractViewModel owner, long specialDocumentTypeId, long? specialDocumentId,
                                         bool isEnabled, bool isRequired, bool onlyFree)
@@ -27,6 +28,7 @@ namespace IS.DaldeNia.UI.Common.ViewModels.Controls
             Documents = Load(owner, specialDocumentTypeId).ToList();
             if (specialDocumentId.HasValue)
                 _specialDocument = Documents.FirstOrDefault(d => d.Id == specialDocumentId.Value);
+            _subtype = FindSubtype(_specialDocument);
         }
 
         public event PropertyChangedEventHandler PropertyChanged;
@@ -53,8 +55,29 @@ namespace IS.DaldeNia.UI.Common.ViewModels.Controls
                 _specialDocument = value;
                 OnPropertyChanged("SpecialDocument");
                 OnPropertyChanged("HasSpecialDocument");
+                var subtype = FindSubtype(value);
+                if (subtype != null)
+                    Subtype = subtype;
                 PaidActionChanged?.Invoke();
             }
+        }
+
+        /// <summary> Подвид выбранного бланка; при снятии выбора бланка остаётся прежним. </summary>
+        public Subtype Subtype
+        {
+            get { return _subtype; }
+            set
+            {
+                if (ReferenceEquals(_subtype, value)) return;
+                _subtype = value;
+                OnPropertyChanged("Subtype");
+            }
+        }
+
+        private Subtype FindSubtype(SpecialDocument document)
+        {
+            if (document == null || !document.Subtype_Id.HasValue) return null;
+            return _owner.UnitOfWork.DbSet<Subtype>().AsEnumerable().FirstOrDefault(x => x.Id == document.Subtype_Id.Value);
         }
 
         /// <summary> Выбран ли бланк; false — выбор бланка снимается. </summary>

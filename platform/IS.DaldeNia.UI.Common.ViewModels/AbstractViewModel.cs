@@ -9,10 +9,30 @@ using IS.DaldeNia.Platform.DAL.Common;
 
 namespace IS.DaldeNia.UI.Common.ViewModels
 {
-    /// <summary> Базовая модель представления: контекст данных, DAO, права, уведомления об изменении свойств. </summary>
-    public abstract class AbstractViewModel : DependencyObject, INotifyPropertyChanged, IDisposable
+    /// <summary>
+    /// Базовая модель представления: контекст данных, DAO, права, уведомления об изменении свойств, значения
+    /// свойств зависимостей моделей (GetValue/SetValue). Модель не наследует DependencyObject: под Mono его
+    /// GetHashCode не реализован, и привязка WinForms к такой модели падает.
+    /// </summary>
+    public abstract class AbstractViewModel : INotifyPropertyChanged, IDisposable
     {
         protected UnitOfWork _context;
+
+        private readonly Dictionary<DependencyProperty, object> _values = new Dictionary<DependencyProperty, object>();
+
+        /// <summary> Значение свойства зависимости (по умолчанию - из его метаданных). </summary>
+        public object GetValue(DependencyProperty property)
+        {
+            object value;
+            return _values.TryGetValue(property, out value) ? value : property.DefaultMetadata.DefaultValue;
+        }
+
+        /// <summary> Задаёт значение свойства зависимости и сообщает об изменении. </summary>
+        public void SetValue(DependencyProperty property, object value)
+        {
+            _values[property] = value;
+            OnPropertyChanged(property.Name);
+        }
 
         protected AbstractViewModel()
         {

@@ -21,7 +21,7 @@ using IS.DaldeNia.Platform.Common;
 
 namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
 {
-    public class AdministrativeAdmonishmentEditViewModel : AbstractOperationEditViewModel<AdministrativeAdmonishment, AdminstrativeAdmonishmentDAO, IEditView>
+    public partial class AdministrativeAdmonishmentEditViewModel : AbstractOperationEditViewModel<AdministrativeAdmonishment, AdminstrativeAdmonishmentDAO, IEditView>
     {
         #region Данные
 

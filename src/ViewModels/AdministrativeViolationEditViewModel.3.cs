@@ -286,34 +286,34 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
                     };
 
 
-                    var clauses = Model.ArticleViolations.Number.Split(' ');
+                    var personClauses = Model.ArticleViolations.Number.Split(' ');
 
-                    if (clauses.Length == 1)
+                    if (personClauses.Length == 1)
                     {
-                        view.Clause = clauses[0];
+                        view.Clause = personClauses[0];
                     }
                     else
                     {
-                        if (clauses.Length == 2)
+                        if (personClauses.Length == 2)
                         {
-                            string Part = clauses[0].Replace("ч.", string.Empty);
+                            string Part = personClauses[0].Replace("ч.", string.Empty);
                             Part = Part.Replace("Ч.", string.Empty);
                             view.Part = Part;
 
-                            string Clause = clauses[1].Replace("ст.", string.Empty);
+                            string Clause = personClauses[1].Replace("ст.", string.Empty);
                             Clause = Clause.Replace("Ст.", string.Empty);
                             Clause = Clause.Replace("СТ.", string.Empty);
                             view.Clause = Clause;
                         }
-                        else if (clauses.Length == 3)
+                        else if (personClauses.Length == 3)
                         {
-                            string Part = clauses[0].Replace("ч.", string.Empty);
+                            string Part = personClauses[0].Replace("ч.", string.Empty);
                             Part = Part.Replace("Ч.", string.Empty);
                             view.Part = Part;
 
-                            clauses[1] = clauses[1] + clauses[2];
+                            personClauses[1] = personClauses[1] + personClauses[2];
 
-                            string Clause = clauses[1].Replace("ст.", string.Empty);
+                            string Clause = personClauses[1].Replace("ст.", string.Empty);
                             Clause = Clause.Replace("Ст.", string.Empty);
                             Clause = Clause.Replace("СТ.", string.Empty);
                             view.Clause = Clause;

@@ -169,13 +169,13 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
                         image = qrCodeEncoder.Encode(Code);
                     }
                 }
-                AdministrativeViolationBlankManager.PrintDecisionDornenor(GetView(), Model, person,
+                AdministrativeViolationBlankManager.PrintDecisionSamara(GetView(), Model, person,
                     GetDAO<InspectorateDAO>().GetById(Current.Inspectorate_Id), ClientOptionManager.TemplatesType, image, param);
             }
             else
             {
                 var person = GetDAO<PersonViewDAO>().GetById(Model.Person_Id.Value);
-                AdministrativeViolationBlankManager.PrintDecisionSyvizo(GetView(), Model, person, GetDAO<InspectorateDAO>().GetById(Current.Inspectorate_Id), ClientOptionManager.TemplatesType);
+                AdministrativeViolationBlankManager.PrintDecisionSakh(GetView(), Model, person, GetDAO<InspectorateDAO>().GetById(Current.Inspectorate_Id), ClientOptionManager.TemplatesType);
             }
         }
 
@@ -187,12 +187,12 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
             if (formSettings.PrintProtocolDornenor.IsUsed)
             {
                 var person = GetDAO<PersonViewDAO>().GetById(Model.Person_Id.Value);
-                AdministrativeViolationBlankManager.PrintProtocolDornenor(GetView(), Model, person, GetDAO<InspectorateDAO>().GetById(Current.Inspectorate_Id), ClientOptionManager.TemplatesType);
+                AdministrativeViolationBlankManager.PrintProtocolSamara(GetView(), Model, person, GetDAO<InspectorateDAO>().GetById(Current.Inspectorate_Id), ClientOptionManager.TemplatesType);
             }
             else
             {
                 var person = GetDAO<PersonViewDAO>().GetById(Model.Person_Id.Value);
-                AdministrativeViolationBlankManager.PrintProtocolSyvizo(GetView(), Model, person, GetDAO<InspectorateDAO>().GetById(Current.Inspectorate_Id), ClientOptionManager.TemplatesType);
+                AdministrativeViolationBlankManager.PrintProtocolSakh(GetView(), Model, person, GetDAO<InspectorateDAO>().GetById(Current.Inspectorate_Id), ClientOptionManager.TemplatesType);
             }
         }
 

@@ -7,7 +7,7 @@ using IS.DaldeNia.UI.Common.ViewModels;
 
 namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
 {
-    internal class RegisterAdministrativePresentmentDataViewModel : AbstractRegisterDataViewModel<PresentmentView,
+    internal partial class RegisterAdministrativePresentmentDataViewModel : AbstractRegisterDataViewModel<PresentmentView,
         Presentment, PresentmentViewDAO, IDataView<Presentment>>
     {
         public RegisterAdministrativePresentmentDataViewModel(IDataView<Presentment> view)

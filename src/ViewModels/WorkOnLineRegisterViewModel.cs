@@ -16,6 +16,7 @@ using IS.DaldeNia.Platform.DAL.Common;
 using IS.DaldeNia.UI.AdministrativeViolation.ViewModels.Reports;
 using IS.DaldeNia.UI.Common;
 using IS.DaldeNia.UI.Common.ViewModels;
+using IS.DaldeNia.UI.Common.ViewModels.Controls;
 using IS.DaldeNia.UI.Common.Views;
 
 namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
@@ -218,7 +219,7 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
                 var result = new ObservableCollection<WorkOnLineRegionView>(new WorkOnLineViewDAO(unit).GetRegionReport(StartDate, EndDate));
 
                 var zeroInspectorat = GetDAO<InspectorateDAO>().GetByCode(0).Name;
-                WorkOnLinePrintHelper.PrintRegionReport(result, StartDate, EndDate, zeroInspectorat, ClientOptionManager.TemplatesType);
+                WorkOnLinePrintHelper.PrintRegionReport(new RangeListCollectionView(result), StartDate, EndDate, zeroInspectorat, ClientOptionManager.TemplatesType);
             }
             catch (Exception ex)
             {

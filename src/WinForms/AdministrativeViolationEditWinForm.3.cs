@@ -127,8 +127,8 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.WinForms
                 if (_viewModel.FromWorkOnLine)
                 {
                     deTypeMachinery.Enabled = equipmentMarkControl.Enabled = false;
-                    foreach (DevExpress.XtraEditors.Controls.EditorButton item in equipmentMarkControl.Properties.Buttons)
-                        item.Enabled = false;
+                    foreach (DevExpress.XtraEditors.Controls.EditorButton button in equipmentMarkControl.Properties.Buttons)
+                        button.Enabled = false;
                 }
             }
 

@@ -10,6 +10,8 @@ using IS.DaldeNia.Platform.Core.Data;
 using IS.DaldeNia.UI.AdministrativeViolation.ViewModels;
 using IS.DaldeNia.UI.Common;
 using IS.DaldeNia.UI.Common.ViewModels;
+using MessageBoxButton = System.Windows.MessageBoxButton;
+using MessageBoxImage = System.Windows.MessageBoxImage;
 
 namespace IS.DaldeNia.UI.AdministrativeViolation.WinForms
 {
