@@ -27,13 +27,13 @@ namespace IS.DaldeNia.UI.Common.WinForms
         public void SetWaitCursor()
         {
             Cursor = Cursors.WaitCursor;
-            Application.UseWaitCursor = true;
+            System.Windows.Forms.Application.UseWaitCursor = true;
         }
 
         public void SetDefaultCursor()
         {
             Cursor = Cursors.Default;
-            Application.UseWaitCursor = false;
+            System.Windows.Forms.Application.UseWaitCursor = false;
         }
 
         /// <summary> Показывает окно модально поверх активного окна программы. </summary>

@@ -1,4 +1,4 @@
-// Stand-in for WPF's System.Windows.Data.ListCollectionView (PresentationFramework): a filtered, sorted view over
+// Stand-in for WPF's System.Windows.Data.CollectionView and ListCollectionView (PresentationFramework): a filtered, sorted view over
 // an IList with a current item. It also is an IBindingList over the items in view, so WinForms binding can list it.
 using System.Collections;
 using System.Collections.Generic;
@@ -9,7 +9,18 @@ using System.Globalization;
 
 namespace System.Windows.Data
 {
-    public class ListCollectionView : ICollectionView, IBindingList, INotifyPropertyChanged
+    /// <summary> A view over a source collection (the base that callers cast a list view to). </summary>
+    public class CollectionView
+    {
+        public CollectionView(IEnumerable collection)
+        {
+            SourceCollection = collection ?? throw new ArgumentNullException(nameof(collection));
+        }
+
+        public IEnumerable SourceCollection { get; }
+    }
+
+    public class ListCollectionView : CollectionView, ICollectionView, IBindingList, INotifyPropertyChanged
     {
         private readonly IList _source;
         private readonly List<object> _view = new List<object>();
@@ -21,6 +32,7 @@ namespace System.Windows.Data
         private int _deferLevel;
 
         public ListCollectionView(IList list)
+            : base(list)
         {
             _source = list ?? throw new ArgumentNullException(nameof(list));
             if (list is INotifyCollectionChanged notify)
@@ -35,8 +47,6 @@ namespace System.Windows.Data
         }
 
         #region Source and view
-
-        public IEnumerable SourceCollection => _source;
 
         protected IList InternalList => _view;
 
