@@ -23,6 +23,18 @@ namespace IS.DaldeNia
             this.registersMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.directoriesMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.reportsMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.violationRegisterMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.prescriptionRegisterMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.admonishmentRegisterMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.workOnLineRegisterMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.raidRegisterMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.reportKch6MenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.reportDeprivationMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.reportNotPayMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.reportPenaltyMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.reportPenaltyHalfSumMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.reportControlViolationsMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.presentmentRegisterMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.articleViolationsMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.considerMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.explanationMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -60,6 +72,13 @@ namespace IS.DaldeNia
             // 
             // registersMenuItem
             // 
+            this.registersMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.violationRegisterMenuItem,
+            this.prescriptionRegisterMenuItem,
+            this.admonishmentRegisterMenuItem,
+            this.presentmentRegisterMenuItem,
+            this.workOnLineRegisterMenuItem,
+            this.raidRegisterMenuItem});
             this.registersMenuItem.Name = "registersMenuItem";
             this.registersMenuItem.Text = "Реестры";
             // 
@@ -79,6 +98,13 @@ namespace IS.DaldeNia
             // 
             // reportsMenuItem
             // 
+            this.reportsMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.reportKch6MenuItem,
+            this.reportDeprivationMenuItem,
+            this.reportNotPayMenuItem,
+            this.reportPenaltyMenuItem,
+            this.reportPenaltyHalfSumMenuItem,
+            this.reportControlViolationsMenuItem});
             this.reportsMenuItem.Name = "reportsMenuItem";
             this.reportsMenuItem.Text = "Отчёты";
             // 
@@ -130,6 +156,78 @@ namespace IS.DaldeNia
             this.statementTemplateMenuItem.Text = "Шаблоны формулировок предостережений";
             this.statementTemplateMenuItem.Click += new System.EventHandler(this.statementTemplateMenuItem_Click);
             // 
+            // presentmentRegisterMenuItem
+            // 
+            this.presentmentRegisterMenuItem.Name = "presentmentRegisterMenuItem";
+            this.presentmentRegisterMenuItem.Text = "Реестр представлений";
+            this.presentmentRegisterMenuItem.Click += new System.EventHandler(this.presentmentRegisterMenuItem_Click);
+            // 
+            // reportKch6MenuItem
+            // 
+            this.reportKch6MenuItem.Name = "reportKch6MenuItem";
+            this.reportKch6MenuItem.Text = "Отчёт 6-КЧ";
+            this.reportKch6MenuItem.Click += new System.EventHandler(this.reportKch6MenuItem_Click);
+            // 
+            // reportDeprivationMenuItem
+            // 
+            this.reportDeprivationMenuItem.Name = "reportDeprivationMenuItem";
+            this.reportDeprivationMenuItem.Text = "Лишение права управления";
+            this.reportDeprivationMenuItem.Click += new System.EventHandler(this.reportDeprivationMenuItem_Click);
+            // 
+            // reportNotPayMenuItem
+            // 
+            this.reportNotPayMenuItem.Name = "reportNotPayMenuItem";
+            this.reportNotPayMenuItem.Text = "Неоплаченные штрафы";
+            this.reportNotPayMenuItem.Click += new System.EventHandler(this.reportNotPayMenuItem_Click);
+            // 
+            // reportPenaltyMenuItem
+            // 
+            this.reportPenaltyMenuItem.Name = "reportPenaltyMenuItem";
+            this.reportPenaltyMenuItem.Text = "Штрафы";
+            this.reportPenaltyMenuItem.Click += new System.EventHandler(this.reportPenaltyMenuItem_Click);
+            // 
+            // reportPenaltyHalfSumMenuItem
+            // 
+            this.reportPenaltyHalfSumMenuItem.Name = "reportPenaltyHalfSumMenuItem";
+            this.reportPenaltyHalfSumMenuItem.Text = "Штрафы, оплаченные в половинном размере";
+            this.reportPenaltyHalfSumMenuItem.Click += new System.EventHandler(this.reportPenaltyHalfSumMenuItem_Click);
+            // 
+            // reportControlViolationsMenuItem
+            // 
+            this.reportControlViolationsMenuItem.Name = "reportControlViolationsMenuItem";
+            this.reportControlViolationsMenuItem.Text = "Контроль нарушений";
+            this.reportControlViolationsMenuItem.Click += new System.EventHandler(this.reportControlViolationsMenuItem_Click);
+            // 
+            // workOnLineRegisterMenuItem
+            // 
+            this.workOnLineRegisterMenuItem.Name = "workOnLineRegisterMenuItem";
+            this.workOnLineRegisterMenuItem.Text = "Работа на линии";
+            this.workOnLineRegisterMenuItem.Click += new System.EventHandler(this.workOnLineRegisterMenuItem_Click);
+            // 
+            // raidRegisterMenuItem
+            // 
+            this.raidRegisterMenuItem.Name = "raidRegisterMenuItem";
+            this.raidRegisterMenuItem.Text = "Рейды";
+            this.raidRegisterMenuItem.Click += new System.EventHandler(this.raidRegisterMenuItem_Click);
+            // 
+            // violationRegisterMenuItem
+            // 
+            this.violationRegisterMenuItem.Name = "violationRegisterMenuItem";
+            this.violationRegisterMenuItem.Text = "Реестр административных правонарушений";
+            this.violationRegisterMenuItem.Click += new System.EventHandler(this.violationRegisterMenuItem_Click);
+            // 
+            // prescriptionRegisterMenuItem
+            // 
+            this.prescriptionRegisterMenuItem.Name = "prescriptionRegisterMenuItem";
+            this.prescriptionRegisterMenuItem.Text = "Реестр административных предписаний";
+            this.prescriptionRegisterMenuItem.Click += new System.EventHandler(this.prescriptionRegisterMenuItem_Click);
+            // 
+            // admonishmentRegisterMenuItem
+            // 
+            this.admonishmentRegisterMenuItem.Name = "admonishmentRegisterMenuItem";
+            this.admonishmentRegisterMenuItem.Text = "Реестр предостережений";
+            this.admonishmentRegisterMenuItem.Click += new System.EventHandler(this.admonishmentRegisterMenuItem_Click);
+            // 
             // MainForm
             // 
             this.ClientSize = new System.Drawing.Size(1024, 720);
@@ -153,6 +251,18 @@ namespace IS.DaldeNia
         private System.Windows.Forms.ToolStripMenuItem registersMenuItem;
         private System.Windows.Forms.ToolStripMenuItem directoriesMenuItem;
         private System.Windows.Forms.ToolStripMenuItem reportsMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem violationRegisterMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem prescriptionRegisterMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem admonishmentRegisterMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem workOnLineRegisterMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem raidRegisterMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem reportKch6MenuItem;
+        private System.Windows.Forms.ToolStripMenuItem reportDeprivationMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem reportNotPayMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem reportPenaltyMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem reportPenaltyHalfSumMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem reportControlViolationsMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem presentmentRegisterMenuItem;
         private System.Windows.Forms.ToolStripMenuItem articleViolationsMenuItem;
         private System.Windows.Forms.ToolStripMenuItem considerMenuItem;
         private System.Windows.Forms.ToolStripMenuItem explanationMenuItem;

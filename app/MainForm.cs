@@ -1,5 +1,9 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
+using IS.DaldeNia.DAL.AdministrativeViolation;
+using IS.DaldeNia.DAL.Common;
+using IS.DaldeNia.UI.AdministrativeViolation.ViewModels;
 using IS.DaldeNia.Platform.Core.Data.Enum;
 using IS.DaldeNia.UI.AdministrativeViolation.WinForms;
 using IS.DaldeNia.UI.Common;
@@ -63,6 +67,96 @@ namespace IS.DaldeNia
         private void statementTemplateMenuItem_Click(object sender, EventArgs e)
         {
             Open(new AdmonishmentStatementDataWinForm());
+        }
+
+        #endregion
+
+        #region Реестры
+
+        private void violationRegisterMenuItem_Click(object sender, EventArgs e)
+        {
+            Open(new RegisterAdministrativeViolationDataWinForm());
+        }
+
+        private void prescriptionRegisterMenuItem_Click(object sender, EventArgs e)
+        {
+            Open(new RegisterAdministrativePrescriptionDataWinForm());
+        }
+
+        private void admonishmentRegisterMenuItem_Click(object sender, EventArgs e)
+        {
+            Open(new RegisterAdministrativeAdmonishmentDataWinForm());
+        }
+
+        private void presentmentRegisterMenuItem_Click(object sender, EventArgs e)
+        {
+            Open(new RegisterAdministrativePresentmentDataWinForm());
+        }
+
+        private void workOnLineRegisterMenuItem_Click(object sender, EventArgs e)
+        {
+            Open(new WorkOnLineDataWinForm());
+        }
+
+        private void raidRegisterMenuItem_Click(object sender, EventArgs e)
+        {
+            Open(new WorkOnLineRaidDataWinForm());
+        }
+
+        #endregion
+
+        #region Отчёты
+
+        /// <summary> Спрашивает период (или дату) и инспекцию; null - пользователь отказался. </summary>
+        private ReportPeriodForm Ask(string caption, bool period)
+        {
+            var form = new ReportPeriodForm(caption, period);
+            return form.ShowDialog(this) == DialogResult.OK ? form : null;
+        }
+
+        private void reportKch6MenuItem_Click(object sender, EventArgs e)
+        {
+            var p = Ask(reportKch6MenuItem.Text, true);
+            if (p != null)
+                AdministrativeViolationReportManager.PrintReportKCH6(p.InspectorateId, p.BeginDate, p.EndDate, ClientOptionManager.TemplatesType);
+        }
+
+        private void reportDeprivationMenuItem_Click(object sender, EventArgs e)
+        {
+            var p = Ask(reportDeprivationMenuItem.Text, false);
+            if (p != null)
+                AdministrativeViolationReportManager.PrintReportDeprivation(p.InspectorateId, p.BeginDate, ClientOptionManager.RemoveCommas, ClientOptionManager.TemplatesType);
+        }
+
+        private void reportNotPayMenuItem_Click(object sender, EventArgs e)
+        {
+            var p = Ask(reportNotPayMenuItem.Text, false);
+            if (p != null)
+                AdministrativeViolationReportManager.PrintReportAdministrativeViolationNotPay(p.InspectorateId, p.BeginDate, ClientOptionManager.TemplatesType);
+        }
+
+        private void reportPenaltyMenuItem_Click(object sender, EventArgs e)
+        {
+            var p = Ask(reportPenaltyMenuItem.Text, true);
+            if (p != null)
+                AdministrativeViolationReportManager.PrintReportPenalty(p.InspectorateId, p.BeginDate, p.EndDate, ClientOptionManager.TemplatesType);
+        }
+
+        private void reportPenaltyHalfSumMenuItem_Click(object sender, EventArgs e)
+        {
+            var p = Ask(reportPenaltyHalfSumMenuItem.Text, true);
+            if (p == null) return;
+            // штрафы, оплаченные половиной суммы
+            var list = new AdministrativeViolationViewDAO(new UnitOfWork()).GetPenaltyReport(p.InspectorateId, p.BeginDate, p.EndDate)
+                .Where(x => x.Paid.HasValue && x.FineSum.HasValue && x.Paid.Value * 2 == x.FineSum.Value).ToList();
+            AdministrativeViolationReportManager.PrintReportPenaltyHalfSum(list, p.BeginDate, p.EndDate, ClientOptionManager.TemplatesType);
+        }
+
+        private void reportControlViolationsMenuItem_Click(object sender, EventArgs e)
+        {
+            var p = Ask(reportControlViolationsMenuItem.Text, true);
+            if (p != null)
+                AdministrativeViolationReportManager.PrintReportControlViolations(p.BeginDate, p.EndDate, ClientOptionManager.TemplatesType);
         }
 
         #endregion

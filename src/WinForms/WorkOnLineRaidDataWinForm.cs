@@ -47,7 +47,7 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.WinForms
         {
             get
             {
-                return null;
+                return new WorkOnLineRaidEditWinForm();
             }
         }
 
