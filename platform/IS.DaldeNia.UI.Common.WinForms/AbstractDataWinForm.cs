@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using IS.DaldeNia.Platform.Core.Data.Enum;
@@ -58,11 +59,23 @@ namespace IS.DaldeNia.UI.Common.WinForms
             _dataViewModel = CreateDataViewModel(executeType, properties ?? new object[0]);
             if (_dataViewModel == null)
                 return false;
-            _barManager = new DataBarManager { Form = this };
-            _barManager.ViewModel = _dataViewModel;
+            if (!HasOwnToolbar())
+            {
+                _barManager = new DataBarManager { Form = this };
+                _barManager.ViewModel = _dataViewModel;
+            }
             if (_dataViewModel.IsSelectMode)
                 AddSelectButtons();
             return true;
+        }
+
+        /// <summary> Форма сама держит панель инструментов модели (свой DataBarManager с заданной моделью). </summary>
+        private bool HasOwnToolbar()
+        {
+            return GetType().GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic)
+                .Where(f => typeof(DataBarManager).IsAssignableFrom(f.FieldType))
+                .Select(f => f.GetValue(this) as DataBarManager)
+                .Any(b => b != null && b.ViewModel != null);
         }
 
         private void AddSelectButtons()
@@ -111,7 +124,8 @@ namespace IS.DaldeNia.UI.Common.WinForms
             {
                 _dataViewModel.ExecutionFinished -= OnExecutionFinished;
                 _dataViewModel.ExecutionFinishedList -= OnExecutionFinishedList;
-                _barManager.ViewModel = null;
+                if (_barManager != null)
+                    _barManager.ViewModel = null;
                 _dataViewModel.Dispose();
             }
         }
