@@ -1,0 +1,39 @@
+using System;
+using System.IO;
+using System.Linq;
+using DocumentFormat.OpenXml.Packaging;
+using IS.DaldeNia.Core.Data;
+using IS.DaldeNia.UI.AdministrativeViolation;
+using IS.DaldeNia.UI.Common.Helpers;
+using Xunit;
+
+namespace IS.DaldeNia.Tests
+{
+    /// <summary> Печатные документы: шаблон заполняется первым коммитом и пишется в папку вывода. </summary>
+    public class DocumentTests
+    {
+        [Fact]
+        public void ProtocolBlankIsFilledAndWritten()
+        {
+            var before = Directory.Exists(WordHelper.OutputFolder) ? Directory.GetFiles(WordHelper.OutputFolder, "*.docx") : new string[0];
+            var view = new AdministrativeViolationView
+            {
+                PersonName = "Иванов Иван Иванович",
+                CarName = "Трактор Т-150",
+                ProtocolCreatingDatetime = new DateTime(2026, 3, 10, 14, 30, 0)
+            };
+
+            AdministrativeViolationBlankWordManager.PrintProtocolPhysical(view, false, "1");
+
+            var written = Directory.GetFiles(WordHelper.OutputFolder, "*.docx").Except(before).Single();
+            using (var document = WordprocessingDocument.Open(written, false))
+            {
+                var text = document.MainDocumentPart.Document.Body.InnerText;
+                Assert.Contains("Иванов Иван Иванович", text);
+                Assert.Contains("Трактор Т-150", text);
+                Assert.Contains("10.03.2026", text);
+                Assert.DoesNotContain("{VIOLATOR_FIO}", text);
+            }
+        }
+    }
+}
