@@ -146,9 +146,7 @@ namespace IS.DaldeNia
         {
             var p = Ask(reportPenaltyHalfSumMenuItem.Text, true);
             if (p == null) return;
-            // штрафы, оплаченные половиной суммы
-            var list = new AdministrativeViolationViewDAO(new UnitOfWork()).GetPenaltyReport(p.InspectorateId, p.BeginDate, p.EndDate)
-                .Where(x => x.Paid.HasValue && x.FineSum.HasValue && x.Paid.Value * 2 == x.FineSum.Value).ToList();
+            var list = new AdministrativeViolationViewDAO(new UnitOfWork()).GetPenaltyHalfSumReport(p.InspectorateId, p.BeginDate, p.EndDate);
             AdministrativeViolationReportManager.PrintReportPenaltyHalfSum(list, p.BeginDate, p.EndDate, ClientOptionManager.TemplatesType);
         }
 

@@ -19,6 +19,16 @@ namespace IS.DaldeNia.DAL.AdministrativeViolation
             OperationSaver.SaveWithoutPayment(this, model, inspectorId, ref message, personNumber);
         }
 
+        /// <summary>Удаляет предписание вместе с его объектами нарушения.</summary>
+        public override void DeleteFromLocal(AdministrativePrescription item)
+        {
+            if (item == null) return;
+            var stored = item.Id != 0 ? GetById(item.Id) ?? item : item;
+            foreach (var obj in stored.PrescriptionObjectViolation.ToList())
+                UnitOfWork.Remove(obj);
+            base.DeleteFromLocal(item);
+        }
+
         public List<AdministrativePrescription> GetByWorkOnline(long workOnLineId)
         {
             return Query.Where(x => x.WorkOnLine_Id == workOnLineId).ToList();

@@ -291,6 +291,12 @@ namespace IS.DaldeNia.DAL.AdministrativeViolation
             return result.OrderBy(x => x.ResolutionCreatingDateTime).ToList();
         }
 
+        /// <summary>Штрафы за период, оплаченные ровно половиной суммы (оплата со скидкой).</summary>
+        public List<PenaltyReportView> GetPenaltyHalfSumReport(long? inspectorateId, DateTime? beginDate, DateTime? endDate)
+        {
+            return GetPenaltyReport(inspectorateId, beginDate, endDate).Where(x => x.Paid.HasValue && x.FineSum.HasValue && x.Paid.Value * 2 == x.FineSum.Value).ToList();
+        }
+
         /// <summary>Протоколы за период по инспекциям: всего и по нарушениям правил регистрации и технического осмотра.</summary>
         public List<ControlViolationsReportView> ReportControlViolations(DateTime beginDate, DateTime endDate)
         {

@@ -54,7 +54,7 @@ namespace IS.DaldeNia.DAL.GISGMP
 
         /// <summary>
         /// Запрашивает в ГИС ГМП платежи по начислениям протокола и загружает новые.
-        /// Коды: 0 - проверено, 4 - нет постановления, 5 - нет начисления, 10 - платёж не найден, 19 - сумма штрафа 0.
+        /// Коды: 21 - проверено (итог в checkResult), 4 - нет постановления, 5 - нет начисления, 10 - платёж не найден, 19 - сумма штрафа 0.
         /// </summary>
         private int Check(long violationId, long inspectorId, CheckResult result)
         {
@@ -74,20 +74,32 @@ namespace IS.DaldeNia.DAL.GISGMP
                 {
                     found++;
                     if (known.Any(x => x.PaymentId == p.PaymentId))
-                    {
                         result.AlreadyExistsGisgmpPayment = (result.AlreadyExistsGisgmpPayment ?? 0) + 1;
-                        continue;
-                    }
-                    UnitOfWork.Add(new GISGMPPayment
+                    else
                     {
-                        SupplierBillID = billId, PaymentId = p.PaymentId, Money = p.Amount,
-                        PaymentDate = p.PaymentDate, KBK = p.KBK, Inspector_Id = inspectorId
-                    });
+                        UnitOfWork.Add(new GISGMPPayment
+                        {
+                            SupplierBillID = billId, PaymentId = p.PaymentId, Money = p.Amount,
+                            PaymentDate = p.PaymentDate, KBK = p.KBK, Inspector_Id = inspectorId
+                        });
+                        result.CreatedGisgmpPayment = (result.CreatedGisgmpPayment ?? 0) + 1;
+                    }
+                    // платёж эксперта (документ оплаты протокола): по нему протокол считается оплаченным
+                    if (UnitOfWork.DbSet<PaymentDocument>().Any(x => x.Operation_Id == violationId && x.Number == p.PaymentId))
+                        result.AlreadyExistsPayment = (result.AlreadyExistsPayment ?? 0) + 1;
+                    else
+                    {
+                        UnitOfWork.Add(new PaymentDocument
+                        {
+                            Person_Id = violation.Person_Id, Operation_Id = violationId, Inspectorate_Id = violation.Inspectorate_Id,
+                            Number = p.PaymentId, PaymentDate = p.PaymentDate, Sum = p.Amount, KBK = p.KBK
+                        });
+                        result.CreatedPayment = (result.CreatedPayment ?? 0) + 1;
+                    }
                     UnitOfWork.SaveChanges();
-                    result.CreatedGisgmpPayment = (result.CreatedGisgmpPayment ?? 0) + 1;
                 }
             }
-            return found == 0 ? 10 : 0;
+            return found == 0 ? 10 : 21;
         }
     }
 }

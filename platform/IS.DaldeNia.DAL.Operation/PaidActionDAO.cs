@@ -10,5 +10,12 @@ namespace IS.DaldeNia.DAL.Operation
         public PaidActionDAO(UnitOfWorkBase unitOfWork) : base(unitOfWork)
         {
         }
+
+        /// <summary>Ставит платное действие на удаление и убирает его из списка операции (как связи в контексте).</summary>
+        public override void DeleteFromLocal(PaidAction item)
+        {
+            base.DeleteFromLocal(item);
+            if (item != null && item.Operation != null) item.Operation.PaidAction.Remove(item);
+        }
     }
 }

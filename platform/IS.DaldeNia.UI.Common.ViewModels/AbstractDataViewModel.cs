@@ -343,7 +343,7 @@ namespace IS.DaldeNia.UI.Common.ViewModels
         }
 
         /// <summary> Обновляет список и делает текущей запись с Id сохранённой записи. </summary>
-        private void RefreshAndSelect(object saved)
+        protected void RefreshAndSelect(object saved)
         {
             RefreshCollection(null);
             var id = DaoInvoker.GetId(saved);
@@ -436,7 +436,11 @@ namespace IS.DaldeNia.UI.Common.ViewModels
                 else
                 {
                     var entity = UnitOfWork.DbSet<TModel>().AsEnumerable().FirstOrDefault(x => DaoInvoker.GetId(x) == DaoInvoker.GetId(item)) as DomainObject;
-                    if (entity != null)
+                    // DAO записи (если есть) удаляет её вместе с зависимыми строками
+                    var daoType = entity == null ? null : typeof(BaseDAO<>).Assembly.GetTypes().FirstOrDefault(t => t.Name == typeof(TModel).Name + "DAO" && t.BaseType == typeof(BaseDAO<>).MakeGenericType(typeof(TModel)));
+                    if (daoType != null)
+                        DaoInvoker.Delete(Activator.CreateInstance(daoType, UnitOfWork), entity);
+                    else if (entity != null)
                     {
                         UnitOfWork.Remove(entity);
                         UnitOfWork.SaveChanges();

@@ -77,6 +77,16 @@ namespace IS.DaldeNia.UI.Common.ViewModels
             OnCollectionRefreshed();
         }
 
+        /// <summary> Новая запись реестра составляется на лицо, выбранное из справочника лиц. </summary>
+        protected override void Add()
+        {
+            var form = _view.EditForm;
+            if (form == null) return;
+            var person = SelectPersonCallback.CallbackEventHandler();
+            if (person != null)
+                form.Execute(ExecuteType.Add, null, RefreshAndSelect, new object[] { person });
+        }
+
         /// <summary> Печать реестра. </summary>
         protected virtual void Print()
         {
@@ -120,5 +130,11 @@ namespace IS.DaldeNia.UI.Common.ViewModels
 
         /// <summary> Лицо, операции которого показаны. </summary>
         public PersonView CurrentPerson { get; private set; }
+
+        /// <summary> Новая операция составляется на это лицо. </summary>
+        protected override object[] EditFormProperties
+        {
+            get { return new object[] { CurrentPerson }; }
+        }
     }
 }

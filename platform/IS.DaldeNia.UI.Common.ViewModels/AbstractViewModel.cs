@@ -14,6 +14,7 @@ namespace IS.DaldeNia.UI.Common.ViewModels
     /// свойств зависимостей моделей (GetValue/SetValue). Модель не наследует DependencyObject: под Mono его
     /// GetHashCode не реализован, и привязка WinForms к такой модели падает.
     /// </summary>
+    [TypeDescriptionProvider(typeof(SafeBindingTypeDescriptionProvider))]
     public abstract class AbstractViewModel : INotifyPropertyChanged, IDisposable
     {
         protected UnitOfWork _context;

@@ -239,6 +239,18 @@ namespace IS.DaldeNia.UI.Common.ViewModels
         public static Action<PersonView, PersonOperationPage> CallbackEventHandler = delegate { };
     }
 
+    /// <summary> Выбор лица из справочника лиц (null - выбор отменён). </summary>
+    public static class SelectPersonCallback
+    {
+        public static Func<PersonView> CallbackEventHandler = () =>
+        {
+            PersonView selected = null;
+            using (var form = new IS.DaldeNia.UI.NSI.WinForms.SelectedPersonDataWinForm())
+                form.Execute(IS.DaldeNia.Platform.Core.Data.Enum.DataFormExecuteType.SELECT, new AfterExecuteAction<PersonView>(x => selected = x));
+            return selected;
+        };
+    }
+
     /// <summary> Показ сведений о транспортном средстве (задаёт главное окно). </summary>
     public static class ShowCarInfoCallback
     {

@@ -112,7 +112,7 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
         /// <summary>
         /// регулярное выражение для определения грз
         /// </summary>
-        private Regex rgx;
+        private Regex rgx = new Regex(Car.GrzMask);
 
         /// <summary>
         /// Признак того, что данный ГРЗ нестандартный

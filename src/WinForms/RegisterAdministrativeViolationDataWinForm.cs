@@ -63,42 +63,11 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.WinForms
 			get { return null; }
 		}
 
-		/// <summary> Проверка оплаты в ГИС ГМП по отмеченным правонарушениям с итоговым сообщением. </summary>
+		/// <summary> Проверка оплаты в ГИС ГМП по отмеченным правонарушениям в окне прогресса (итог оно показывает само). </summary>
 		public void CheckGisGmpPayments(List<AdministrativeViolationView> list)
 		{
-			SetWaitCursor();
-			int checkedCount = 0, wasAlready = 0, created = 0, paymentWasAlready = 0, paymentCreated = 0;
-			try
-			{
-				using (var unitOfWork = new UnitOfWork())
-				{
-					if (new RegionOptionDAO(unitOfWork).Get(118).ValueData != "1")
-					{
-						ShowMessage("Загрузка платежей невозможна, т.к. отключена областная опция \"Формирование начислений ГИС ГМП из адм. практики\"",
-							MessageBoxButton.OK, MessageBoxImage.Stop);
-						return;
-					}
-					var exportType = new RegionOptionDAO(unitOfWork).Get(221).ValueData;
-					var dao = new GISGMPPaymentDAO(unitOfWork);
-					foreach (var item in list.Where(x => x.PerfomanceDate == null && !(x.FineSum <= x.Paid)))
-					{
-						CheckResult result;
-						dao.CheckGisgmpPayment(item, Current.Inspector_Id, out result, exportType);
-						checkedCount++;
-						wasAlready += result.AlreadyExistsGisgmpPayment ?? 0;
-						created += result.CreatedGisgmpPayment ?? 0;
-						paymentWasAlready += result.AlreadyExistsPayment ?? 0;
-						paymentCreated += result.CreatedPayment ?? 0;
-					}
-				}
-			}
-			finally
-			{
-				SetDefaultCursor();
-			}
-			ShowMessage(string.Format("Проверено правонарушений: {0}{1}Найдено платежей ГИС ГМП, которые уже существуют: {2}{1}Найдено платежей ГИС ГМП и сохранено в базу: {3}{1}Платежи эксперта, которые уже существуют: {4}{1}Создано новых платежей эксперта: {5}",
-				checkedCount, Environment.NewLine, wasAlready, created, paymentWasAlready, paymentCreated),
-				MessageBoxButton.OK, MessageBoxImage.Information);
+			using (var progress = new CheckGisGmpPaymentProgress(list))
+				progress.ShowDialog(this);
 		}
 
 		#endregion

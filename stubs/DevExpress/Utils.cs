@@ -77,7 +77,7 @@ namespace DevExpress.Utils
         public void ApplyTo(Control control)
         {
             if (control == null) return;
-            if (options.UseBackColor && !backColor.IsEmpty) control.BackColor = backColor;
+            if (options.UseBackColor && !backColor.IsEmpty && backColor.A == 255) control.BackColor = backColor;
             if (options.UseForeColor && !foreColor.IsEmpty) control.ForeColor = foreColor;
             if (options.UseFont && font != null) control.Font = font;
         }
