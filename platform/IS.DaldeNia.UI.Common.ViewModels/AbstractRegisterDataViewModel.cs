@@ -82,6 +82,12 @@ namespace IS.DaldeNia.UI.Common.ViewModels
         {
             var form = _view.EditForm;
             if (form == null) return;
+            // документ на лицо (протокол, предписание, представление, предостережение) составляется для выбранного лица
+            if (!typeof(Platform.Core.Data.Operation).IsAssignableFrom(typeof(TModel)))
+            {
+                form.Execute(ExecuteType.Add, null, RefreshAndSelect);
+                return;
+            }
             var person = SelectPersonCallback.CallbackEventHandler();
             if (person != null)
                 form.Execute(ExecuteType.Add, null, RefreshAndSelect, new object[] { person });
