@@ -43,6 +43,18 @@ namespace IS.DaldeNia.DAL.Operation
         {
             return Query.ToList().Select(x => Convert.ToInt64(x.Number)).DefaultIfEmpty(0).Max() + 1;
         }
+
+        /// <summary>Новому рейду - id сразу, и его получают другие инспекторы, добавленные в эту же единицу работы до записи рейда (Raid_Id = 0).</summary>
+        public override void Save(WorkOnLineRaid item)
+        {
+            if (item != null && item.Id == 0)
+            {
+                item.Id = GetNewId();
+                foreach (var other in UnitOfWork.Pending<WorkOnLineRaidOtherInspector>().Where(x => x.Raid_Id == 0))
+                    other.Raid_Id = item.Id;
+            }
+            base.Save(item);
+        }
     }
 
     /// <summary>Другие инспекторы рейда.</summary>

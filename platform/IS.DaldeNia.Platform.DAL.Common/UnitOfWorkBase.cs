@@ -284,6 +284,12 @@ namespace IS.DaldeNia.Platform.DAL.Common
             _added.Add(entity);
         }
 
+        /// <summary>Сущности типа T, поставленные на добавление и ещё не записанные.</summary>
+        public IEnumerable<T> Pending<T>() where T : DomainObject
+        {
+            return _added.OfType<T>().ToList();
+        }
+
         /// <summary>Ставит сущность на удаление; запись - по SaveChanges.</summary>
         public void Remove(DomainObject entity)
         {

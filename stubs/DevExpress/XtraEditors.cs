@@ -39,6 +39,7 @@ namespace DevExpress.XtraEditors
             properties.owner = this;
             SetStyle(ControlStyles.Selectable, true);
             TabStop = true;
+            DataBindings.CollectionChanged += (s, e) => WatchSources();
         }
 
         protected virtual RepositoryItem CreateRepositoryItem() { return new RepositoryItem(); }
@@ -54,6 +55,56 @@ namespace DevExpress.XtraEditors
                     binding.WriteValue();
             }
         }
+
+        #region Bound object's changes (Mono's Binding does not listen to INotifyPropertyChanged)
+
+        readonly List<INotifyPropertyChanged> watched = new List<INotifyPropertyChanged>();
+
+        protected override void OnBindingContextChanged(EventArgs e)
+        {
+            base.OnBindingContextChanged(e);
+            WatchSources();
+        }
+
+        void WatchSources()
+        {
+            foreach (var w in watched) w.PropertyChanged -= Source_PropertyChanged;
+            watched.Clear();
+            if (IsDisposed) return;
+            foreach (Binding b in DataBindings)
+            {
+                b.Parse -= Binding_Parse;
+                b.Parse += Binding_Parse;
+                var bm = b.BindingManagerBase;
+                if (bm == null) continue;
+                bm.CurrentChanged -= Manager_CurrentChanged;
+                bm.CurrentChanged += Manager_CurrentChanged;
+                var src = (bm.Count > 0 && bm.Position >= 0 ? bm.Current : null) as INotifyPropertyChanged;
+                if (src != null && !watched.Contains(src)) { src.PropertyChanged += Source_PropertyChanged; watched.Add(src); }
+            }
+        }
+
+        void Manager_CurrentChanged(object sender, EventArgs e) { WatchSources(); }
+
+        // Mono turns a cleared editor's value into DBNull, which a text field cannot take (.NET gives null).
+        static void Binding_Parse(object sender, ConvertEventArgs e)
+        {
+            if (e.DesiredType == typeof(string) && (e.Value == null || e.Value is DBNull)) e.Value = string.Empty;
+        }
+
+        void Source_PropertyChanged(object sender, PropertyChangedEventArgs e)
+        {
+            if (IsDisposed || !IsHandleCreated) return;
+            // After the change in progress (a binding may be writing this very object now).
+            BeginInvoke((Action)(() =>
+            {
+                if (IsDisposed) return;
+                foreach (Binding b in DataBindings)
+                    if (b.IsBinding && (string.IsNullOrEmpty(e.PropertyName) || string.Equals(b.BindingMemberInfo.BindingField, e.PropertyName, StringComparison.OrdinalIgnoreCase))) b.ReadValue();
+            }));
+        }
+
+        #endregion
 
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public RepositoryItem Properties { get { return properties; } }

@@ -57,6 +57,13 @@ namespace DevExpress.XtraGrid
                     _bindingSource.Position = row.Index;
             };
             _grid.DataError += (s, e) => e.ThrowException = false;
+            // Mono keeps the scroll offset a grid got while it had no height (the focused row scrolled into view): clamp it
+            // when the grid is resized, else its rows stay scrolled out of sight until the next scroll.
+            _grid.SizeChanged += (s, e) =>
+            {
+                int max = Math.Max(0, _grid.Rows.GetRowsHeight(DataGridViewElementStates.Visible) + _grid.ColumnHeadersHeight - _grid.ClientSize.Height);
+                foreach (var bar in _grid.Controls.OfType<VScrollBar>()) if (bar.Value > max) bar.Value = max;
+            };
             _footer = new Label { Dock = DockStyle.Bottom, Height = 20, Visible = false, TextAlign = ContentAlignment.MiddleLeft, BorderStyle = BorderStyle.FixedSingle };
             Controls.Add(_grid);
             Controls.Add(_footer);

@@ -266,6 +266,67 @@ namespace IS.DaldeNia.Tests
             }
         }
 
+        /// <summary> Модель нового рейда с видом мероприятия; инспекторов своей инспекции - не меньше двух (кроме текущего). </summary>
+        private static WorkOnLineRaidEditViewModel NewRaid(TestRaidView view)
+        {
+            var type = AddEventType("Рейд по тракторам");
+            using (var unitOfWork = new UnitOfWork())
+            {
+                for (var i = new InspectorDAO(unitOfWork).GetWithoutCurrentInspector().Count; i < 2; i++)
+                    unitOfWork.Add(new Inspector { Surname = "Инспектор" + i, Inspectorate_Id = Current.Inspectorate_Id });
+                unitOfWork.SaveChanges();
+            }
+            var edit = new WorkOnLineRaidEditViewModel(ExecuteType.Create, null, view);
+            edit.EventType = edit.EventTypeList.Cast<WorkOnLineRaidEventType>().Single(x => x.Id == type.Id);
+            return edit;
+        }
+
+        [Fact]
+        public void RaidIsKeptWithItsEventTypeAndInspectors()
+        {
+            using (var data = new TestData())
+            {
+                var view = new TestRaidView();
+                var edit = NewRaid(view);
+                var first = (Inspector)edit.InspectorList.GetItemAt(0);
+                var second = (Inspector)edit.InspectorList.GetItemAt(1);
+                edit.Model.IsJointly = true;
+                edit.ChangeOtherInspector(first, null);
+                edit.ChangeOtherInspector(second, null);
+                edit.OkCommand.Execute(null);
+                Assert.Empty(view.Messages);
+                Assert.NotEqual(0, edit.Model.Id);
+
+                data.Reopen();
+                WorkOnLineRaid raid;
+                using (var unitOfWork = new UnitOfWork())
+                    raid = new WorkOnLineRaidDAO(unitOfWork).GetById(edit.Model.Id);
+                var reopened = new WorkOnLineRaidEditViewModel(ExecuteType.Edit, raid, new TestRaidView());
+                Assert.Equal("Рейд по тракторам", reopened.EventType.Name);
+                Assert.True(reopened.Model.IsJointly);
+                Assert.Equal(new[] { first.Id, second.Id }, reopened.OtherInspectorList.Select(x => x.Id).OrderBy(x => x));
+                Assert.Equal(2, reopened.OtherInspectorAddedCount);
+            }
+        }
+
+        [Fact]
+        public void JointRaidWithoutPartnersIsNotSaved()
+        {
+            using (var data = new TestData())
+            {
+                var view = new TestRaidView();
+                var edit = NewRaid(view);
+                edit.Model.IsJointly = true;
+                edit.OkCommand.Execute(null);
+                Assert.Contains(view.Messages, x => x.StartsWith("Не указано количество совместных организаций"));
+                Assert.Equal(0, edit.Model.Id);
+
+                edit.Model.SmiCount = 1;
+                edit.OkCommand.Execute(null);
+                Assert.NotEqual(0, edit.Model.Id);
+            }
+        }
+
         private static string CellText(WorkbookPart part, Cell cell)
         {
             if (cell.DataType != null && cell.DataType.Value == CellValues.SharedString)
