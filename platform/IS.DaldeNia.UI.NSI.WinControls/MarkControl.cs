@@ -4,6 +4,7 @@ namespace IS.DaldeNia.UI.NSI.WinControls
 
     using System;
     using System.ComponentModel;
+    using System.Linq;
     using System.Windows.Forms;
 
     using DevExpress.XtraEditors;
@@ -75,6 +76,20 @@ namespace IS.DaldeNia.UI.NSI.WinControls
                 return a == null && b == null;
             }
             return ReferenceEquals(a, b) || (a.Id == b.Id && a.Name == b.Name);
+        }
+
+        /// <summary>Наименование марки, пришедшее через привязку EditValue, сопоставляется с маркой справочника (Value)</summary>
+        protected override void OnEditValueChanged()
+        {
+            var name = EditValue as string;
+            if (_value?.Name != name)
+            {
+                using (var unitOfWork = new UnitOfWork())
+                {
+                    _value = string.IsNullOrEmpty(name) ? null : new MarkDAO(unitOfWork).GetAll().FirstOrDefault(x => x.Name == name) ?? new Mark { Name = name };
+                }
+            }
+            base.OnEditValueChanged();
         }
 
         protected override void OnClickButton(EditorButton button)

@@ -64,7 +64,7 @@ namespace IS.DaldeNia.UI.Payment.WinForms
                     _isHalfFine = properties.Length > 4 && properties[4] is bool && (bool)properties[4];
                     _document = new PaymentDocument
                     {
-                        Person_Id = person == null ? null : person.Person_Id,
+                        Person_Id = person != null ? person.Person_Id : properties.OfType<PersonView>().Select(x => (long?)x.Id).FirstOrDefault(),
                         Operation_Id = properties.OfType<long>().Cast<long?>().FirstOrDefault(),
                         Inspectorate_Id = Current.Inspectorate_Id,
                         PaymentDate = DateTime.Today

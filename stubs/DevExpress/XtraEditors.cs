@@ -607,7 +607,7 @@ namespace DevExpress.XtraEditors
             }
             buttonsPanel.Width = right;
             leftButtonsPanel.Width = left;
-            if (!MaskBox.Visible) { buttonsPanel.Dock = DockStyle.Fill; } else buttonsPanel.Dock = DockStyle.Right;
+            if (Properties.TextEditStyle == TextEditStyles.HideTextEditor) { buttonsPanel.Dock = DockStyle.Fill; } else buttonsPanel.Dock = DockStyle.Right;
         }
 
         Button MakeButton(EditorButton b)
