@@ -1,12 +1,10 @@
 using System.Collections.Generic;
 using System.Linq;
-using System.Windows.Forms;
 using IS.DaldeNia.Core.Data;
 using IS.DaldeNia.UI.AdministrativeViolation.ViewModels;
 using IS.DaldeNia.UI.AdministrativeViolation.Views;
 using IS.DaldeNia.UI.Common.ViewModels;
 using IS.DaldeNia.Platform.Core.Data.Enum;
-using IS.DaldeNia.UI.NSI.WinControls;
 using Xunit;
 
 namespace IS.DaldeNia.Tests

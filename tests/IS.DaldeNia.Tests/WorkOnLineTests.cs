@@ -4,8 +4,6 @@ using System.IO;
 using System.Linq;
 using System.Windows;
 using Control = System.Windows.Forms.Control;
-using DocumentFormat.OpenXml.Packaging;
-using DocumentFormat.OpenXml.Spreadsheet;
 using IS.DaldeNia.Core.Data;
 using IS.DaldeNia.Core.Data.Domain.WorkOnLine.Views;
 using IS.DaldeNia.DAL.AdministrativeViolation;
@@ -325,15 +323,6 @@ namespace IS.DaldeNia.Tests
                 edit.OkCommand.Execute(null);
                 Assert.NotEqual(0, edit.Model.Id);
             }
-        }
-
-        private static string CellText(WorkbookPart part, Cell cell)
-        {
-            if (cell.DataType != null && cell.DataType.Value == CellValues.SharedString)
-                return part.SharedStringTablePart.SharedStringTable.Elements<SharedStringItem>().ElementAt(int.Parse(cell.CellValue.Text)).InnerText;
-            if (cell.DataType != null && cell.DataType.Value == CellValues.InlineString)
-                return cell.InlineString.InnerText;
-            return cell.CellValue?.Text;
         }
     }
 }
