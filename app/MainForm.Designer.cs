@@ -28,6 +28,7 @@ namespace IS.DaldeNia
             this.admonishmentRegisterMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.workOnLineRegisterMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.raidRegisterMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.personCardMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.reportKch6MenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.reportDeprivationMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.reportNotPayMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -78,7 +79,8 @@ namespace IS.DaldeNia
             this.admonishmentRegisterMenuItem,
             this.presentmentRegisterMenuItem,
             this.workOnLineRegisterMenuItem,
-            this.raidRegisterMenuItem});
+            this.raidRegisterMenuItem,
+            this.personCardMenuItem});
             this.registersMenuItem.Name = "registersMenuItem";
             this.registersMenuItem.Text = "Реестры";
             // 
@@ -210,6 +212,12 @@ namespace IS.DaldeNia
             this.raidRegisterMenuItem.Text = "Рейды";
             this.raidRegisterMenuItem.Click += new System.EventHandler(this.raidRegisterMenuItem_Click);
             // 
+            // personCardMenuItem
+            // 
+            this.personCardMenuItem.Name = "personCardMenuItem";
+            this.personCardMenuItem.Text = "Карточка лица...";
+            this.personCardMenuItem.Click += new System.EventHandler(this.personCardMenuItem_Click);
+            // 
             // violationRegisterMenuItem
             // 
             this.violationRegisterMenuItem.Name = "violationRegisterMenuItem";
@@ -256,6 +264,7 @@ namespace IS.DaldeNia
         private System.Windows.Forms.ToolStripMenuItem admonishmentRegisterMenuItem;
         private System.Windows.Forms.ToolStripMenuItem workOnLineRegisterMenuItem;
         private System.Windows.Forms.ToolStripMenuItem raidRegisterMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem personCardMenuItem;
         private System.Windows.Forms.ToolStripMenuItem reportKch6MenuItem;
         private System.Windows.Forms.ToolStripMenuItem reportDeprivationMenuItem;
         private System.Windows.Forms.ToolStripMenuItem reportNotPayMenuItem;

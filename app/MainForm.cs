@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using IS.DaldeNia.DAL.AdministrativeViolation;
+using IS.DaldeNia.Core.Data.Consts;
 using IS.DaldeNia.DAL.Common;
 using IS.DaldeNia.UI.AdministrativeViolation.ViewModels;
 using IS.DaldeNia.Platform.Core.Data.Enum;
@@ -19,6 +20,7 @@ namespace IS.DaldeNia
         {
             InitializeComponent();
             MdiManager.RegisterMainForm(this);
+            ShowPersonCallback.CallbackEventHandler = (person, page) => MdiManager.ShowMdiChild(new PersonCardForm(person, page));
         }
 
         /// <summary> Открывает форму списка дочерним окном. </summary>
@@ -101,6 +103,13 @@ namespace IS.DaldeNia
         private void raidRegisterMenuItem_Click(object sender, EventArgs e)
         {
             Open(new WorkOnLineRaidDataWinForm());
+        }
+
+        private void personCardMenuItem_Click(object sender, EventArgs e)
+        {
+            var person = SelectPersonCallback.CallbackEventHandler();
+            if (person != null)
+                ShowPersonCallback.CallbackEventHandler(person, PersonOperationPage.Violation);
         }
 
         #endregion

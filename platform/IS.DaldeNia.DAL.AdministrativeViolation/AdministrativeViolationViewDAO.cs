@@ -140,11 +140,11 @@ namespace IS.DaldeNia.DAL.AdministrativeViolation
             return v;
         }
 
-        /// <summary>Сумма оплаты по протоколу и документы оплаты (платёжные документы операции).</summary>
+        /// <summary>Сумма оплаты по протоколу (0 - не оплачен) и документы оплаты (платёжные документы операции).</summary>
         private Tuple<decimal?, string> Paid(Core.Data.AdministrativeViolation x)
         {
             var docs = UnitOfWork.DbSet<PaymentDocument>().Where(p => p.Operation_Id == x.Id).ToList();
-            if (docs.Count == 0) return Tuple.Create((decimal?)null, (string)null);
+            if (docs.Count == 0) return Tuple.Create((decimal?)0m, (string)null);
             return Tuple.Create((decimal?)docs.Sum(p => p.Sum ?? 0m), string.Join("; ", docs.Select(p => ViewMap.Join(" от ", p.Number, p.PaymentDate.HasValue ? p.PaymentDate.Value.ToString("dd.MM.yyyy") : null))));
         }
 

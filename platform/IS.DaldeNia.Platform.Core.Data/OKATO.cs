@@ -5,6 +5,8 @@ namespace IS.DaldeNia.Platform.Core.Data
     {
         public virtual string Code { get; set; }
         public virtual string Name { get; set; }
+        /// <summary> Код с наименованием (строка списка выбора). </summary>
+        public virtual string CodeNote { get { return Code + " " + Name; } }
 
         public override string ToString()
         {

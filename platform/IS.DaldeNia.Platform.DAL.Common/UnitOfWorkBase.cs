@@ -222,7 +222,15 @@ namespace IS.DaldeNia.Platform.DAL.Common
                 var target = r.Prop.GetValue(o, null) as DomainObject;
                 if (target == null) continue;
                 var c = InverseColl(target.GetType(), r);
-                if (c == null) continue;
+                if (c == null)
+                {
+                    // связь один к одному (A.B и B.A по именам типов): B получает ссылку на своего A
+                    var back = r.Prop.Name == target.GetType().Name
+                        ? EntityMeta.Of(target.GetType()).Refs.FirstOrDefault(x => x.Prop.Name == o.GetType().Name && x.Prop.PropertyType.IsInstanceOfType(o))
+                        : null;
+                    if (back != null && back.Prop.GetValue(target, null) == null) back.Prop.SetValue(target, o, null);
+                    continue;
+                }
                 var coll = EntityMeta.GetCollection(target, c, true);
                 if (EntityMeta.Contains(coll, o)) continue;
                 EntityMeta.AddTo(coll, o);

@@ -130,7 +130,7 @@ namespace IS.DaldeNia.UI.Common.WinForms
                 if (parent is LayoutControl layout)
                 {
                     var item = layout.GetItemByControl(control);
-                    if (item != null && !string.IsNullOrWhiteSpace(item.Text))
+                    if (item != null && item.TextVisible && !string.IsNullOrWhiteSpace(item.Text))
                         return item.Text.Trim().TrimEnd(':', '*').Trim();
                     break;
                 }

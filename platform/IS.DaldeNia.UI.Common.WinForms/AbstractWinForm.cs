@@ -36,6 +36,18 @@ namespace IS.DaldeNia.UI.Common.WinForms
             System.Windows.Forms.Application.UseWaitCursor = false;
         }
 
+        /// <summary> Окно, поставленное по центру владельца, не уходит за край экрана (Mono этого не делает). </summary>
+        protected override void OnLoad(System.EventArgs e)
+        {
+            base.OnLoad(e);
+            if (MdiParent != null || Owner == null || StartPosition != FormStartPosition.CenterParent) return;
+            var area = Screen.FromControl(Owner).WorkingArea;
+            var owner = Owner.Bounds;
+            StartPosition = FormStartPosition.Manual;
+            Location = new System.Drawing.Point(System.Math.Max(area.Left, System.Math.Min(owner.Left + (owner.Width - Width) / 2, area.Right - Width)),
+                                                System.Math.Max(area.Top, System.Math.Min(owner.Top + (owner.Height - Height) / 2, area.Bottom - Height)));
+        }
+
         /// <summary> Показывает окно модально поверх активного окна программы. </summary>
         protected DialogResult ShowModal()
         {

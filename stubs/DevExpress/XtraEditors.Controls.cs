@@ -89,7 +89,14 @@ namespace DevExpress.XtraEditors.Controls
     public class EditorButtonCollection : Collection<EditorButton>
     {
         public event EventHandler CollectionChanged;
-        public void AddRange(EditorButton[] buttons) { foreach (var b in buttons) Add(b); }
+        /// <summary>The button an editor starts with; the designer's list of buttons takes its place.</summary>
+        internal EditorButton DefaultButton;
+        public void AddRange(EditorButton[] buttons)
+        {
+            if (DefaultButton != null && Count == 1 && this[0] == DefaultButton) Clear();
+            DefaultButton = null;
+            foreach (var b in buttons) Add(b);
+        }
         protected override void InsertItem(int index, EditorButton item) { item.Collection = this; base.InsertItem(index, item); RaiseChanged(); }
         protected override void SetItem(int index, EditorButton item) { item.Collection = this; base.SetItem(index, item); RaiseChanged(); }
         protected override void RemoveItem(int index) { this[index].Collection = null; base.RemoveItem(index); RaiseChanged(); }

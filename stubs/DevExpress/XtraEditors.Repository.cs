@@ -171,7 +171,7 @@ namespace DevExpress.XtraEditors.Repository
         public RepositoryItemButtonEdit()
         {
             Buttons.CollectionChanged += (s, e) => OnPropertiesChanged();
-            Buttons.Add(new EditorButton());
+            Buttons.Add(Buttons.DefaultButton = new EditorButton());
         }
 
         public override string EditorTypeName { get { return "ButtonEdit"; } }

@@ -8,6 +8,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Globalization;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.Utils.Menu;
@@ -63,7 +64,26 @@ namespace DevExpress.XtraEditors
         protected override void OnBindingContextChanged(EventArgs e)
         {
             base.OnBindingContextChanged(e);
+            AttachBindings();
             WatchSources();
+        }
+
+        protected override void OnEnter(EventArgs e)
+        {
+            AttachBindings();
+            base.OnEnter(e);
+        }
+
+        /// <summary>Mono leaves a binding without its manager when the editor's tab page was out of its tab
+        /// control as the form bound; added again, the binding finds its manager.</summary>
+        void AttachBindings()
+        {
+            if (BindingContext == null) return;
+            foreach (var b in DataBindings.Cast<Binding>().Where(b => b.BindingManagerBase == null).ToList())
+            {
+                DataBindings.Remove(b);
+                DataBindings.Add(b);
+            }
         }
 
         void WatchSources()
@@ -829,6 +849,20 @@ namespace DevExpress.XtraEditors
                 var item = new ListViewItem(texts) { Tag = i };
                 list.Items.Add(item);
                 if (i == current) { item.Selected = true; item.Focused = true; }
+            }
+            // a narrow editor's list widens to show its rows' texts whole
+            int needed = 26;
+            for (int k = 0; k < cols.Count; k++)
+            {
+                int colWidth = TextRenderer.MeasureText(list.Columns[k].Text, list.Font).Width + 12;
+                foreach (ListViewItem item in list.Items)
+                    colWidth = Math.Max(colWidth, TextRenderer.MeasureText(item.SubItems[k].Text, list.Font).Width + 12);
+                needed += colWidth;
+            }
+            if (needed > width)
+            {
+                width = Math.Min(needed, Math.Max(width, 600));
+                for (int k = 0; k < cols.Count; k++) list.Columns[k].Width = Math.Max(20, (width - 22) * Math.Max(1, cols[k].Width) / totalWeight);
             }
             int rows = Math.Max(1, Math.Min(p.DropDownRows, Math.Max(1, p.RowCount)));
             int height = (p.ShowHeader ? 24 : 4) + rows * 19;

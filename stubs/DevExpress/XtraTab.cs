@@ -103,9 +103,16 @@ namespace DevExpress.XtraTab
                 for (int i = 0; same && i < visible.Count; i++) same = base.TabPages[i] == visible[i];
                 if (!same)
                 {
+                    // page by page: Mono's TabControl fails when all its pages are cleared and added again
                     SuspendLayout();
-                    base.TabPages.Clear();
-                    base.TabPages.AddRange(visible.ToArray());
+                    for (int i = base.TabPages.Count - 1; i >= 0; i--)
+                        if (!visible.Contains(base.TabPages[i])) base.TabPages.RemoveAt(i);
+                    for (int i = 0; i < visible.Count; i++)
+                    {
+                        if (i < base.TabPages.Count && base.TabPages[i] == visible[i]) continue;
+                        base.TabPages.Remove(visible[i]);
+                        base.TabPages.Insert(i, visible[i]);
+                    }
                     ResumeLayout();
                 }
                 if (keep != null && base.TabPages.Contains(keep)) base.SelectedTab = keep;

@@ -23,8 +23,57 @@ namespace IS.DaldeNia.Tests
         public new IExecutableDataForm<GISGMPChargeView> GISGMPChargeOnAdministrativeViolationDataWinForm { get { return Picker; } }
     }
 
+    /// <summary> Квитанция об уплате, которая только запоминает, с чем её открыли. </summary>
+    public class PaymentForm : IExecutableForm<PersonPaymentView>
+    {
+        public readonly List<object[]> Calls = new List<object[]>();
+        public void Execute(ExecuteType executeType, PersonPaymentView item, AfterExecuteAction<PersonPaymentView> afterExecuteAction = null, params object[] properties) { Calls.Add(properties); }
+    }
+
+    /// <summary> Список протоколов в карточке лица. </summary>
+    public class PersonProtocolsView : ProtocolView, IAdministrativeViolationDataView
+    {
+        public readonly PaymentForm Payment = new PaymentForm();
+        public IExecutableForm<PersonPaymentView> PaymentDocumentEditForm { get { return Payment; } }
+        public IExecutableForm<GISGMPChargeView> EditGISGMPCharge { get { return null; } }
+    }
+
     public class BorrowedFormsTests
     {
+        [Fact]
+        public void UnpaidFineOpensPaymentFormFromPersonsProtocols()
+        {
+            using (var data = new TestData())
+            {
+                var view = new PersonProtocolsView();
+                PersonView person;
+                using (var unitOfWork = new IS.DaldeNia.DAL.Common.UnitOfWork())
+                {
+                    var physical = new PhysicalPerson { Name = "Петров Пётр Петрович", FullAddress = "г. Хабаровск", Inspectorate_Id = 1, Number = 1 };
+                    new IS.DaldeNia.Platform.DAL.Common.PersonDAO(unitOfWork).Save(physical);
+                    person = new IS.DaldeNia.DAL.NSI.PersonViewDAO(unitOfWork).GetById(physical.Id);
+                }
+                var model = new AdministrativeViolationEditViewModel(ExecuteType.Create, null, view, new object[] { person, 3L });
+                model.Model.ArticleViolations = model.ArticleViolationsCollectionProtocol.Cast<ArticleViolations>().First();
+                model.Model.Violation = "эксплуатация машины без регистрации";
+                model.IsCarDataNotRequired = true;
+                model.AddDeleteDesicion();
+                model.FineSum = 700;
+                model.FillPunishmentCommand.Execute(null);
+                model.SaveCommand.Execute(null);
+
+                data.Reopen();
+                var list = new AdministrativeViolationDataViewModel(view, person);
+                list.SelectedItem = list.DataCollection.Cast<AdministrativeViolationView>().Single();
+                Assert.Equal(0m, list.SelectedItem.Paid);
+                view.Messages.Clear();
+                list.Bars.SelectMany(b => b.Commands).OfType<MyGroupCommand>().SelectMany(g => g.Commands).First(c => c.Caption == "Оплатить штраф").Execute(null);
+                Assert.Empty(view.Messages);
+                Assert.Single(view.Payment.Calls);
+                Assert.Equal(model.Model.Id, view.Payment.Calls[0][3]);
+            }
+        }
+
         [Fact]
         public void FinedProtocolOpensChargeSelection()
         {

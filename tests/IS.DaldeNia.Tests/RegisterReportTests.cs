@@ -247,7 +247,7 @@ namespace IS.DaldeNia.Tests
                     var register = new RegisterAdministrativeViolationDataViewModel(view) { StartDate = new DateTime(2026, 1, 1), EndDate = new DateTime(2026, 12, 31) };
                     register.RefreshCommand.Execute(null);
                     register.SelectedItem = register.DataCollection.Cast<AdministrativeViolationView>().Single(x => x.Id == id);
-                    Assert.Null(register.SelectedItem.Paid);
+                    Assert.Equal(0m, register.SelectedItem.Paid);
                     register.EnsureToolBar();
                     var check = register.Bars.SelectMany(b => b.Commands).OfType<IS.DaldeNia.UI.Common.ViewModels.MyGroupCommand>()
                         .SelectMany(g => g.Commands).First(c => c.Caption == "Проверить оплату в ГИС ГМП");
