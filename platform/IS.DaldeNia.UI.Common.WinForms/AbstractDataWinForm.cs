@@ -64,7 +64,7 @@ namespace IS.DaldeNia.UI.Common.WinForms
                 _barManager = new DataBarManager { Form = this };
                 _barManager.ViewModel = _dataViewModel;
             }
-            if (_dataViewModel.IsSelectMode)
+            if (_dataViewModel.IsSelectMode && !HasDialogButtons(this))
                 AddSelectButtons();
             return true;
         }
@@ -76,6 +76,12 @@ namespace IS.DaldeNia.UI.Common.WinForms
                 .Where(f => typeof(DataBarManager).IsAssignableFrom(f.FieldType))
                 .Select(f => f.GetValue(this) as DataBarManager)
                 .Any(b => b != null && b.ViewModel != null);
+        }
+
+        /// <summary> Форма сама держит кнопки выбора (кнопка с результатом диалога). </summary>
+        private static bool HasDialogButtons(Control parent)
+        {
+            return parent.Controls.Cast<Control>().Any(c => c is IButtonControl b && b.DialogResult != DialogResult.None || HasDialogButtons(c));
         }
 
         private void AddSelectButtons()

@@ -997,6 +997,8 @@ namespace DevExpress.XtraEditors
         }
 
         public void SetEditValue(object value) { EditValue = value; }
+        protected override string GetEditText(object value) { return Properties.GetDisplayText(this, value); }
+        protected override bool TryParseText(string text, bool final, out object value) { value = EditValue; return true; }
         public void CheckAll() { foreach (var i in Properties.Items) i.CheckState = CheckState.Checked; RefreshEditValue(); }
         public void RefreshEditValue() { EditValue = Properties.GetCheckedItems(); }
 

@@ -449,8 +449,12 @@ namespace DevExpress.XtraGrid.Views.Base
             if (cell == null || !Grid.IsCurrentCellDirty) return;
             var column = Grid.Columns[cell.ColumnIndex].Tag as GridColumn;
             if (CellValueChanging != null) CellValueChanging(this, new CellValueChangedEventArgs(cell.RowIndex, column, cell.EditedFormattedValue));
-            if (cell is DataGridViewCheckBoxCell) Grid.CommitEdit(DataGridViewDataErrorContexts.Commit);
+            _changingRaised = true;
+            try { if (cell is DataGridViewCheckBoxCell) Grid.CommitEdit(DataGridViewDataErrorContexts.Commit); }
+            finally { _changingRaised = false; }
         }
+
+        private bool _changingRaised;
 
         private void OnGridCellValueNeeded(object sender, DataGridViewCellValueEventArgs e)
         {
@@ -463,6 +467,10 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             if (e.ColumnIndex < 0 || e.RowIndex < 0) return;
             var column = Grid.Columns[e.ColumnIndex].Tag as GridColumn;
+            // Mono sets a clicked check box's value at once, without the dirty-state notice
+            if (!_changingRaised && Grid.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn && CellValueChanging != null
+                && !Equals(GetRowCellValue(e.RowIndex, column), e.Value))
+                CellValueChanging(this, new CellValueChangedEventArgs(e.RowIndex, column, e.Value));
             try
             {
                 if (!SetValueCore(e.RowIndex, column, e.Value)) return;
