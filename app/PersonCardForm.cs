@@ -34,7 +34,7 @@ namespace IS.DaldeNia
 
             var admonishment = new AdministrativeAdmonishmentDataWinControl();
             admonishment.ViewModel = new AdministrativeAdmonishmentDataViewModel(admonishment, person);
-            AddPage("Предупреждения", admonishment, false);
+            AddPage("Предостережения", admonishment, false);
         }
 
         private void AddPage(string caption, Control list, bool selected)

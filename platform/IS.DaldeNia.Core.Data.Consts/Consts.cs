@@ -102,13 +102,13 @@ namespace IS.DaldeNia.Core.Data.Consts
         АдминистративныеПредписания = 3
     }
 
-    /// <summary> Вид бланка предупреждения. </summary>
+    /// <summary> Вид бланка предостережения: форма (Report, она же Medium) или отдельный бланк (Document, он же Single и Consciousness). </summary>
     public enum AdmonishmentReportType
     {
         Report,
         Document,
-        Medium,
-        Single,
-        Consciousness
+        Medium = Report,
+        Single = Document,
+        Consciousness = Document
     }
 }

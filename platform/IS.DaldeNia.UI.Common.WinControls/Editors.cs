@@ -259,8 +259,7 @@ namespace IS.DaldeNia.UI.Common.WinControls
     {
         public AddressControl()
         {
-            Properties.Buttons.Clear();
-            Properties.Buttons.Add(new EditorButton(ButtonPredefines.Delete));
+            Properties.Buttons[0].Kind = ButtonPredefines.Delete;
             ButtonClick += (s, e) =>
             {
                 if (e.Button.Kind == ButtonPredefines.Delete && !Properties.ReadOnly)
@@ -274,6 +273,14 @@ namespace IS.DaldeNia.UI.Common.WinControls
         {
             get { return EditValue as string; }
             set { EditValue = value; }
+        }
+
+        /// <summary> Адрес вводится строкой: поле ввода видно и тогда, когда форма его скрывает под выбор из классификатора. </summary>
+        protected override void ApplyProperties()
+        {
+            if (Properties.TextEditStyle == TextEditStyles.HideTextEditor)
+                Properties.TextEditStyle = TextEditStyles.Standard;
+            base.ApplyProperties();
         }
 
         /// <summary> Адрес по классификатору ЕПГУ. </summary>

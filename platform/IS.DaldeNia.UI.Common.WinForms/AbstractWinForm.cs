@@ -52,7 +52,10 @@ namespace IS.DaldeNia.UI.Common.WinForms
         protected DialogResult ShowModal()
         {
             var owner = MdiManager.Owner;
-            return owner != null && !ReferenceEquals(owner, this) ? ShowDialog(owner) : ShowDialog();
+            var result = owner != null && !ReferenceEquals(owner, this) ? ShowDialog(owner) : ShowDialog();
+            // окно-владелец снова активно: первый щелчок по нему не уходит на его активацию
+            (owner as Form)?.Activate();
+            return result;
         }
     }
 }

@@ -180,6 +180,15 @@ namespace IS.DaldeNia.UI.GISGMP.WinForms
                 BillBillFor = "Штраф по постановлению по делу об административном правонарушении",
                 Operation_Id = _violation.Id
             };
+            // КБК платежа по штрафу и ОКТМО постановления
+            using (var unitOfWork = new UnitOfWork())
+            {
+                var paidAction = unitOfWork.DbSet<IS.DaldeNia.Platform.Core.Data.PaidAction>().FirstOrDefault(x => x.Operation_Id == _violation.Id);
+                var paidActionType = paidAction == null || paidAction.PaidActionType_Id == null ? null : unitOfWork.DbSet<PaidActionType>().FirstOrDefault(x => x.Id == paidAction.PaidActionType_Id);
+                charge.KBK = paidAction == null ? null : paidAction.KBK ?? (paidActionType == null ? null : paidActionType.KBK);
+                var decision = unitOfWork.DbSet<AdministrationViolationDecision>().FirstOrDefault(x => x.Id == _violation.AdministrationViolationDecision_Id);
+                charge.OKATO = decision == null ? null : decision.OkatoCode;
+            }
             new GISGMPChargeEditWinForm().Execute(ExecuteType.Add, null, item =>
             {
                 _result = item;

@@ -297,6 +297,15 @@ namespace IS.DaldeNia.Tests
             }
         }
 
+        /// <summary> Окно параметров печати, в котором пользователь нажал «Печать». </summary>
+        private class PrintConfirmForm : IExecutableForm<AdministrativeAdmonishment>
+        {
+            public void Execute(ExecuteType executeType, AdministrativeAdmonishment item, AfterExecuteAction<AdministrativeAdmonishment> afterExecuteAction = null, params object[] properties)
+            {
+                afterExecuteAction(item);
+            }
+        }
+
         [Fact]
         public void AdmonishmentFormAndSingleAreFilledAndWritten()
         {
@@ -304,26 +313,20 @@ namespace IS.DaldeNia.Tests
             {
                 PersonView person;
                 var id = CreateAdmonishment(data, out person);
-                using (var unitOfWork = new UnitOfWork())
-                {
-                    var admonishment = new AdminstrativeAdmonishmentDAO(unitOfWork).GetById(id);
-                    var inspector = new InspectorDAO(unitOfWork).GetById(admonishment.Inspector_Id ?? 1);
-                    Directory.CreateDirectory(WordHelper.OutputFolder);
-                    var before = Directory.GetFiles(WordHelper.OutputFolder, "*.docx");
+                var view = new AdmonishmentTestView { AdmonishmentPrintForm = new PrintConfirmForm() };
+                var model = new AdministrativeAdmonishmentEditViewModel(ExecuteType.Update, new AdminstrativeAdmonishmentDAO(new UnitOfWork()).GetById(id), view, new object[] { person });
+                Directory.CreateDirectory(WordHelper.OutputFolder);
+                var before = Directory.GetFiles(WordHelper.OutputFolder, "*.docx");
 
-                    AdministrativeViolationReportManager.PrintAdministrativeAdmonishmentForm(inspector.Inspectorate, inspector, admonishment, person);
-                    AdministrativeViolationReportManager.PrintAdministrativeAdmonishmentSingle(inspector.Inspectorate, inspector, admonishment, person,
-                        AdmonishmentReportType.Consciousness, null);
+                // кнопки «Печать» и «Печать бланка» формы предостережения
+                model.Print(AdmonishmentReportType.Medium);
+                model.Print(AdmonishmentReportType.Single);
 
-                    var written = Directory.GetFiles(WordHelper.OutputFolder, "*.docx").Except(before).ToList();
-                    Assert.Equal(2, written.Count);
-                    foreach (var file in written)
-                        using (var document = WordprocessingDocument.Open(file, false))
-                        {
-                            var text = document.MainDocumentPart.Document.Body.InnerText;
-                            Assert.Contains("Петров", text);
-                        }
-                }
+                var written = Directory.GetFiles(WordHelper.OutputFolder, "*.docx").Except(before).ToList();
+                Assert.Equal(2, written.Count);
+                foreach (var file in written)
+                    using (var document = WordprocessingDocument.Open(file, false))
+                        Assert.Contains("Петров", document.MainDocumentPart.Document.Body.InnerText);
             }
         }
     }
