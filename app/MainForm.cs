@@ -23,6 +23,14 @@ namespace IS.DaldeNia
             ShowPersonCallback.CallbackEventHandler = (person, page) => MdiManager.ShowMdiChild(new PersonCardForm(person, page));
         }
 
+        /// <summary> Окно во весь экран и там, где развернуть его некому (X без оконного менеджера). </summary>
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
+            if (WindowState == FormWindowState.Maximized)
+                Bounds = Screen.FromControl(this).WorkingArea;
+        }
+
         /// <summary> Открывает форму списка дочерним окном. </summary>
         private static void Open<T>(AbstractDataWinForm<T> form) where T : class
         {

@@ -40,9 +40,10 @@ namespace IS.DaldeNia.UI.Common.WinForms
         protected override void OnLoad(System.EventArgs e)
         {
             base.OnLoad(e);
-            if (MdiParent != null || Owner == null || StartPosition != FormStartPosition.CenterParent) return;
-            var area = Screen.FromControl(Owner).WorkingArea;
-            var owner = Owner.Bounds;
+            var parent = Owner ?? MdiManager.MainForm;
+            if (MdiParent != null || parent == null || StartPosition != FormStartPosition.CenterParent) return;
+            var area = Screen.FromControl(parent).WorkingArea;
+            var owner = parent.Bounds;
             StartPosition = FormStartPosition.Manual;
             Location = new System.Drawing.Point(System.Math.Max(area.Left, System.Math.Min(owner.Left + (owner.Width - Width) / 2, area.Right - Width)),
                                                 System.Math.Max(area.Top, System.Math.Min(owner.Top + (owner.Height - Height) / 2, area.Bottom - Height)));

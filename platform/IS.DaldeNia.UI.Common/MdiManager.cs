@@ -58,7 +58,11 @@ namespace IS.DaldeNia.UI.Common
                                                    MessageBoxButton buttons = MessageBoxButton.OK,
                                                    MessageBoxImage icon = MessageBoxImage.Information)
         {
-            return System.Windows.MessageBox.Show(text ?? string.Empty, caption ?? string.Empty, buttons, icon);
+            var active = Form.ActiveForm;
+            var result = System.Windows.MessageBox.Show(text ?? string.Empty, caption ?? string.Empty, buttons, icon);
+            // окно, над которым было сообщение, снова активно: первый щелчок по нему не уходит на его активацию
+            if (active != null && !active.IsDisposed) active.Activate();
+            return result;
         }
 
         /// <summary> Показывает сообщение об ошибке с её текстом. </summary>

@@ -95,6 +95,7 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.WinForms
             this.lcgData.Text = "lcgData";
             this.lcgData.TextSize = new System.Drawing.Size(0, 0);
             this.lcgData.TextToControlDistance = 0;
+            this.lcgData.TextVisible = false;
             // 
             // modelBindingSource
             // 

@@ -102,7 +102,6 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.WinForms
             edit.Location = new System.Drawing.Point(0, top);
             edit.Size = new System.Drawing.Size(pnlOtherInspectors.Width - 96, 20);
             edit.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
-            edit.Properties.Buttons.Add(new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo));
             edit.Properties.Columns.Add(new DevExpress.XtraEditors.Controls.LookUpColumnInfo("FullName", "ФИО"));
             edit.Properties.DataSource = new BindingSource { DataSource = _raidViewModel.InspectorList };
             edit.Properties.DisplayMember = "FullName";

@@ -442,12 +442,13 @@ namespace DevExpress.XtraLayout
             layoutPending = false;
             try
             {
+                // the root group starts at the corner (a designer saves its scrolled position as the root's location)
                 var scroll = AutoScrollPosition;
-                int width = Math.Max(ClientSize.Width - root.Location.X, root.Size.Width);
+                int width = Math.Max(ClientSize.Width, root.Size.Width);
                 int needed = MeasureHeight(root, width);
-                var area = new Rectangle(scroll.X + root.Location.X, scroll.Y + root.Location.Y, width, Math.Max(needed, ClientSize.Height - root.Location.Y));
+                var area = new Rectangle(scroll.X, scroll.Y, width, Math.Max(needed, ClientSize.Height));
                 Arrange(root, area);
-                var min = new Size(root.Size.Width + root.Location.X, needed + root.Location.Y);
+                var min = new Size(root.Size.Width, needed);
                 if (AutoScrollMinSize != min) AutoScrollMinSize = min;
                 var placed = new HashSet<Control>();
                 foreach (var item in Items)
@@ -575,6 +576,9 @@ namespace DevExpress.XtraLayout
             var measured = TextRenderer.MeasureText(li.Text, font);
             int w = li.TextSize.Width > 0 && li.TextAlignMode != TextAlignModeItem.AutoSize ? li.TextSize.Width : measured.Width;
             int h = li.TextSize.Height > 0 ? li.TextSize.Height : measured.Height;
+            // a caption wider than designed (other fonts) leaves its control at least a check box's room
+            int room = Deflate(li.Bounds, li.Padding).Width - li.TextToControlDistance - 20;
+            if ((li.TextLocation == Locations.Left || li.TextLocation == Locations.Right || li.TextLocation == Locations.Default) && li.Control != null && room > 0 && w > room) w = room;
             return new Size(w, h);
         }
 
