@@ -32,6 +32,17 @@ namespace IS.DaldeNia.UI.Common.ViewModels
                 {
                     var size = path.Contains("32") ? 32 : 16;
                     image = new Bitmap(size, size);
+                    // рисунков нет: значок - первая буква имени файла, чтобы кнопка без подписи была видна
+                    var name = Path.GetFileNameWithoutExtension(file);
+                    if (name.Length > 0)
+                        using (var g = Graphics.FromImage(image))
+                        using (var font = new Font(FontFamily.GenericSansSerif, size / 2f, FontStyle.Bold, GraphicsUnit.Pixel))
+                        {
+                            g.DrawRectangle(Pens.Gray, 0, 0, size - 1, size - 1);
+                            var letter = char.ToUpperInvariant(name[0]).ToString();
+                            var measured = g.MeasureString(letter, font);
+                            g.DrawString(letter, font, Brushes.DimGray, (size - measured.Width) / 2, (size - measured.Height) / 2);
+                        }
                 }
                 _cache[path] = image;
                 return image;

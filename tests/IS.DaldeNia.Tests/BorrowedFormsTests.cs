@@ -30,6 +30,26 @@ namespace IS.DaldeNia.Tests
         public void Execute(ExecuteType executeType, PersonPaymentView item, AfterExecuteAction<PersonPaymentView> afterExecuteAction = null, params object[] properties) { Calls.Add(properties); }
     }
 
+    /// <summary> Форма протокола, открытая из списка лица: пользователь заполняет статью, нарушение и штраф и сохраняет. </summary>
+    public class FinedProtocolForm : IExecutableForm<IS.DaldeNia.Core.Data.AdministrativeViolation>
+    {
+        private readonly ProtocolView _view;
+        public FinedProtocolForm(ProtocolView view) { _view = view; }
+
+        public void Execute(ExecuteType executeType, IS.DaldeNia.Core.Data.AdministrativeViolation item, AfterExecuteAction<IS.DaldeNia.Core.Data.AdministrativeViolation> afterExecuteAction = null, params object[] properties)
+        {
+            var model = new AdministrativeViolationEditViewModel(executeType, item, _view, properties);
+            model.Model.ArticleViolations = model.ArticleViolationsCollectionProtocol.Cast<ArticleViolations>().First();
+            model.Model.Violation = "эксплуатация машины без регистрации";
+            model.IsCarDataNotRequired = true;
+            model.AddDeleteDesicion();
+            model.FineSum = 700;
+            model.FillPunishmentCommand.Execute(null);
+            model.SaveCommand.Execute(null);
+            afterExecuteAction?.Invoke(model.Model);
+        }
+    }
+
     /// <summary> Список протоколов в карточке лица. </summary>
     public class PersonProtocolsView : ProtocolView, IAdministrativeViolationDataView
     {
@@ -41,7 +61,7 @@ namespace IS.DaldeNia.Tests
     public class BorrowedFormsTests
     {
         [Fact]
-        public void UnpaidFineOpensPaymentFormFromPersonsProtocols()
+        public void ProtocolAddedFromPersonCardIsPaidFromIt()
         {
             using (var data = new TestData())
             {
@@ -53,24 +73,21 @@ namespace IS.DaldeNia.Tests
                     new IS.DaldeNia.Platform.DAL.Common.PersonDAO(unitOfWork).Save(physical);
                     person = new IS.DaldeNia.DAL.NSI.PersonViewDAO(unitOfWork).GetById(physical.Id);
                 }
-                var model = new AdministrativeViolationEditViewModel(ExecuteType.Create, null, view, new object[] { person, 3L });
-                model.Model.ArticleViolations = model.ArticleViolationsCollectionProtocol.Cast<ArticleViolations>().First();
-                model.Model.Violation = "эксплуатация машины без регистрации";
-                model.IsCarDataNotRequired = true;
-                model.AddDeleteDesicion();
-                model.FineSum = 700;
-                model.FillPunishmentCommand.Execute(null);
-                model.SaveCommand.Execute(null);
+                // карточка лица: «Добавить адм. правонарушение для физ. лица»
+                view.EditForm = new FinedProtocolForm(view);
+                new AdministrativeViolationDataViewModel(view, person).Bars.SelectMany(b => b.Commands).OfType<MyGroupCommand>().SelectMany(g => g.Commands)
+                    .First(c => c.Caption == "Добавить адм. правонарушение для физ. лица").Execute(null);
 
                 data.Reopen();
                 var list = new AdministrativeViolationDataViewModel(view, person);
                 list.SelectedItem = list.DataCollection.Cast<AdministrativeViolationView>().Single();
+                Assert.Equal(700m, list.SelectedItem.FineSum);
                 Assert.Equal(0m, list.SelectedItem.Paid);
                 view.Messages.Clear();
                 list.Bars.SelectMany(b => b.Commands).OfType<MyGroupCommand>().SelectMany(g => g.Commands).First(c => c.Caption == "Оплатить штраф").Execute(null);
                 Assert.Empty(view.Messages);
                 Assert.Single(view.Payment.Calls);
-                Assert.Equal(model.Model.Id, view.Payment.Calls[0][3]);
+                Assert.Equal(list.SelectedItem.Id, view.Payment.Calls[0][3]);
             }
         }
 
