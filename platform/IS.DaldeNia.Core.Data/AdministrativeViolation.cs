@@ -57,7 +57,8 @@ namespace IS.DaldeNia.Core.Data
         public virtual DateTime? PersonRegistrationDate { get { return Get<DateTime?>(); } set { Set(value); } }
         public virtual string PersonRegistrationPlace { get { return Get<string>(); } set { Set(value); } }
         /// <summary> Тип техники (TypeMachineryEnum). </summary>
-        public virtual int? TypeMachinery { get { return Get<int?>(); } set { Set(value); } }
+        /// <summary> Тип объекта; присваивание того же значения тоже извещает (форма так показывает поля начального типа). </summary>
+        public virtual int? TypeMachinery { get { return Get<int?>(); } set { if (Equals(TypeMachinery, value)) OnPropertyChanged(nameof(TypeMachinery)); else Set(value); } }
         public virtual string CarName { get { return Get<string>(); } set { Set(value); } }
         public virtual string MarkName { get { return Get<string>(); } set { Set(value); } }
         public virtual string WorkNumber { get { return Get<string>(); } set { Set(value); } }

@@ -36,14 +36,30 @@ namespace IS.DaldeNia.UI.Attraction.WinControls
         public AttractionMark Value
         {
             get { return _value; }
-            set
+            set { SetValue(value, false); }
+        }
+
+        private bool _setting;
+
+        /// <summary>Ставит марку; об изменении (ValueChanged, по нему привязка пишет марку в модель) извещает только выбор пользователя</summary>
+        private void SetValue(AttractionMark value, bool byUser)
+        {
+            if (IsSame(_value, value))
             {
-                if (IsSame(_value, value))
-                {
-                    return;
-                }
-                _value = value;
+                return;
+            }
+            _value = value;
+            _setting = true;
+            try
+            {
                 EditValue = value == null ? null : value.Name;
+            }
+            finally
+            {
+                _setting = false;
+            }
+            if (byUser)
+            {
                 ValueChanged?.Invoke(this, EventArgs.Empty);
             }
         }
@@ -78,7 +94,7 @@ namespace IS.DaldeNia.UI.Attraction.WinControls
             {
                 case ButtonPredefines.Delete:
                 case ButtonPredefines.Clear:
-                    Value = null;
+                    SetValue(null, true);
                     EditValue = null;
                     break;
                 default:
@@ -107,7 +123,7 @@ namespace IS.DaldeNia.UI.Attraction.WinControls
                 {
                     if (form.ShowDialog(FindForm()) == DialogResult.OK)
                     {
-                        Value = (AttractionMark)form.SelectedItem;
+                        SetValue((AttractionMark)form.SelectedItem, true);
                     }
                 }
             }

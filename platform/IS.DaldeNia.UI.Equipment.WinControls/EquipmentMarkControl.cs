@@ -37,14 +37,30 @@ namespace IS.DaldeNia.UI.Equipment.WinControls
         public EquipmentMark Value
         {
             get { return _value; }
-            set
+            set { SetValue(value, false); }
+        }
+
+        private bool _setting;
+
+        /// <summary>Ставит марку; об изменении (ValueChanged, по нему привязка пишет марку в модель) извещает только выбор пользователя</summary>
+        private void SetValue(EquipmentMark value, bool byUser)
+        {
+            if (IsSame(_value, value))
             {
-                if (IsSame(_value, value))
-                {
-                    return;
-                }
-                _value = value;
+                return;
+            }
+            _value = value;
+            _setting = true;
+            try
+            {
                 EditValue = value == null ? null : value.Name;
+            }
+            finally
+            {
+                _setting = false;
+            }
+            if (byUser)
+            {
                 ValueChanged?.Invoke(this, EventArgs.Empty);
             }
         }
@@ -85,7 +101,7 @@ namespace IS.DaldeNia.UI.Equipment.WinControls
             {
                 case ButtonPredefines.Delete:
                 case ButtonPredefines.Clear:
-                    Value = null;
+                    SetValue(null, true);
                     EditValue = null;
                     break;
                 default:
@@ -114,7 +130,7 @@ namespace IS.DaldeNia.UI.Equipment.WinControls
                 {
                     if (form.ShowDialog(FindForm()) == DialogResult.OK)
                     {
-                        Value = (EquipmentMark)form.SelectedItem;
+                        SetValue((EquipmentMark)form.SelectedItem, true);
                     }
                 }
             }

@@ -38,14 +38,30 @@ namespace IS.DaldeNia.UI.NSI.WinControls
         public Mark Value
         {
             get { return _value; }
-            set
+            set { SetValue(value, false); }
+        }
+
+        private bool _setting;
+
+        /// <summary>Ставит марку; об изменении (ValueChanged, по нему привязка пишет марку в модель) извещает только выбор пользователя</summary>
+        private void SetValue(Mark value, bool byUser)
+        {
+            if (IsSame(_value, value))
             {
-                if (IsSame(_value, value))
-                {
-                    return;
-                }
-                _value = value;
+                return;
+            }
+            _value = value;
+            _setting = true;
+            try
+            {
                 EditValue = value == null ? null : value.Name;
+            }
+            finally
+            {
+                _setting = false;
+            }
+            if (byUser)
+            {
                 ValueChanged?.Invoke(this, EventArgs.Empty);
             }
         }
@@ -103,7 +119,7 @@ namespace IS.DaldeNia.UI.NSI.WinControls
             {
                 case ButtonPredefines.Delete:
                 case ButtonPredefines.Clear:
-                    Value = null;
+                    SetValue(null, true);
                     EditValue = null;
                     break;
                 default:
@@ -132,7 +148,7 @@ namespace IS.DaldeNia.UI.NSI.WinControls
                 {
                     if (form.ShowDialog(FindForm()) == DialogResult.OK)
                     {
-                        Value = (Mark)form.SelectedItem;
+                        SetValue((Mark)form.SelectedItem, true);
                     }
                 }
             }

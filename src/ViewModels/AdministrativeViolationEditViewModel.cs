@@ -465,9 +465,9 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
         /// </summary>
         public List<object> TypeMachinery { get; set; } = new List<object>()
         {
-            new { Key = 1, Value = "Машина" },
-            new { Key = 2, Value = "Оборудование" },
-            new { Key = 3, Value = "Аттракцион" }
+            new { Id = 1, Name = "Машина" },
+            new { Id = 2, Name = "Оборудование" },
+            new { Id = 3, Name = "Аттракцион" }
         };
 
         /// <summary>

@@ -550,6 +550,14 @@ namespace DevExpress.XtraLayout
             {
                 if (!IsShown(i)) continue;
                 int x = i.Location.X, w = i.Size.Width;
+                // hidden items right beside it in its row give it their room
+                for (bool grew = true; grew;)
+                {
+                    grew = false;
+                    foreach (var h in g.Items)
+                        if (!IsShown(h) && h.Location.X == x + w && h.Location.Y >= i.Location.Y && h.Location.Y + h.Size.Height <= i.Location.Y + i.Size.Height)
+                        { w += h.Size.Width; grew = true; }
+                }
                 if (x + w >= designRight && content.Width > designRight) w += content.Width - designRight;
                 int top = map[i.Location.Y], bottom = map[i.Location.Y + i.Size.Height];
                 var r = new Rectangle(content.X + x, content.Y + top, Math.Max(0, w), Math.Max(0, bottom - top));
