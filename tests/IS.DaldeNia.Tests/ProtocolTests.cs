@@ -216,6 +216,16 @@ namespace IS.DaldeNia.Tests
                 since = DateTime.Now;
                 model.PrintResolution();
                 Assert.Contains(Printed(since), t => t.Contains("Иванов") && t.Contains("500 (пятьсот) рублей"));
+
+                // протокол на юридическое лицо печатается своим бланком
+                var juridical = new AdministrativeViolationEditViewModel(ExecuteType.Create, null, view, new object[] { new PersonViewDAO(new UnitOfWork()).GetById(1), 2L });
+                juridical.Model.ArticleViolations = juridical.ArticleViolationsCollectionProtocol.Cast<ArticleViolations>().First();
+                juridical.Model.Violation = "эксплуатация машины без техосмотра";
+                juridical.IsCarDataNotRequired = true;
+                juridical.SaveCommand.Execute(null);
+                since = DateTime.Now;
+                juridical.PrintProtocol();
+                Assert.Contains(Printed(since), t => t.Contains("ООО «Агроснаб»") && t.Contains("эксплуатация машины без техосмотра"));
             }
         }
 
