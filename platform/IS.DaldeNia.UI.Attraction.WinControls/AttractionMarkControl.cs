@@ -2,133 +2,20 @@ namespace IS.DaldeNia.UI.Attraction.WinControls
 {
     #region
 
-    using System;
-    using System.ComponentModel;
-    using System.Windows.Forms;
-
-    using DevExpress.XtraEditors;
-    using DevExpress.XtraEditors.Controls;
-
     using IS.DaldeNia.Core.Data;
-    using IS.DaldeNia.DAL.Common;
     using IS.DaldeNia.DAL.Attraction;
-    using IS.DaldeNia.UI.NSI.WinForms;
+    using IS.DaldeNia.UI.NSI.WinControls;
 
     #endregion
 
     /// <summary>
-    /// Редактор марки аттракциона: выбор марки из справочника марок аттракционов (кнопки выбора), добавление новой марки (кнопки "+" и "*"), очистка (кнопка удаления).
-    /// Value - выбранная марка, EditValue - её наименование.
+    /// Редактор марки аттракциона из справочника марок аттракционов.
     /// </summary>
-    [DefaultBindingProperty("Value")]
-    public class AttractionMarkControl : ButtonEdit
+    public class AttractionMarkControl : MarkControlBase<AttractionMark, AttractionMarkDAO>
     {
-        #region Fields
-
-        private AttractionMark _value;
-
-        #endregion
-
-        #region Properties
-
-        /// <summary>Выбранная марка</summary>
-        [Bindable(true)]
-        public AttractionMark Value
+        public AttractionMarkControl()
+            : base("марки аттракциона", new[] { new[] { "Name", "Марка" } }, x => x.Name, (x, name) => x.Name = name)
         {
-            get { return _value; }
-            set { SetValue(value, false); }
         }
-
-        private bool _setting;
-
-        /// <summary>Ставит марку; об изменении (ValueChanged, по нему привязка пишет марку в модель) извещает только выбор пользователя</summary>
-        private void SetValue(AttractionMark value, bool byUser)
-        {
-            if (IsSame(_value, value))
-            {
-                return;
-            }
-            _value = value;
-            _setting = true;
-            try
-            {
-                EditValue = value == null ? null : value.Name;
-            }
-            finally
-            {
-                _setting = false;
-            }
-            if (byUser)
-            {
-                ValueChanged?.Invoke(this, EventArgs.Empty);
-            }
-        }
-
-        #endregion
-
-        #region Events
-
-        public event EventHandler ValueChanged;
-
-        #endregion
-
-        #region Methods
-
-        private static bool IsSame(AttractionMark a, AttractionMark b)
-        {
-            if (a == null || b == null)
-            {
-                return a == null && b == null;
-            }
-            return ReferenceEquals(a, b) || (a.Id == b.Id && a.Name == b.Name);
-        }
-
-        protected override void OnClickButton(EditorButton button)
-        {
-            base.OnClickButton(button);
-            if (Properties.ReadOnly || !Enabled || !button.Enabled)
-            {
-                return;
-            }
-            switch (button.Kind)
-            {
-                case ButtonPredefines.Delete:
-                case ButtonPredefines.Clear:
-                    SetValue(null, true);
-                    EditValue = null;
-                    break;
-                default:
-                    SelectMark(button.Kind == ButtonPredefines.Plus || button.Kind == ButtonPredefines.Glyph);
-                    break;
-            }
-        }
-
-        /// <summary>Выбор марки из справочника (с возможностью добавить новую марку)</summary>
-        private void SelectMark(bool add)
-        {
-            using (var unitOfWork = new UnitOfWork())
-            {
-                var dao = new AttractionMarkDAO(unitOfWork);
-                using (var form = new DirectorySelectWinForm(
-                    add ? "Добавление марки аттракциона" : "Выбор марки аттракциона",
-                    dao.GetAll(),
-                    new[] { new[] { "Name", "Марка" } },
-                    x => ((AttractionMark)x).Name,
-                    !add ? (Func<string, object>)null : name =>
-                    {
-                        var mark = new AttractionMark { Name = name };
-                        dao.Save(mark);
-                        return mark;
-                    }))
-                {
-                    if (form.ShowDialog(FindForm()) == DialogResult.OK)
-                    {
-                        SetValue((AttractionMark)form.SelectedItem, true);
-                    }
-                }
-            }
-        }
-
-        #endregion
     }
 }

@@ -64,8 +64,7 @@ namespace DevExpress.XtraEditors
         protected override void OnBindingContextChanged(EventArgs e)
         {
             base.OnBindingContextChanged(e);
-            // after the change has reached every control (re-adding a binding inside it upsets Mono)
-            if (IsHandleCreated) BeginInvoke((Action)AttachBindings);
+            AttachBindings();
             WatchSources();
         }
 
@@ -96,8 +95,6 @@ namespace DevExpress.XtraEditors
             {
                 b.Parse -= Binding_Parse;
                 b.Parse += Binding_Parse;
-                b.Format -= Binding_Format;
-                b.Format += Binding_Format;
                 var bm = b.BindingManagerBase;
                 if (bm == null) continue;
                 bm.CurrentChanged -= Manager_CurrentChanged;
@@ -113,15 +110,6 @@ namespace DevExpress.XtraEditors
         static void Binding_Parse(object sender, ConvertEventArgs e)
         {
             if (e.DesiredType == typeof(string) && (e.Value == null || e.Value is DBNull)) e.Value = string.Empty;
-        }
-
-        // An object of another class than the editor's property takes shows as an empty one (.NET's formatting gives way; Mono throws).
-        static void Binding_Format(object sender, ConvertEventArgs e)
-        {
-            var t = e.DesiredType;
-            if (e.Value != null && t != null && t.IsClass && !t.IsAbstract && t != typeof(string) && t != typeof(object) && !t.IsInstanceOfType(e.Value)
-                && t.GetConstructor(Type.EmptyTypes) != null)
-                e.Value = Activator.CreateInstance(t);
         }
 
         void Source_PropertyChanged(object sender, PropertyChangedEventArgs e)
