@@ -64,8 +64,11 @@ namespace IS.DaldeNia.DAL.Operation
 
         private T Fill<T>(T r, long? inspectorateId, DateTime? startDate, DateTime? endDate) where T : WorkOnLineReportView
         {
-            var works = UnitOfWork.DbSet<WorkOnLine>().Where(x => ViewMap.OfInspectorate(x.Inspectorate_Id, inspectorateId) && ViewMap.InPeriod(x.OperationDate, startDate, endDate)).ToList();
-            var raids = UnitOfWork.DbSet<WorkOnLineRaid>().Where(x => ViewMap.OfInspectorate(x.Inspectorate_Id, inspectorateId) && ViewMap.InPeriod(x.RaidDate, startDate, endDate)).ToList();
+            // Акт и рейд относятся к инспекции своего инспектора (модуль записывает им только инспектора).
+            var staff = UnitOfWork.DbSet<Inspector>().ToList();
+            Func<long?, long?, bool> ofInspectorate = (own, inspectorId) => ViewMap.OfInspectorate(own ?? staff.Where(i => i.Id == inspectorId).Select(i => (long?)i.Inspectorate_Id).FirstOrDefault(), inspectorateId);
+            var works = UnitOfWork.DbSet<WorkOnLine>().Where(x => ofInspectorate(x.Inspectorate_Id, x.Inspector_Id) && ViewMap.InPeriod(x.OperationDate, startDate, endDate)).ToList();
+            var raids = UnitOfWork.DbSet<WorkOnLineRaid>().Where(x => ofInspectorate(x.Inspectorate_Id, x.Inspector_Id) && ViewMap.InPeriod(x.RaidDate, startDate, endDate)).ToList();
             var others = new HashSet<long>(UnitOfWork.DbSet<WorkOnLineRaidOtherInspector>().Select(x => x.Raid_Id));
             var ids = new HashSet<long>(works.Select(x => x.Id));
             var violations = UnitOfWork.DbSet<Core.Data.AdministrativeViolation>().Where(x => x.WorkOnLine_Id.HasValue && ids.Contains(x.WorkOnLine_Id.Value)).ToList();
