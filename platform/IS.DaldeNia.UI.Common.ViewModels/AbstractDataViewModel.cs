@@ -157,6 +157,7 @@ namespace IS.DaldeNia.UI.Common.ViewModels
                     case DataFormExecuteType.Modal:
                     case DataFormExecuteType.Add:
                     case DataFormExecuteType.Get:
+                    case DataFormExecuteType.Search:
                         return true;
                     default:
                         return false;
