@@ -521,6 +521,7 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
                 this.Model.Person_Id = cv.Person_Id;
 
                 this.Model.IssueYear = cv.IssueYear;
+                OnPropertyChanged(() => IssueYear);
 
                 this.Model.FactoryNumber = cv.WorkNumber;
 

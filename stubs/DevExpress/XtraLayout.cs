@@ -550,12 +550,14 @@ namespace DevExpress.XtraLayout
             {
                 if (!IsShown(i)) continue;
                 int x = i.Location.X, w = i.Size.Width;
-                // hidden items right beside it in its row give it their room
+                // hidden items right beside it in its row give it their room, and so does empty space to an item whose caption outgrew its design (other fonts)
+                var li = i as LayoutControlItem;
+                bool outgrown = li != null && li.Control != null && li.TextVisible && li.TextSize.Width > 0 && TextRenderer.MeasureText(li.Text ?? "", Font).Width > li.TextSize.Width;
                 for (bool grew = true; grew;)
                 {
                     grew = false;
                     foreach (var h in g.Items)
-                        if (!IsShown(h) && h.Location.X == x + w && h.Location.Y >= i.Location.Y && h.Location.Y + h.Size.Height <= i.Location.Y + i.Size.Height)
+                        if ((!IsShown(h) || outgrown && h is EmptySpaceItem) && h.Location.X == x + w && h.Location.Y >= i.Location.Y && h.Location.Y + h.Size.Height <= i.Location.Y + i.Size.Height)
                         { w += h.Size.Width; grew = true; }
                 }
                 if (x + w >= designRight && content.Width > designRight) w += content.Width - designRight;
