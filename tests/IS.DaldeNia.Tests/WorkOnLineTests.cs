@@ -54,6 +54,22 @@ namespace IS.DaldeNia.Tests
         }
     }
 
+    /// <summary> "Поиск рейда" без окна: модель списка рейдов в режиме, в каком её открывает акт; двойной щелчок по строке. </summary>
+    public class RaidSearchForm : IExecutableDataForm<WorkOnLineRaidView>
+    {
+        public void Execute(DataFormExecuteType executeType, AfterExecuteAction<WorkOnLineRaidView> afterExecuteAction, params object[] properties)
+        {
+            var list = new WorkOnLineRaidDataViewModel(executeType, new TestView<WorkOnLineRaid>());
+            list.ExecutionFinished += afterExecuteAction;
+            list.DefaultAction();
+        }
+
+        public void Execute(DataFormExecuteType executeType, AfterExecuteActionList<WorkOnLineRaidView> afterExecuteAction, object[] properties = null, bool hidestatus = false)
+        {
+            throw new NotSupportedException();
+        }
+    }
+
     /// <summary> Форма протокола (предписания), которая не показывается: записывает документ на переданное лицо и акт. </summary>
     public class SaveForm<T> : IExecutableForm<T> where T : DomainObject, new()
     {
@@ -86,6 +102,7 @@ namespace IS.DaldeNia.Tests
         IExecutableForm<AV> IWorkOnLineEditView.AdministrativeViolationEditWinForm { get { return Protocols; } }
         IExecutableForm<AdministrativePrescription> IWorkOnLineEditView.AdministrativePrescriptionEditWinForm { get { return Prescriptions; } }
         IExecutableDataForm<PersonView> IWorkOnLineEditView.SelectedPersonDataWinForm { get { return Persons; } }
+        IExecutableDataForm<WorkOnLineRaidView> IWorkOnLineEditView.WorkOnLineRaidDataWinForm { get { return new RaidSearchForm(); } }
 
         public override MessageBoxResult ShowMessage(string text, string caption, MessageBoxButton button, MessageBoxImage image)
         {
@@ -261,6 +278,44 @@ namespace IS.DaldeNia.Tests
                 list = new WorkOnLineRegisterViewModel(view);
                 list.RefreshCommand.Execute(null);
                 Assert.Empty(list.DataCollection.Cast<WorkOnLineView>());
+            }
+        }
+
+        [Fact]
+        public void InspectionReportCountsAnAct()
+        {
+            using (var data = new TestData())
+            {
+                var edit = new WorkOnLineEditViewModel(ExecuteType.Create, null, new TestWorkOnLineForm());
+                edit.Model.OperationDate = DateTime.Today;
+                edit.Model.RegistrationSign = 1;
+                edit.SaveCommand.Execute(null);
+
+                data.Reopen();
+                using (var unitOfWork = new UnitOfWork(false))
+                {
+                    var report = new WorkOnLineViewDAO(unitOfWork).GetReport(Current.Inspectorate_Id, DateTime.Today, DateTime.Today).Single();
+                    Assert.Equal(1, report.WorkOnLineCount);
+                    Assert.Equal(1, report.RegisteredCount);
+                }
+            }
+        }
+
+        [Fact]
+        public void WorkOnLineKeepsTheRaidPickedInSearch()
+        {
+            using (var data = new TestData())
+            {
+                var raid = NewRaid(new TestRaidView());
+                raid.OkCommand.Execute(null);
+                var edit = new WorkOnLineEditViewModel(ExecuteType.Create, null, new TestWorkOnLineForm());
+                edit.SelectRaid();
+                edit.SaveCommand.Execute(null);
+
+                data.Reopen();
+                var reopened = new WorkOnLineEditViewModel(ExecuteType.Edit, Load(edit.Model.Id), new TestWorkOnLineForm());
+                Assert.Equal(raid.Model.Id, reopened.Model.Raid_Id);
+                Assert.Equal(raid.Model.NumberAndDate, reopened.RaidNumberAndDate);
             }
         }
 
