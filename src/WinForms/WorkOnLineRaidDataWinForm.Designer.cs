@@ -83,6 +83,8 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.WinForms
             this.gvData.GridControl = this.gcData;
             this.gvData.GroupFooterShowMode = DevExpress.XtraGrid.Views.Grid.GroupFooterShowMode.VisibleAlways;
             this.gvData.Name = "gvData";
+            this.gvData.OptionsBehavior.Editable = false;
+            this.gvData.OptionsBehavior.ReadOnly = true;
             this.gvData.OptionsView.ShowFooter = true;
             // 
             // lcgData
