@@ -143,9 +143,7 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
         public void SelectOfficialPerson()
         {
             _view.SelectPersonDataForm.Execute(DataFormExecuteType.SelectData, 
-                delegate(PersonView item)
-                {
-                },
+                OnChooseOfficialPersonExecute,
                 Core.Data.Consts.WorkOnLine.WorkOnLinePersonTypeEnum.Постоянный
                 );
         }

@@ -133,7 +133,7 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
         {
             _view.SelectedPersonDataWinForm.Execute(
                      DataFormExecuteType.Select,
-                     delegate(PersonView item) {  }, WorkOnLinePersonTypeEnum.OfficialPerson);
+                     ADMViolationSelected_UO, WorkOnLinePersonTypeEnum.OfficialPerson);
         }
 
         private void ShowMessage(bool protocolFlag)

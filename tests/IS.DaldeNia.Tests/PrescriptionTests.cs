@@ -225,6 +225,31 @@ namespace IS.DaldeNia.Tests
         }
 
         [Fact]
+        public void PickedOfficialIsSavedWithPrescription()
+        {
+            using (var data = new TestData())
+            {
+                var view = NewView();
+                var model = Create(view, AddPersonWithCar());
+                model.SelectCarByGRZ();
+                var official = new PhysicalPerson { Name = "Сидоров Сидор Сидорович", Inspectorate_Id = 1 };
+                using (var unitOfWork = new UnitOfWork())
+                {
+                    new PersonDAO(unitOfWork).Save(official);
+                    view.SelectPersonDataForm = new PickForm<PersonView> { Item = new PersonViewDAO(unitOfWork).GetById(official.Id) };
+                }
+                model.SelectOfficialPerson();
+                Assert.Equal("Сидоров Сидор Сидорович", model.OfficialPersonName);
+                model.IsMeasuresToOfficial = true;
+                model.Model.NoteOfficialProtocol = "Причина";
+                model.OkCommand.Execute(null);
+                Assert.Empty(view.Messages);
+                data.Reopen();
+                Assert.Equal(official.Id, Open(view, Saved().Single().Id).Model.OfficialPerson_Id);
+            }
+        }
+
+        [Fact]
         public void CarIsFoundByGrz()
         {
             using (var data = new TestData())
