@@ -62,6 +62,7 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
                     }
                 }
                 OnPropertyChanged(() => IsProtocolToOfficialCreated);
+                OnPropertyChanged(() => EnabledProtocolToOfficial);
             }
         }
 

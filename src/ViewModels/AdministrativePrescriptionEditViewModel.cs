@@ -471,6 +471,7 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
                     }
                 }
                 OnPropertyChanged(()=>IsProtocolToJuridicalCreated);
+                OnPropertyChanged(()=>EnabledProtocolToJuridical);
             }
         }
     }

@@ -337,6 +337,7 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
                 }
 
                 OnPropertyChanged(() => IsProtocolToJuridicalCreated);
+                OnPropertyChanged(() => EnableCreateProtocolToJuridical);
             }
         }
 
@@ -378,6 +379,7 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
                 }
 
                 OnPropertyChanged(() => IsProtocolToOfficialCreated);
+                OnPropertyChanged(() => EnableCreateProtocolToOfficial);
             }
         }
 

@@ -250,6 +250,20 @@ namespace IS.DaldeNia.Tests
         }
 
         [Fact]
+        public void ChosenProtocolEnablesItsCreation()
+        {
+            using (var data = new TestData())
+            {
+                var model = Create(NewView(), AddPersonWithCar());
+                var announced = new List<string>();
+                model.PropertyChanged += (s, e) => announced.Add(e.PropertyName);
+                model.IsProtocolToJuridicalCreated = true;
+                Assert.True(model.EnabledProtocolToJuridical);
+                Assert.Contains("EnabledProtocolToJuridical", announced);
+            }
+        }
+
+        [Fact]
         public void CarIsFoundByGrz()
         {
             using (var data = new TestData())
