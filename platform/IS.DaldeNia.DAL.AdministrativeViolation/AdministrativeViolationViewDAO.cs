@@ -127,7 +127,7 @@ namespace IS.DaldeNia.DAL.AdministrativeViolation
                 v.MaxPerfomanceDate = d.MaxPerfomanceDate;
                 v.PerfomanceDate = d.PerfomanceDate;
                 v.AbolitionDate = d.AbolitionDate;
-                v.IsAbolished = d.AbolitionDate.HasValue || d.PunishmentAbolitionReason_Id.HasValue;
+                v.IsAbolished = d.AbolitionDate.HasValue || d.PunishmentAbolitionReason_Id.HasValue && d.PunishmentAbolitionReason_Id.Value != Core.Data.Consts.PunishmentAbolitionReasonConsts.NotCanceled;
                 v.Note = d.Note;
                 var paid = Paid(x);
                 v.Paid = paid.Item1;

@@ -114,7 +114,7 @@ namespace IS.DaldeNia.Platform.DAL.Common
 
         #region Загрузка из хранилища
 
-        /// <summary>Догружает строки хранилища, которых ещё нет в этой единице работы.</summary>
+        /// <summary>Догружает строки хранилища, которых ещё нет в этой единице работы, и перечитывает свои строки без своих изменений, изменённые в хранилище.</summary>
         private void Sync()
         {
             lock (Store.Sync)
@@ -127,7 +127,13 @@ namespace IS.DaldeNia.Platform.DAL.Common
                     var mt = MapTable(table.Key);
                     foreach (var row in table.Value)
                     {
-                        if (mt.ContainsKey(row.Key) || _deleted.Contains(Tuple.Create(table.Key, row.Key))) continue;
+                        DomainObject held;
+                        if (mt.TryGetValue(row.Key, out held) && IsStale(held, row.Value))
+                        {
+                            Reread(held, row.Value);
+                            fresh.Add(new KeyValuePair<DomainObject, JObject>(held, row.Value));
+                        }
+                        if (held != null || _deleted.Contains(Tuple.Create(table.Key, row.Key))) continue;
                         var type = row.Value["$type"] != null ? Store.ResolveType((string)row.Value["$type"]) : table.Key;
                         var o = (DomainObject)Activator.CreateInstance(type, true);
                         o.Id = row.Key;
@@ -141,6 +147,32 @@ namespace IS.DaldeNia.Platform.DAL.Common
                 foreach (var f in fresh) Snapshot(f.Key);
                 _seenVersion = Store.Version;
             }
+        }
+
+        /// <summary>Строка хранилища разошлась со снимком объекта, а своих изменений у объекта нет.</summary>
+        private bool IsStale(DomainObject o, JObject row)
+        {
+            JObject orig;
+            if (!_orig.TryGetValue(o, out orig) || row.Properties().All(p => orig[p.Name] == null || JToken.DeepEquals(orig[p.Name], p.Value))) return false;
+            return JToken.DeepEquals(Flatten(o), orig);
+        }
+
+        /// <summary>Объект выходит из списков прежних владельцев и своих списков; Link и FixInverse свяжут его заново.</summary>
+        private static void Reread(DomainObject o, JObject row)
+        {
+            var meta = EntityMeta.Of(o.GetType());
+            foreach (var r in meta.Refs)
+            {
+                var old = r.Prop.GetValue(o, null) as DomainObject;
+                var c = old == null ? null : InverseColl(old.GetType(), r);
+                if (c != null) EntityMeta.RemoveFrom(c.Prop.GetValue(old, null), o);
+            }
+            foreach (var c in meta.Colls.Where(x => x.Inverse == null))
+            {
+                var coll = c.Prop.GetValue(o, null);
+                foreach (var i in EntityMeta.Items(coll)) EntityMeta.RemoveFrom(coll, i);
+            }
+            SetScalars(o, row);
         }
 
         private static void SetScalars(DomainObject o, JObject row)

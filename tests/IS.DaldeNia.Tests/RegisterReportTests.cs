@@ -109,6 +109,43 @@ namespace IS.DaldeNia.Tests
         }
 
         [Fact]
+        public void OnlyExpiredListsAnOverdueFineThatIsNotCancelled()
+        {
+            using (new TestData())
+            {
+                var open = SaveFine("ДОЛГ", March, 4000);
+                var cancelled = SaveFine("ОТМЕНЕН", March, 4000);
+                using (var unitOfWork = new UnitOfWork())
+                {
+                    var dao = new AdministrativeViolationDAO(unitOfWork);
+                    dao.GetById(open).AdministrationViolationDecision.PunishmentAbolitionReason_Id = Core.Data.Consts.PunishmentAbolitionReasonConsts.NotCanceled;
+                    dao.GetById(cancelled).AdministrationViolationDecision.PunishmentAbolitionReason_Id = Core.Data.Consts.PunishmentAbolitionReasonConsts.DecisionExecutoryProcessFSSPEnd;
+                    unitOfWork.SaveChanges();
+                }
+                var rows = new AdministrativeViolationViewDAO(new UnitOfWork()).Get(null, new DateTime(2026, 1, 1), new DateTime(2026, 12, 31), true);
+                Assert.Equal(new[] { open }, rows.Select(x => x.Id));
+            }
+        }
+
+        [Fact]
+        public void RegisterRefreshShowsAnEditSavedByAnotherForm()
+        {
+            using (new TestData())
+            {
+                var id = SaveFine("ПРАВКА", March, 1000);
+                var register = new RegisterAdministrativeViolationDataViewModel(new RegisterView()) { StartDate = new DateTime(2026, 1, 1), EndDate = new DateTime(2026, 12, 31) };
+                register.RefreshCommand.Execute(null);
+                using (var unitOfWork = new UnitOfWork())
+                {
+                    new AdministrativeViolationDAO(unitOfWork).GetById(id).AdministrationViolationDecision.MaxPerfomanceDate = new DateTime(2026, 12, 10);
+                    unitOfWork.SaveChanges();
+                }
+                register.RefreshCommand.Execute(null);
+                Assert.Equal(new DateTime(2026, 12, 10), register.DataCollection.Cast<AdministrativeViolationView>().Single().MaxPerfomanceDate);
+            }
+        }
+
+        [Fact]
         public void PrescriptionRegisterShowsOnlyItsPeriod()
         {
             using (new TestData())
