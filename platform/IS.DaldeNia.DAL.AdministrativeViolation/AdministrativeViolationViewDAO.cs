@@ -273,7 +273,7 @@ namespace IS.DaldeNia.DAL.AdministrativeViolation
                     PersonName = x.Person == null ? null : x.Person.Name,
                     Inn = x.Person == null ? null : x.Person.Inn,
                     Kpp = jur == null ? null : jur.Kpp,
-                    Kbk = d.ArticleViolations != null ? d.ArticleViolations.KBK : x.ArticleViolations == null ? null : x.ArticleViolations.KBK,
+                    Kbk = x.PaidAction.Select(p => p.KBK).FirstOrDefault(),
                     OkatoCode = d.OkatoCode,
                     ResolutionCreatingDateTime = d.ResolutionCreatingDatetime,
                     ActivateDate = d.ActivateDate,

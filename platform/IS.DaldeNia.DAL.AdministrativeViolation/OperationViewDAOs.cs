@@ -327,6 +327,7 @@ namespace IS.DaldeNia.DAL.AdministrativeViolation
             var list = _unitOfWork.DbSet<Core.Data.AdministrativeViolation>()
                 .Where(x => ViewMap.OfInspectorate(x.Inspectorate_Id, inspectorateId) && ViewMap.InPeriod(x.ProtocolCreatingDatetime ?? x.OperationDate, beginDate, endDate)).ToList();
             var result = new List<ReportKCH6View>();
+            var payments = _unitOfWork.DbSet<PaymentDocument>().ToList();
             // графы: 1 - юридические лица (тип 2), 2 - ИП (тип 4), 3 - физические и должностные лица (типы 3, 1)
             var columns = new[] { new long[] { 2 }, new long[] { 4 }, new long[] { 3, 1 } };
             for (var c = 0; c < columns.Length; c++)
@@ -338,7 +339,7 @@ namespace IS.DaldeNia.DAL.AdministrativeViolation
                 result.Add(new ReportKCH6View { Row = FirstRow, Column = col, Count = g.Count });
                 result.Add(new ReportKCH6View { Row = FirstRow + 1, Column = col, Count = decided.Count });
                 result.Add(new ReportKCH6View { Row = FirstRow + 2, Column = col, Sum = fines.Sum(x => x.FineSum ?? 0m) });
-                result.Add(new ReportKCH6View { Row = FirstRow + 3, Column = col, Sum = fines.Where(x => x.PerfomanceDate.HasValue).Sum(x => x.FineSum ?? 0m) });
+                result.Add(new ReportKCH6View { Row = FirstRow + 3, Column = col, Sum = payments.Where(p => decided.Any(x => x.Id == p.Operation_Id)).Sum(p => p.Sum ?? 0m) });
                 result.Add(new ReportKCH6View { Row = FirstRow + 4, Column = col, Count = fines.Count(x => x.ActivateDate.HasValue && x.ActivateDate.Value <= (endDate ?? DateTime.MaxValue)) });
                 result.Add(new ReportKCH6View { Row = FirstRow + 5, Column = col, Count = decided.Select(x => x.Person_Id).Distinct().Count() });
                 result.Add(new ReportKCH6View { Row = FirstRow + 6, Column = col, Count = g.Count(x => x.TypePerson_Id == 1) });

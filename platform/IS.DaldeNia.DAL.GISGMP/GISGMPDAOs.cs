@@ -95,6 +95,7 @@ namespace IS.DaldeNia.DAL.GISGMP
                             Number = p.PaymentId, PaymentDate = p.PaymentDate, Sum = p.Amount, KBK = p.KBK
                         });
                         result.CreatedPayment = (result.CreatedPayment ?? 0) + 1;
+                        decision.PerfomanceDate = p.PaymentDate;
                     }
                     UnitOfWork.SaveChanges();
                 }

@@ -229,9 +229,10 @@ namespace IS.DaldeNia.Tests
             using (new TestData())
             {
                 SaveFine("А", March, 1000);
-                SaveFine("Б", March, 2000);
+                SaveFine("Б", March, 2000, 700);
                 var cells = Written(() => AdministrativeViolationReportManager.PrintReportKCH6(1, new DateTime(2026, 1, 1), new DateTime(2026, 12, 31), "1"));
                 Assert.Contains(string.Format("{0:#,#0.00}", 3000m), cells);
+                Assert.Contains(string.Format("{0:#,#0.00}", 700m), cells);
             }
         }
 
@@ -294,6 +295,7 @@ namespace IS.DaldeNia.Tests
                     data.Reopen();
                     var row = new AdministrativeViolationViewDAO(new UnitOfWork()).Get(null, new DateTime(2026, 1, 1), new DateTime(2026, 12, 31)).Single(x => x.Id == id);
                     Assert.Equal(1200m, row.Paid);
+                    Assert.Equal(March.AddDays(3), row.PerfomanceDate);
                     check.Execute(null);
                     Assert.Single(new PaymentDocumentDAO(new UnitOfWork()).GetAll(), x => x.Operation_Id == id);
                 }
