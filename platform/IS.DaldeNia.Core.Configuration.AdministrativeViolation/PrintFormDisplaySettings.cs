@@ -28,6 +28,16 @@ namespace IS.DaldeNia.Core.Configuration.AdministrativeViolation
         public PrintFormDisplaySetting PrintProtocolDornenor { get; protected set; }
     }
 
+    /// <summary> Самарская область: протокол и постановление по форме дорожного надзора. </summary>
+    public class SamaraAdministrativeViolationPrintFormDisplaySettings : BaseAdministrativeViolationPrintFormDisplaySettings
+    {
+        public SamaraAdministrativeViolationPrintFormDisplaySettings()
+        {
+            PrintDecisionDornenorCommand = new PrintFormDisplaySetting(true);
+            PrintProtocolDornenor = new PrintFormDisplaySetting(true);
+        }
+    }
+
     /// <summary> Выбирает настройки печатных форм по коду региона. </summary>
     public class AdministrativeViolationPrintFromSettingsFactory
     {
@@ -38,10 +48,13 @@ namespace IS.DaldeNia.Core.Configuration.AdministrativeViolation
             _regionCode = regionCode;
         }
 
-        /// <summary> Настройки региона; региональных форм нет - общие настройки. </summary>
+        /// <summary> Код региона Самарской области. </summary>
+        public const int SamaraRegionCode = 63;
+
+        /// <summary> Настройки региона; у региона без своих форм - общие настройки. </summary>
         public BaseAdministrativeViolationPrintFormDisplaySettings GetPrintDisplayFormSettings()
         {
-            return new BaseAdministrativeViolationPrintFormDisplaySettings();
+            return _regionCode == SamaraRegionCode ? new SamaraAdministrativeViolationPrintFormDisplaySettings() : new BaseAdministrativeViolationPrintFormDisplaySettings();
         }
     }
 }
