@@ -8,7 +8,7 @@ namespace IS.DaldeNia.Core.Data
         /// <summary> Номер статьи, например "ч.1 ст.19.22". </summary>
         public virtual string Number { get; set; }
         /// <summary> Номер статьи для выбранного типа лица. </summary>
-        public virtual string PersonTypeArticleViolationsNumber { get; set; }
+        public virtual string PersonTypeArticleViolationsNumber { get { return Number; } }
         public virtual long? TypePerson_Id { get; set; }
         public virtual TypePerson TypePerson { get; set; }
         /// <summary> Размер штрафа (текст санкции). </summary>
