@@ -127,7 +127,7 @@ namespace IS.DaldeNia.DAL.AdministrativeViolation
                 v.MaxPerfomanceDate = d.MaxPerfomanceDate;
                 v.PerfomanceDate = d.PerfomanceDate;
                 v.AbolitionDate = d.AbolitionDate;
-                v.IsAbolished = d.AbolitionDate.HasValue || d.PunishmentAbolitionReason_Id.HasValue;
+                v.IsAbolished = d.AbolitionDate.HasValue || d.PunishmentAbolitionReason_Id.HasValue && d.PunishmentAbolitionReason_Id.Value != Core.Data.Consts.PunishmentAbolitionReasonConsts.NotCanceled;
                 v.Note = d.Note;
                 var paid = Paid(x);
                 v.Paid = paid.Item1;
@@ -273,7 +273,7 @@ namespace IS.DaldeNia.DAL.AdministrativeViolation
                     PersonName = x.Person == null ? null : x.Person.Name,
                     Inn = x.Person == null ? null : x.Person.Inn,
                     Kpp = jur == null ? null : jur.Kpp,
-                    Kbk = d.ArticleViolations != null ? d.ArticleViolations.KBK : x.ArticleViolations == null ? null : x.ArticleViolations.KBK,
+                    Kbk = x.PaidAction.Select(p => p.KBK).FirstOrDefault(),
                     OkatoCode = d.OkatoCode,
                     ResolutionCreatingDateTime = d.ResolutionCreatingDatetime,
                     ActivateDate = d.ActivateDate,
