@@ -138,11 +138,6 @@ namespace IS.DaldeNia.UI.AdministrativeViolation
                     var personBirth = (person.BirthDate?.ToShortDateString() ?? " ") + ' ' + person.BirthPlace;
                     WordHelper.SetTemplate(doc, word, "PERSON_BIRTH_INFO", personBirth);
                     WordHelper.SetTemplate(doc, word, "PERSON_JOB_INFO", violation.WorkplaceName + ' ' + violation.WorkplaceAddress + ' ' + violation.WorkplacePosition);
-                    var auto = violation.CarName + ' ' + violation.MarkName + ' ' + violation.GrzNumber;
-                    WordHelper.SetTemplate(doc, word, "CAR_INFO", auto);
-                    var owner = violation.OwnerName + ' ' + violation.OwnerAddress;
-                    WordHelper.SetTemplate(doc, word, "CAR_OWNER_INFO", owner);
-                    WordHelper.SetTemplate(doc, word, "CAR_INSPECTORATE", inspectorate.LongPrintName);
                 }
                 else
                 {
@@ -155,6 +150,11 @@ namespace IS.DaldeNia.UI.AdministrativeViolation
                                ", ФИО: " + violation.AuthorizedPersonName;
                     WordHelper.SetTemplate(doc, word, "JUR_REPR_INFO", repr.Trim());
                 }
+                var auto = violation.CarName + ' ' + violation.MarkName + ' ' + violation.GrzNumber;
+                WordHelper.SetTemplate(doc, word, "CAR_INFO", auto);
+                var owner = violation.OwnerName + ' ' + violation.OwnerAddress;
+                WordHelper.SetTemplate(doc, word, "CAR_OWNER_INFO", owner);
+                WordHelper.SetTemplate(doc, word, "CAR_INSPECTORATE", inspectorate.LongPrintName);
                 var violationInfo = violation.ViolationPlace + " " + violation.ViolationDate?.ToLongDateString() + " " + violation.Violation;
                 WordHelper.SetTemplate(doc, word, "VIOLATION_INFO", violationInfo);
                 WordHelper.SetTemplate(doc, word, "ARTICLE", violation.ArticleViolations.Number);

@@ -23,6 +23,8 @@ namespace IS.DaldeNia.DAL.AdministrativeViolation
         /// <summary>Сохраняет документ без изменения оплат по нему; сообщение для пользователя - в message.</summary>
         public void SaveWithoutPayment(Core.Data.AdministrativeViolation model, long inspectorId, bool isUpdate, ref string message, long? personNumber)
         {
+            if (model?.AdministrationViolationDecision != null)
+                model.AdministrationViolationDecision.AdministrativeViolation = model;
             OperationSaver.SaveWithoutPayment(this, model, inspectorId, ref message, personNumber);
         }
 

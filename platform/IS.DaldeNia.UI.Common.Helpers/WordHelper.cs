@@ -6,6 +6,7 @@ using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
+using System.Text.RegularExpressions;
 using DocumentFormat.OpenXml;
 using DocumentFormat.OpenXml.Packaging;
 using DocumentFormat.OpenXml.Wordprocessing;
@@ -18,7 +19,7 @@ namespace IS.DaldeNia.UI.Common.Helpers
     /// <summary>
     /// Заполнение печатных форм Word: шаблон .docx из папки шаблонов (appSetting TemplatesFolder, по умолчанию templates
     /// рядом с программой), поля шаблона — текст {ИМЯ_ПОЛЯ}; заполненный документ сохраняется в папку вывода
-    /// (appSetting OutputFolder, по умолчанию output рядом с программой) и открывается.
+    /// (appSetting OutputFolder, по умолчанию output рядом с программой) и открывается; поля, которым не дано значение, остаются пустыми.
     /// </summary>
     public static class WordHelper
     {
@@ -35,6 +36,8 @@ namespace IS.DaldeNia.UI.Common.Helpers
             public MemoryStream Stream;
             public WordprocessingDocument Package;
             public bool Released;
+            /// <summary> Поля шаблона ({ИМЯ}); незаполненные остаются в документе пустыми </summary>
+            public List<string> Fields;
         }
 
         /// <summary>
@@ -84,6 +87,8 @@ namespace IS.DaldeNia.UI.Common.Helpers
                 file.CopyTo(stream);
             stream.Position = 0;
             var doc = new WordDocument { Name = baseName, Stream = stream, Package = WordprocessingDocument.Open(stream, true) };
+            doc.Fields = Roots(doc).SelectMany(r => r.Descendants<Paragraph>())
+                .SelectMany(p => Regex.Matches(p.InnerText, @"\{\w+\}").Cast<Match>().Select(m => m.Value)).Distinct().ToList();
             app.Documents.Add(doc);
             return doc;
         }
@@ -102,6 +107,10 @@ namespace IS.DaldeNia.UI.Common.Helpers
             foreach (var doc in docs.Where(d => !d.Released))
             {
                 doc.Released = true;
+                foreach (var root in Roots(doc))
+                    foreach (var p in root.Descendants<Paragraph>().ToList())
+                        foreach (var field in doc.Fields)
+                            ReplaceInParagraph(p, field, string.Empty, -1, null);
                 doc.Package.MainDocumentPart.Document.Save();
                 doc.Package.Dispose();
 

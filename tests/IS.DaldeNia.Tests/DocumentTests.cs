@@ -35,5 +35,23 @@ namespace IS.DaldeNia.Tests
                 Assert.DoesNotContain("{VIOLATOR_FIO}", text);
             }
         }
+
+        [Fact]
+        public void FieldsGivenNoValueAreLeftEmpty()
+        {
+            var before = Directory.Exists(WordHelper.OutputFolder) ? Directory.GetFiles(WordHelper.OutputFolder, "*.docx") : new string[0];
+            var view = new AdministrativeViolationView { PersonName = "ООО «Агроснаб»", ProtocolCreatingDatetime = new DateTime(2026, 3, 10, 14, 30, 0) };
+
+            // бланк юридического лица: поле {FIO} печатной формой не заполняется (ФИО идёт по клеткам FIO1...)
+            AdministrativeViolationBlankWordManager.PrintProtocolJuridical2(view, false, "1");
+
+            var written = Directory.GetFiles(WordHelper.OutputFolder, "*.docx").Except(before).Single();
+            using (var document = WordprocessingDocument.Open(written, false))
+            {
+                var text = document.MainDocumentPart.Document.Body.InnerText;
+                Assert.Contains("2026", text);
+                Assert.DoesNotContain("{", text);
+            }
+        }
     }
 }
