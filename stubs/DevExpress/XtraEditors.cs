@@ -106,10 +106,20 @@ namespace DevExpress.XtraEditors
 
         void Manager_CurrentChanged(object sender, EventArgs e) { WatchSources(); }
 
-        // Mono turns a cleared editor's value into DBNull, which a text field cannot take (.NET gives null).
+        // Mono turns a cleared editor's value into DBNull, which a text field cannot take (.NET gives null): a text
+        // field gets "", a nullable or reference property null. A number reaches a nullable number in its own type.
         static void Binding_Parse(object sender, ConvertEventArgs e)
         {
-            if (e.DesiredType == typeof(string) && (e.Value == null || e.Value is DBNull)) e.Value = string.Empty;
+            var type = e.DesiredType;
+            if (type == null) return;
+            var underlying = Nullable.GetUnderlyingType(type);
+            if (e.Value == null || e.Value is DBNull)
+            {
+                if (type == typeof(string)) e.Value = string.Empty;
+                else if (!type.IsValueType || underlying != null) e.Value = null;
+            }
+            else if (underlying != null && !underlying.IsInstanceOfType(e.Value) && e.Value is IConvertible && typeof(IConvertible).IsAssignableFrom(underlying) && !underlying.IsEnum)
+                e.Value = Convert.ChangeType(e.Value, underlying, CultureInfo.CurrentCulture);
         }
 
         void Source_PropertyChanged(object sender, PropertyChangedEventArgs e)

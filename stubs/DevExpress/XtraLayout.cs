@@ -7,6 +7,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.XtraLayout.Utils;
@@ -128,9 +129,8 @@ namespace DevExpress.XtraLayout
         public LayoutVisibility Visibility
         {
             get { return visibility; }
-            set { if (visibility == value) return; visibility = value; Changed(); VisibilityChanged?.Invoke(this, EventArgs.Empty); }
+            set { if (visibility == value) return; visibility = value; Changed(); }
         }
-        public event EventHandler VisibilityChanged;
 
         #region Binding
 
@@ -143,13 +143,45 @@ namespace DevExpress.XtraLayout
             set { bindingContext = value; UpdateBindings(); }
         }
 
-        /// <summary>Connects the bindings to the data once the layout control has a binding context.</summary>
+        /// <summary>Connects the bindings to the data once the layout control has a binding context (Mono's
+        /// BindingContext.UpdateBinding does nothing: a binding added again finds its manager).</summary>
         internal void UpdateBindings()
         {
             if (dataBindings == null) return;
             var context = BindingContext;
             if (context == null) return;
-            foreach (Binding b in dataBindings) BindingContext.UpdateBinding(context, b);
+            foreach (var b in dataBindings.Cast<Binding>().Where(b => b.BindingManagerBase == null).ToList())
+            {
+                dataBindings.Remove(b);
+                dataBindings.Add(b);
+            }
+            WatchSources();
+        }
+
+        // Mono's Binding does not listen to INotifyPropertyChanged: the bound object's changes are read here.
+        readonly List<INotifyPropertyChanged> watched = new List<INotifyPropertyChanged>();
+
+        void WatchSources()
+        {
+            foreach (var w in watched) w.PropertyChanged -= Source_PropertyChanged;
+            watched.Clear();
+            foreach (Binding b in dataBindings)
+            {
+                var bm = b.BindingManagerBase;
+                if (bm == null) continue;
+                bm.CurrentChanged -= Manager_CurrentChanged;
+                bm.CurrentChanged += Manager_CurrentChanged;
+                var src = (bm.Count > 0 && bm.Position >= 0 ? bm.Current : null) as INotifyPropertyChanged;
+                if (src != null && !watched.Contains(src)) { src.PropertyChanged += Source_PropertyChanged; watched.Add(src); }
+            }
+        }
+
+        void Manager_CurrentChanged(object sender, EventArgs e) { WatchSources(); }
+
+        void Source_PropertyChanged(object sender, PropertyChangedEventArgs e)
+        {
+            foreach (Binding b in dataBindings)
+                if (b.IsBinding && (string.IsNullOrEmpty(e.PropertyName) || string.Equals(b.BindingMemberInfo.BindingField, e.PropertyName, StringComparison.OrdinalIgnoreCase))) b.ReadValue();
         }
 
         #endregion
@@ -415,7 +447,8 @@ namespace DevExpress.XtraLayout
         public void BeginUpdate() { updateCount++; }
         public void EndUpdate() { if (updateCount > 0) updateCount--; if (updateCount == 0) RequestLayout(); }
         public void BeginInit() { updateCount++; }
-        public void EndInit() { EndUpdate(); }
+        // bindings added to items before the control had its binding context are connected now
+        public void EndInit() { foreach (var i in Items) i.UpdateBindings(); EndUpdate(); }
         public void BestFit() { RequestLayout(); }
 
         internal void RequestLayout()

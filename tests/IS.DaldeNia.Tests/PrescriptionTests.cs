@@ -180,6 +180,32 @@ namespace IS.DaldeNia.Tests
             }
         }
 
+        /// <summary> Форма предписания, которая показывается без пользователя. </summary>
+        private class PrescriptionForm : IS.DaldeNia.UI.AdministrativeViolation.WinForms.AdministrativePrescriptionEditWinForm
+        {
+            public AdministrativePrescriptionEditViewModel Create(PersonView person)
+            {
+                return (AdministrativePrescriptionEditViewModel)CreateEditViewModel(ExecuteType.Create, null, new object[] { person, 2L });
+            }
+        }
+
+        [Fact]
+        public void HiddenMandatoryOfficialIsNotAskedFor()
+        {
+            using (new TestData())
+            using (var form = new PrescriptionForm())
+            {
+                var model = form.Create(AddPersonWithCar());
+                form.Show();
+                var official = form.Controls.Find("bePlaceman", true).Single();
+                model.Model.IsDone = false;
+                model.IsMeasuresToOfficial = true;
+                Assert.Contains(official, IS.DaldeNia.UI.Common.MdiManager.GetEmptyMandatory(form));
+                model.IsMeasuresToOfficial = false;
+                Assert.DoesNotContain(official, IS.DaldeNia.UI.Common.MdiManager.GetEmptyMandatory(form));
+            }
+        }
+
         [Fact]
         public void PrescriptionWithoutObjectsIsRefused()
         {

@@ -307,6 +307,60 @@ namespace IS.DaldeNia.Tests
             }
         }
 
+        /// <summary> Форма рейда, которая показывается без пользователя: запоминает сообщения. </summary>
+        private class RaidForm : WorkOnLineRaidEditWinForm
+        {
+            public readonly List<string> Messages = new List<string>();
+
+            public override MessageBoxResult ShowMessage(string text, string caption, MessageBoxButton button, MessageBoxImage image)
+            {
+                Messages.Add(text);
+                return MessageBoxResult.OK;
+            }
+
+            public WorkOnLineRaidEditViewModel Create()
+            {
+                return (WorkOnLineRaidEditViewModel)CreateEditViewModel(ExecuteType.Create, null);
+            }
+
+            /// <summary> Пользователь вводит значение в поле и уходит из него. </summary>
+            public void Type(string name, object value)
+            {
+                var edit = (DevExpress.XtraEditors.BaseEdit)Controls.Find(name, true).Single();
+                ActiveControl = edit;
+                edit.EditValue = value;
+                ActiveControl = Controls.Find("edNumber", true).Single();
+            }
+        }
+
+        [Fact]
+        public void ClearedDateSavesNullAndCounterItsNumber()
+        {
+            using (var data = new TestData())
+            {
+                NewRaid(new TestRaidView());
+                using (var form = new RaidForm())
+                {
+                    var edit = form.Create();
+                    edit.EventType = edit.EventTypeList.Cast<WorkOnLineRaidEventType>().Single(x => x.Name == "Рейд по тракторам");
+                    edit.Model.TaskDate = DateTime.Today;
+                    form.Show();
+                    form.Type("dtTaskDate", null);
+                    form.Type("seGibddCount", 2m);
+                    edit.OkCommand.Execute(null);
+                    Assert.Empty(form.Messages);
+
+                    data.Reopen();
+                    using (var unitOfWork = new UnitOfWork())
+                    {
+                        var raid = new WorkOnLineRaidDAO(unitOfWork).GetById(edit.Model.Id);
+                        Assert.Null(raid.TaskDate);
+                        Assert.Equal(2, raid.GibddCount);
+                    }
+                }
+            }
+        }
+
         [Fact]
         public void JointRaidWithoutPartnersIsNotSaved()
         {
