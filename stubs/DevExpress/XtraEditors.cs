@@ -692,7 +692,7 @@ namespace DevExpress.XtraEditors
     /// <summary>A button editor with a drop-down window under it.</summary>
     public class PopupBaseEdit : ButtonEdit
     {
-        ToolStripDropDown popup;
+        ToolStripDropDown popup, closedPopup;
         bool accept;
 
         public PopupBaseEdit()
@@ -739,6 +739,8 @@ namespace DevExpress.XtraEditors
             if (q.Cancel || !Properties.RaiseQueryPopUp(this)) return;
             var content = CreatePopupControl();
             if (content == null) return;
+            closedPopup?.Dispose();
+            closedPopup = null;
             var host = new ToolStripControlHost(content) { Margin = Padding.Empty, Padding = Padding.Empty, AutoSize = false, Size = content.Size };
             popup = new ToolStripDropDown { Padding = Padding.Empty, AutoClose = true };
             popup.Items.Add(host);
@@ -763,8 +765,10 @@ namespace DevExpress.XtraEditors
             var closed = new ClosedEventArgs(accept ? PopupCloseMode.Normal : PopupCloseMode.Cancel);
             Closed?.Invoke(this, closed);
             Properties.RaiseClosed(this, closed);
-            // the closed window is not disposed here: Mono's modal message loop may still reach it
+            // the closed window is not disposed here (Mono's modal message loop may still reach it), but with the
+            // editor or when the next one opens: left to the finalizer, its host would kill the process
             closing.Closed -= OnPopupWindowClosed;
+            closedPopup = closing;
             if (MaskBox.CanFocus) MaskBox.Focus();
         }
 
@@ -776,6 +780,7 @@ namespace DevExpress.XtraEditors
         protected override void Dispose(bool disposing)
         {
             if (disposing && popup != null) { popup.Closed -= OnPopupWindowClosed; popup.Dispose(); popup = null; }
+            if (disposing && closedPopup != null) { closedPopup.Dispose(); closedPopup = null; }
             base.Dispose(disposing);
         }
     }
