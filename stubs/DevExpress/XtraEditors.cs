@@ -106,10 +106,20 @@ namespace DevExpress.XtraEditors
 
         void Manager_CurrentChanged(object sender, EventArgs e) { WatchSources(); }
 
-        // Mono turns a cleared editor's value into DBNull, which a text field cannot take (.NET gives null).
+        // Mono turns a cleared editor's value into DBNull, which a text field cannot take (.NET gives null): a text
+        // field gets "", a nullable or reference property null. A number reaches a nullable number in its own type.
         static void Binding_Parse(object sender, ConvertEventArgs e)
         {
-            if (e.DesiredType == typeof(string) && (e.Value == null || e.Value is DBNull)) e.Value = string.Empty;
+            var type = e.DesiredType;
+            if (type == null) return;
+            var underlying = Nullable.GetUnderlyingType(type);
+            if (e.Value == null || e.Value is DBNull)
+            {
+                if (type == typeof(string)) e.Value = string.Empty;
+                else if (!type.IsValueType || underlying != null) e.Value = null;
+            }
+            else if (underlying != null && !underlying.IsInstanceOfType(e.Value) && e.Value is IConvertible && typeof(IConvertible).IsAssignableFrom(underlying) && !underlying.IsEnum)
+                e.Value = Convert.ChangeType(e.Value, underlying, CultureInfo.CurrentCulture);
         }
 
         void Source_PropertyChanged(object sender, PropertyChangedEventArgs e)
@@ -682,7 +692,7 @@ namespace DevExpress.XtraEditors
     /// <summary>A button editor with a drop-down window under it.</summary>
     public class PopupBaseEdit : ButtonEdit
     {
-        ToolStripDropDown popup;
+        ToolStripDropDown popup, closedPopup;
         bool accept;
 
         public PopupBaseEdit()
@@ -729,6 +739,8 @@ namespace DevExpress.XtraEditors
             if (q.Cancel || !Properties.RaiseQueryPopUp(this)) return;
             var content = CreatePopupControl();
             if (content == null) return;
+            closedPopup?.Dispose();
+            closedPopup = null;
             var host = new ToolStripControlHost(content) { Margin = Padding.Empty, Padding = Padding.Empty, AutoSize = false, Size = content.Size };
             popup = new ToolStripDropDown { Padding = Padding.Empty, AutoClose = true };
             popup.Items.Add(host);
@@ -753,8 +765,10 @@ namespace DevExpress.XtraEditors
             var closed = new ClosedEventArgs(accept ? PopupCloseMode.Normal : PopupCloseMode.Cancel);
             Closed?.Invoke(this, closed);
             Properties.RaiseClosed(this, closed);
-            // the closed window is not disposed here: Mono's modal message loop may still reach it
+            // the closed window is not disposed here (Mono's modal message loop may still reach it), but with the
+            // editor or when the next one opens: left to the finalizer, its host would kill the process
             closing.Closed -= OnPopupWindowClosed;
+            closedPopup = closing;
             if (MaskBox.CanFocus) MaskBox.Focus();
         }
 
@@ -766,6 +780,7 @@ namespace DevExpress.XtraEditors
         protected override void Dispose(bool disposing)
         {
             if (disposing && popup != null) { popup.Closed -= OnPopupWindowClosed; popup.Dispose(); popup = null; }
+            if (disposing && closedPopup != null) { closedPopup.Dispose(); closedPopup = null; }
             base.Dispose(disposing);
         }
     }
