@@ -1386,6 +1386,33 @@ namespace DevExpress.XtraEditors
         public bool AllowFocus { get { return TabStop; } set { TabStop = value; SetStyle(ControlStyles.Selectable, value); } }
         public new ImageLocation ImageLocation { get; set; }
         protected override void OnCreateControl() { base.OnCreateControl(); Appearance.ApplyTo(this); }
+
+        // Mono's Binding does not listen to INotifyPropertyChanged: Enabled and Text follow the bound object here.
+        readonly List<INotifyPropertyChanged> watched = new List<INotifyPropertyChanged>();
+
+        protected override void OnBindingContextChanged(EventArgs e)
+        {
+            base.OnBindingContextChanged(e);
+            foreach (var w in watched) w.PropertyChanged -= Source_PropertyChanged;
+            watched.Clear();
+            foreach (Binding b in DataBindings)
+            {
+                var bm = b.BindingManagerBase;
+                var src = (bm != null && bm.Count > 0 && bm.Position >= 0 ? bm.Current : null) as INotifyPropertyChanged;
+                if (src != null && !watched.Contains(src)) { src.PropertyChanged += Source_PropertyChanged; watched.Add(src); }
+            }
+        }
+
+        void Source_PropertyChanged(object sender, PropertyChangedEventArgs e)
+        {
+            if (IsDisposed || !IsHandleCreated) return;
+            BeginInvoke((Action)(() =>
+            {
+                if (IsDisposed) return;
+                foreach (Binding b in DataBindings)
+                    if (b.IsBinding && (string.IsNullOrEmpty(e.PropertyName) || string.Equals(b.BindingMemberInfo.BindingField, e.PropertyName, StringComparison.OrdinalIgnoreCase))) b.ReadValue();
+            }));
+        }
     }
 
     /// <summary>A button that opens its DropDownControl (a popup menu) under itself.</summary>
