@@ -68,6 +68,14 @@ namespace IS.DaldeNia.UI.Common.ViewModels
             get { return PersonOperationPage.Violation; }
         }
 
+        /// <summary> Панель по умолчанию и команды реестра: данные о владельце и печать. </summary>
+        protected override void CreateToolBar()
+        {
+            base.CreateToolBar();
+            Bars[0].Commands.Add(ShowPersonCommand);
+            Bars[0].Commands.Add(PrintCommand);
+        }
+
         /// <summary> Реестр за период через DAO: Get(инспекция, начало, конец), иначе все записи. </summary>
         protected override void RefreshCollection(TItem item)
         {
