@@ -74,12 +74,12 @@ namespace IS.DaldeNia.BLL.AdministrativeViolation
             return r;
         }
 
-        /// <summary>Заполняет марку аттракциона объекта перед записью.</summary>
+        /// <summary>Заполняет марку аттракциона объекта и наименование по ней перед записью.</summary>
         public void FillAttractionBeforeSave(PresentmentObjectViolation model, long? attractionMarkId)
         {
             if (model == null || attractionMarkId == null) return;
             var mark = _unitOfWork.Find<AttractionMark>(attractionMarkId.Value);
-            if (mark != null) model.Mark = mark.Name;
+            if (mark != null) model.Name = model.Mark = mark.Name;
         }
     }
 }
