@@ -7,6 +7,12 @@ namespace IS.DaldeNia.Core.Data
     {
         public virtual string Name { get; set; }
 
+        /// <summary> Код класса (RB-1...). </summary>
+        public virtual string Code { get; set; }
+
+        /// <summary> Степень риска. </summary>
+        public virtual string Title { get; set; }
+
         public override string ToString()
         {
             return Name;

@@ -112,7 +112,7 @@ namespace IS.DaldeNia.DAL.AdministrativeViolation
                 v.InspectorateCode = OperationRows.Code(UnitOfWork, x.Inspectorate_Id);
                 v.AdmonishmentSerieNumber = x.AdmonishmentNumber.HasValue ? ViewMap.SerieNumber(x.AdmonishmentSerie, x.AdmonishmentNumber) : OperationRows.Number(x);
                 v.ViolationStatus = x.AdmonishmentViolationStatus == null ? null : x.AdmonishmentViolationStatus.Name;
-                if (first != null) ViewMap.Fill(v, first);
+                if (first != null) ViewMap.Fill(v, first).CarName = first.Name;
                 v.Id = x.Id;
                 string violations, typeMachinery;
                 OperationRows.Objects(x.AdmonishmentObjectViolation, out violations, out typeMachinery);
@@ -190,7 +190,7 @@ namespace IS.DaldeNia.DAL.AdministrativeViolation
                     }
                 }
                 var obj = x.PresentmentObjectViolation.FirstOrDefault();
-                if (obj != null) ViewMap.Fill(v, obj);
+                if (obj != null) ViewMap.Fill(v, obj).CarName = obj.Name;
                 v.Id = x.Id;
                 string violations, typeMachinery;
                 OperationRows.Objects(x.PresentmentObjectViolation, out violations, out typeMachinery);
