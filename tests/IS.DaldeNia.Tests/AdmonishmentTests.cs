@@ -6,6 +6,7 @@ using DocumentFormat.OpenXml.Packaging;
 using IS.DaldeNia.Core.Data;
 using IS.DaldeNia.Core.Data.Consts;
 using IS.DaldeNia.DAL.AdministrativeViolation;
+using IS.DaldeNia.DAL.Attraction;
 using IS.DaldeNia.DAL.Common;
 using IS.DaldeNia.DAL.NSI;
 using IS.DaldeNia.DAL.Registration;
@@ -279,6 +280,46 @@ namespace IS.DaldeNia.Tests
                 data.Reopen();
                 using (var unitOfWork = new UnitOfWork())
                     Assert.Null(new AdminstrativeAdmonishmentDAO(unitOfWork).GetById(id));
+            }
+        }
+
+        [Fact]
+        public void AdmonishmentRegisterPrintsItsRows()
+        {
+            using (var data = new TestData())
+            {
+                PersonView person;
+                CreateAdmonishment(data, out person);
+                var register = new RegisterAdministrativeAdmonishmentDataViewModel(new TestView<AdministrativeAdmonishment>());
+                register.EnsureToolBar();
+                var cells = RegisterReportTests.Written(() => register.Bars.SelectMany(b => b.Commands).Single(c => c.Caption == "Печать").Execute(null));
+                Assert.Contains("Петров Пётр Петрович", cells);
+                Assert.Contains("Трактор", cells);
+            }
+        }
+
+        private class AttractionView : TestView<PresentmentObjectViolation>, IPresentmentAttractionEditView
+        {
+            public IExecutableDataForm<PersonView> SelectedPersonDataWinForm { get { return null; } }
+        }
+
+        [Fact]
+        public void TypedInAttractionIsSavedWithItsMarkAndRisk()
+        {
+            using (new TestData())
+            {
+                var view = new AttractionView();
+                PresentmentObjectViolation saved = null;
+                var model = new PresentmentAttractionEditViewModel(ExecuteType.Create, null, view);
+                model.ExecutionFinished += x => saved = x;
+                model.AttractionMark = new AttractionMarkDAO(new UnitOfWork()).GetAll().First();
+                model.Model.WorkNumber = "КЦ-7";
+                model.Model.PotentialBiomechanicalRisk_Id = model.PBMRiskList.Single(x => x.Code == "RB-2").Id;
+                model.ViolationListText = "1";
+                model.OkCommand.Execute(null);
+                Assert.True(saved != null, string.Join("; ", view.Messages));
+                Assert.Equal(model.AttractionMark.Name, saved.Name);
+                Assert.Equal(saved.Name, saved.Mark);
             }
         }
 

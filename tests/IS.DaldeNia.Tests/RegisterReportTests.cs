@@ -66,7 +66,7 @@ namespace IS.DaldeNia.Tests
         }
 
         /// <summary> Выполняет печать и читает тексты всех ячеек книги, которую она записала. </summary>
-        private static List<string> Written(Action print)
+        internal static List<string> Written(Action print)
         {
             Directory.CreateDirectory(Output);
             var before = new HashSet<string>(Directory.GetFiles(Output, "*.xlsx"));
@@ -124,6 +124,27 @@ namespace IS.DaldeNia.Tests
                 };
                 register.RefreshCommand.Execute(null);
                 Assert.Equal(new DateTime?[] { March }, register.DataCollection.Cast<AdministrativePrescriptionView>().Select(x => x.PrescriptionCreatingDate));
+            }
+        }
+
+        [Fact]
+        public void PresentmentRegisterPrintsItsRows()
+        {
+            using (new TestData())
+            {
+                using (var unitOfWork = new UnitOfWork())
+                {
+                    var person = new PhysicalPerson { Name = "Лицо ПРЕДСТАВЛЕНИЯ" };
+                    new PersonDAO(unitOfWork).Save(person);
+                    var presentment = new Presentment { FormationDate = DateTime.Today, Inspectorate_Id = 1, Person_Id = person.Id };
+                    presentment.PresentmentObjectViolation.Add(new PresentmentObjectViolation { Name = "Экскаватор", TypeMachinery_Id = 1 });
+                    new PresentmentDAO(unitOfWork).Save(presentment);
+                }
+                var register = new RegisterAdministrativePresentmentDataViewModel(new TestView<Presentment>());
+                register.EnsureToolBar();
+                var cells = Written(() => register.Bars.SelectMany(b => b.Commands).Single(c => c.Caption == "Печать").Execute(null));
+                Assert.Contains("Лицо ПРЕДСТАВЛЕНИЯ", cells);
+                Assert.Contains("Экскаватор", cells);
             }
         }
 
