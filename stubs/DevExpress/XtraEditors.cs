@@ -106,8 +106,9 @@ namespace DevExpress.XtraEditors
 
         void Manager_CurrentChanged(object sender, EventArgs e) { WatchSources(); }
 
-        // Mono turns a cleared editor's value into DBNull, which a text field cannot take (.NET gives null): a text
-        // field gets "", a nullable or reference property null. A number reaches a nullable number in its own type.
+        // Mono turns an empty editor's value into DBNull, which the bound property cannot take (.NET gives null): a
+        // nullable or reference property gets null, so a field only passed through keeps its null. A number reaches a
+        // nullable number in its own type.
         static void Binding_Parse(object sender, ConvertEventArgs e)
         {
             var type = e.DesiredType;
@@ -115,8 +116,7 @@ namespace DevExpress.XtraEditors
             var underlying = Nullable.GetUnderlyingType(type);
             if (e.Value == null || e.Value is DBNull)
             {
-                if (type == typeof(string)) e.Value = string.Empty;
-                else if (!type.IsValueType || underlying != null) e.Value = null;
+                if (!type.IsValueType || underlying != null) e.Value = null;
             }
             else if (underlying != null && !underlying.IsInstanceOfType(e.Value) && e.Value is IConvertible && typeof(IConvertible).IsAssignableFrom(underlying) && !underlying.IsEnum)
                 e.Value = Convert.ChangeType(e.Value, underlying, CultureInfo.CurrentCulture);
