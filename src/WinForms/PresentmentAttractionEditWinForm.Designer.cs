@@ -307,7 +307,7 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.WinForms
             // 
             // attractionMarkControl
             // 
-            this.attractionMarkControl.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.viewModelBindingSource, "AttractionMark", true));
+            this.attractionMarkControl.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.viewModelBindingSource, "AttractionMark", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.attractionMarkControl.Location = new System.Drawing.Point(146, 31);
             this.attractionMarkControl.Name = "attractionMarkControl";
             this.attractionMarkControl.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
