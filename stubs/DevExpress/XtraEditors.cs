@@ -9,6 +9,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Globalization;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.Utils.Menu;
@@ -769,7 +770,16 @@ namespace DevExpress.XtraEditors
             // editor or when the next one opens: left to the finalizer, its host would kill the process
             closing.Closed -= OnPopupWindowClosed;
             closedPopup = closing;
+            ReleaseKeyboard(closing);
             if (MaskBox.CanFocus) MaskBox.Focus();
+        }
+
+        /// <summary>Mono's drop-down keeps the keyboard (Application.KeyboardCapture) after it closes, so that typed
+        /// keys went to the closed window until the next click; the closed window hands it back.</summary>
+        static void ReleaseKeyboard(ToolStripDropDown closed)
+        {
+            var active = typeof(ToolStrip).GetProperty("KeyboardActive", BindingFlags.NonPublic | BindingFlags.Instance);
+            if (active != null && (bool)active.GetValue(closed)) active.SetValue(closed, false);
         }
 
         /// <summary>Closes the drop-down window, taking its value.</summary>
