@@ -69,6 +69,14 @@ namespace DevExpress.XtraEditors
             WatchSources();
         }
 
+        /// <summary>An editor shown again (its tab page back in its tab control) finds its bindings' manager and
+        /// shows the bound value at once, not on the first click.</summary>
+        protected override void OnVisibleChanged(EventArgs e)
+        {
+            base.OnVisibleChanged(e);
+            if (Visible && DataBindings.Cast<Binding>().Any(b => b.BindingManagerBase == null)) { AttachBindings(); WatchSources(); }
+        }
+
         protected override void OnEnter(EventArgs e)
         {
             AttachBindings();
