@@ -464,6 +464,9 @@ namespace DevExpress.XtraLayout
         }
 
         protected override void OnResize(EventArgs e) { base.OnResize(e); RequestLayout(); }
+        // a scrolled form places its items (and so paints their captions) where the scroll moved their controls
+        protected override void OnScroll(ScrollEventArgs se) { base.OnScroll(se); RequestLayout(); Invalidate(); }
+        protected override void OnMouseWheel(MouseEventArgs e) { base.OnMouseWheel(e); RequestLayout(); Invalidate(); }
 
         #region Layout
 
