@@ -1385,7 +1385,7 @@ namespace DevExpress.XtraEditors
         public IStyleController StyleController { get; set; }
         public bool AllowFocus { get { return TabStop; } set { TabStop = value; SetStyle(ControlStyles.Selectable, value); } }
         public new ImageLocation ImageLocation { get; set; }
-        protected override void OnCreateControl() { base.OnCreateControl(); Appearance.ApplyTo(this); }
+        protected override void OnCreateControl() { base.OnCreateControl(); Appearance.ApplyTo(this); Watch(); }
 
         // Mono's Binding does not listen to INotifyPropertyChanged: Enabled and Text follow the bound object here.
         readonly List<INotifyPropertyChanged> watched = new List<INotifyPropertyChanged>();
@@ -1393,6 +1393,11 @@ namespace DevExpress.XtraEditors
         protected override void OnBindingContextChanged(EventArgs e)
         {
             base.OnBindingContextChanged(e);
+            Watch();
+        }
+
+        void Watch()
+        {
             foreach (var w in watched) w.PropertyChanged -= Source_PropertyChanged;
             watched.Clear();
             foreach (Binding b in DataBindings)
