@@ -336,6 +336,9 @@ namespace DevExpress.XtraEditors
 
         protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); if (MaskBox.CanFocus) MaskBox.Focus(); }
 
+        /// <summary>The editor's back colour paints its edit box (a mandatory field's colour).</summary>
+        public override Color BackColor { get { return base.BackColor; } set { base.BackColor = value; if (MaskBox != null) MaskBox.BackColor = value; } }
+
         protected override void ApplyProperties()
         {
             base.ApplyProperties();
