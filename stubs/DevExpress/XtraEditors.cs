@@ -60,7 +60,7 @@ namespace DevExpress.XtraEditors
 
         #region Bound object's changes (Mono's Binding does not listen to INotifyPropertyChanged)
 
-        readonly List<INotifyPropertyChanged> watched = new List<INotifyPropertyChanged>();
+        BoundSourceWatcher watcher;
 
         protected override void OnBindingContextChanged(EventArgs e)
         {
@@ -97,23 +97,14 @@ namespace DevExpress.XtraEditors
 
         void WatchSources()
         {
-            foreach (var w in watched) w.PropertyChanged -= Source_PropertyChanged;
-            watched.Clear();
+            (watcher ?? (watcher = BoundSourceWatcher.AfterChange(this))).Watch(IsDisposed ? null : DataBindings);
             if (IsDisposed) return;
             foreach (Binding b in DataBindings)
             {
                 b.Parse -= Binding_Parse;
                 b.Parse += Binding_Parse;
-                var bm = b.BindingManagerBase;
-                if (bm == null) continue;
-                bm.CurrentChanged -= Manager_CurrentChanged;
-                bm.CurrentChanged += Manager_CurrentChanged;
-                var src = (bm.Count > 0 && bm.Position >= 0 ? bm.Current : null) as INotifyPropertyChanged;
-                if (src != null && !watched.Contains(src)) { src.PropertyChanged += Source_PropertyChanged; watched.Add(src); }
             }
         }
-
-        void Manager_CurrentChanged(object sender, EventArgs e) { WatchSources(); }
 
         // Mono turns an empty editor's value into DBNull, which the bound property cannot take (.NET gives null): a
         // nullable or reference property gets null, so a field only passed through keeps its null. A number reaches a
@@ -129,18 +120,6 @@ namespace DevExpress.XtraEditors
             }
             else if (underlying != null && !underlying.IsInstanceOfType(e.Value) && e.Value is IConvertible && typeof(IConvertible).IsAssignableFrom(underlying) && !underlying.IsEnum)
                 e.Value = Convert.ChangeType(e.Value, underlying, CultureInfo.CurrentCulture);
-        }
-
-        void Source_PropertyChanged(object sender, PropertyChangedEventArgs e)
-        {
-            if (IsDisposed || !IsHandleCreated) return;
-            // After the change in progress (a binding may be writing this very object now).
-            BeginInvoke((Action)(() =>
-            {
-                if (IsDisposed) return;
-                foreach (Binding b in DataBindings)
-                    if (b.IsBinding && (string.IsNullOrEmpty(e.PropertyName) || string.Equals(b.BindingMemberInfo.BindingField, e.PropertyName, StringComparison.OrdinalIgnoreCase))) b.ReadValue();
-            }));
         }
 
         #endregion
@@ -1408,8 +1387,8 @@ namespace DevExpress.XtraEditors
         public new ImageLocation ImageLocation { get; set; }
         protected override void OnCreateControl() { base.OnCreateControl(); Appearance.ApplyTo(this); Watch(); }
 
-        // Mono's Binding does not listen to INotifyPropertyChanged: Enabled and Text follow the bound object here.
-        readonly List<INotifyPropertyChanged> watched = new List<INotifyPropertyChanged>();
+        // Enabled and Text follow the bound object.
+        BoundSourceWatcher watcher;
 
         protected override void OnBindingContextChanged(EventArgs e)
         {
@@ -1417,27 +1396,57 @@ namespace DevExpress.XtraEditors
             Watch();
         }
 
-        void Watch()
+        void Watch() { (watcher ?? (watcher = BoundSourceWatcher.AfterChange(this))).Watch(DataBindings); }
+    }
+
+    /// <summary>Mono's Binding does not listen to INotifyPropertyChanged: the watcher follows the objects the bindings
+    /// show and re-reads the bindings of a property they announce.</summary>
+    internal sealed class BoundSourceWatcher
+    {
+        readonly List<INotifyPropertyChanged> watched = new List<INotifyPropertyChanged>();
+        readonly Action<Action> invoke;
+        ControlBindingsCollection bindings;
+
+        public BoundSourceWatcher(Action<Action> invoke) { this.invoke = invoke; }
+
+        /// <summary>For a control: after the change in progress (a binding may be writing this very object now).</summary>
+        public static BoundSourceWatcher AfterChange(Control control)
         {
+            return new BoundSourceWatcher(read =>
+            {
+                if (control.IsDisposed || !control.IsHandleCreated) return;
+                control.BeginInvoke((Action)(() => { if (!control.IsDisposed) read(); }));
+            });
+        }
+
+        public void Watch(ControlBindingsCollection bindings)
+        {
+            this.bindings = bindings;
             foreach (var w in watched) w.PropertyChanged -= Source_PropertyChanged;
             watched.Clear();
-            foreach (Binding b in DataBindings)
+            if (bindings == null) return;
+            foreach (Binding b in bindings)
             {
                 var bm = b.BindingManagerBase;
-                var src = (bm != null && bm.Count > 0 && bm.Position >= 0 ? bm.Current : null) as INotifyPropertyChanged;
+                if (bm == null) continue;
+                bm.CurrentChanged -= Manager_CurrentChanged;
+                bm.CurrentChanged += Manager_CurrentChanged;
+                var src = (bm.Count > 0 && bm.Position >= 0 ? bm.Current : null) as INotifyPropertyChanged;
                 if (src != null && !watched.Contains(src)) { src.PropertyChanged += Source_PropertyChanged; watched.Add(src); }
             }
         }
 
+        void Manager_CurrentChanged(object sender, EventArgs e) { Watch(bindings); }
+
         void Source_PropertyChanged(object sender, PropertyChangedEventArgs e)
         {
-            if (IsDisposed || !IsHandleCreated) return;
-            BeginInvoke((Action)(() =>
+            var current = bindings;
+            if (current == null) return;
+            invoke(() =>
             {
-                if (IsDisposed) return;
-                foreach (Binding b in DataBindings)
+                foreach (Binding b in current)
                     if (b.IsBinding && (string.IsNullOrEmpty(e.PropertyName) || string.Equals(b.BindingMemberInfo.BindingField, e.PropertyName, StringComparison.OrdinalIgnoreCase))) b.ReadValue();
-            }));
+            });
         }
     }
 

@@ -158,31 +158,10 @@ namespace DevExpress.XtraLayout
             WatchSources();
         }
 
-        // Mono's Binding does not listen to INotifyPropertyChanged: the bound object's changes are read here.
-        readonly List<INotifyPropertyChanged> watched = new List<INotifyPropertyChanged>();
+        // the bound object's changes are read here (at once: an item has no handle to wait on)
+        readonly DevExpress.XtraEditors.BoundSourceWatcher watcher = new DevExpress.XtraEditors.BoundSourceWatcher(read => read());
 
-        void WatchSources()
-        {
-            foreach (var w in watched) w.PropertyChanged -= Source_PropertyChanged;
-            watched.Clear();
-            foreach (Binding b in dataBindings)
-            {
-                var bm = b.BindingManagerBase;
-                if (bm == null) continue;
-                bm.CurrentChanged -= Manager_CurrentChanged;
-                bm.CurrentChanged += Manager_CurrentChanged;
-                var src = (bm.Count > 0 && bm.Position >= 0 ? bm.Current : null) as INotifyPropertyChanged;
-                if (src != null && !watched.Contains(src)) { src.PropertyChanged += Source_PropertyChanged; watched.Add(src); }
-            }
-        }
-
-        void Manager_CurrentChanged(object sender, EventArgs e) { WatchSources(); }
-
-        void Source_PropertyChanged(object sender, PropertyChangedEventArgs e)
-        {
-            foreach (Binding b in dataBindings)
-                if (b.IsBinding && (string.IsNullOrEmpty(e.PropertyName) || string.Equals(b.BindingMemberInfo.BindingField, e.PropertyName, StringComparison.OrdinalIgnoreCase))) b.ReadValue();
-        }
+        void WatchSources() { watcher.Watch(dataBindings); }
 
         #endregion
 
