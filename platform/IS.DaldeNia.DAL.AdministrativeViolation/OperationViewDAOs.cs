@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using IS.DaldeNia.Core.Data;
+using IS.DaldeNia.Core.Data.Enums;
 using IS.DaldeNia.Core.Data.Domain.AdministrativeViolation.Views;
 using IS.DaldeNia.Platform.Core.Data;
 using IS.DaldeNia.Platform.DAL.Common;
@@ -112,7 +113,8 @@ namespace IS.DaldeNia.DAL.AdministrativeViolation
                 v.InspectorateCode = OperationRows.Code(UnitOfWork, x.Inspectorate_Id);
                 v.AdmonishmentSerieNumber = x.AdmonishmentNumber.HasValue ? ViewMap.SerieNumber(x.AdmonishmentSerie, x.AdmonishmentNumber) : OperationRows.Number(x);
                 v.ViolationStatus = x.AdmonishmentViolationStatus == null ? null : x.AdmonishmentViolationStatus.Name;
-                if (first != null) ViewMap.Fill(v, first).CarName = first.Name;
+                var car = x.AdmonishmentObjectViolation.FirstOrDefault(o => o.TypeMachinery_Id == (long)TypeMachineryEnum.Car);
+                if (first != null) ViewMap.Fill(v, car ?? first).CarName = car == null ? null : car.Name;
                 v.Id = x.Id;
                 string violations, typeMachinery;
                 OperationRows.Objects(x.AdmonishmentObjectViolation, out violations, out typeMachinery);
@@ -190,7 +192,8 @@ namespace IS.DaldeNia.DAL.AdministrativeViolation
                     }
                 }
                 var obj = x.PresentmentObjectViolation.FirstOrDefault();
-                if (obj != null) ViewMap.Fill(v, obj).CarName = obj.Name;
+                var car = x.PresentmentObjectViolation.FirstOrDefault(o => o.TypeMachinery_Id == (long)TypeMachineryEnum.Car);
+                if (obj != null) ViewMap.Fill(v, car ?? obj).CarName = car == null ? null : car.Name;
                 v.Id = x.Id;
                 string violations, typeMachinery;
                 OperationRows.Objects(x.PresentmentObjectViolation, out violations, out typeMachinery);

@@ -51,6 +51,13 @@ namespace DevExpress.XtraEditors
         protected override void OnLeave(EventArgs e)
         {
             base.OnLeave(e);
+            WriteBindings();
+        }
+
+        /// <summary>Hands the value to the bound source (Mono takes the focus from an editor whose button opened a
+        /// dialog without raising Leave, so the button click hands it too).</summary>
+        protected void WriteBindings()
+        {
             foreach (Binding binding in DataBindings)
             {
                 if (binding.DataSourceUpdateMode == DataSourceUpdateMode.OnValidation && binding.IsBinding)
@@ -645,7 +652,7 @@ namespace DevExpress.XtraEditors
                 Margin = Padding.Empty,
             };
             ctl.MouseDown += (s, e) => { if (e.Button == MouseButtons.Left) OnPressButton(b); };
-            ctl.Click += (s, e) => OnClickButton(b);
+            ctl.Click += (s, e) => { OnClickButton(b); if (!IsDisposed && !ContainsFocus) WriteBindings(); };
             return ctl;
         }
 
