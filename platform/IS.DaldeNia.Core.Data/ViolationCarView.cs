@@ -16,5 +16,10 @@ namespace IS.DaldeNia.Core.Data
         public virtual long? Inspectorate_Id { get; set; }
         public virtual bool IsChecked { get; set; }
         public virtual List<ViolationType> ViolationsType { get; set; } = new List<ViolationType>();
+        /// <summary> Перечень выявленных нарушений через запятую. </summary>
+        public string Violations
+        {
+            get { return string.Join(", ", ViolationsType.ConvertAll(x => x.Name)); }
+        }
     }
 }
