@@ -38,6 +38,8 @@ namespace IS.DaldeNia.Core.Data
         public DateTime? EmpoweredAuthorityDocumentEndDate { get; set; }
         public long Inspectorate_Id { get; set; }
         public string InspectorateName { get; set; }
+        /// <summary> Код инспекции лица. </summary>
+        public int? InspectorateCode { get; set; }
         public string InspectorateNameOwner { get; set; }
     }
 }

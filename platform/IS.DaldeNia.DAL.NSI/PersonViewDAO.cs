@@ -31,6 +31,7 @@ namespace IS.DaldeNia.DAL.NSI
             if (x.Inspectorate_Id.HasValue && inspectorates.TryGetValue(x.Inspectorate_Id.Value, out i))
             {
                 v.InspectorateName = i.Name;
+                v.InspectorateCode = i.Code;
                 v.InspectorateNameOwner = i.ShortPrintName ?? i.Name;
             }
             if (phys != null)
