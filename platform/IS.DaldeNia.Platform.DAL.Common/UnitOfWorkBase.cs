@@ -114,7 +114,7 @@ namespace IS.DaldeNia.Platform.DAL.Common
 
         #region Загрузка из хранилища
 
-        /// <summary>Догружает строки хранилища, которых ещё нет в этой единице работы, и перечитывает свои строки без своих изменений, изменённые в хранилище.</summary>
+        /// <summary>Догружает строки хранилища, которых ещё нет в этой единице работы, перечитывает свои строки без своих изменений, изменённые в хранилище, и забывает строки, удалённые из него.</summary>
         private void Sync()
         {
             lock (Store.Sync)
@@ -140,6 +140,14 @@ namespace IS.DaldeNia.Platform.DAL.Common
                         SetScalars(o, row.Value);
                         mt[row.Key] = o;
                         fresh.Add(new KeyValuePair<DomainObject, JObject>(o, row.Value));
+                    }
+                    foreach (var gone in mt.Where(x => !table.Value.ContainsKey(x.Key)).ToList())
+                    {
+                        // строка удалена в хранилище другой единицей работы
+                        mt.Remove(gone.Key);
+                        _orig.Remove(gone.Value);
+                        _origColl.Remove(gone.Value);
+                        RemoveFromCollections(gone.Value, true);
                     }
                 }
                 foreach (var f in fresh) Link(f.Key, f.Value);
