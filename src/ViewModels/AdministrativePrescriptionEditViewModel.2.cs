@@ -63,6 +63,8 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
                 }
                 OnPropertyChanged(() => IsProtocolToOfficialCreated);
                 OnPropertyChanged(() => EnabledProtocolToOfficial);
+                OnPropertyChanged(() => BtnCreateAdmViolationForOfficial);
+                OnPropertyChanged(() => BtnDeleteAdmViolationForOfficialEnabled);
             }
         }
 

@@ -472,6 +472,8 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
                 }
                 OnPropertyChanged(()=>IsProtocolToJuridicalCreated);
                 OnPropertyChanged(()=>EnabledProtocolToJuridical);
+                OnPropertyChanged(()=>BtnCreateAdmViolationForJuridical);
+                OnPropertyChanged(()=>BtnDeleteAdmViolationForJuridicalEnabled);
             }
         }
     }

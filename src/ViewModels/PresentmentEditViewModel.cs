@@ -338,6 +338,8 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
 
                 OnPropertyChanged(() => IsProtocolToJuridicalCreated);
                 OnPropertyChanged(() => EnableCreateProtocolToJuridical);
+                OnPropertyChanged(() => BtnCreateAdmViolationForJuridical);
+                OnPropertyChanged(() => BtnDeleteAdmViolationForJuridicalEnabled);
             }
         }
 
@@ -380,6 +382,8 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
 
                 OnPropertyChanged(() => IsProtocolToOfficialCreated);
                 OnPropertyChanged(() => EnableCreateProtocolToOfficial);
+                OnPropertyChanged(() => BtnCreateAdmViolationForOfficial);
+                OnPropertyChanged(() => BtnDeleteAdmViolationForOfficialEnabled);
             }
         }
 
