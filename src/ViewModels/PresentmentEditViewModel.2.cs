@@ -181,7 +181,7 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
                     SaveBeforeCreateProtocol = true;
                     if (Save(false))
                     {
-                        _view.AddAdministrativeViolation.Execute(ExecuteType.None, null, delegate(Core.Data.AdministrativeViolation item) 
+                        _view.AddAdministrativeViolation.Execute(ExecuteType.Create, null, delegate(Core.Data.AdministrativeViolation item) 
                         { 
                             var admViolation = GetDAO<AdministrativeViolationDAO>().GetById(item.Id);
                             admViolation.NewProtocol = true;
@@ -240,7 +240,7 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
                     {
                         var person = Model.OfficialPerson;
                         if(Model.OfficialPerson_Id != null)
-                        _view.AddAdministrativeViolation.Execute(ExecuteType.None, null, delegate(Core.Data.AdministrativeViolation item)
+                        _view.AddAdministrativeViolation.Execute(ExecuteType.Create, null, delegate(Core.Data.AdministrativeViolation item)
                         {
                             var admViolation = GetDAO<AdministrativeViolationDAO>().GetById(item.Id);
                             admViolation.NewProtocol = true;
