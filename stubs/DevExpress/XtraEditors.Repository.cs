@@ -238,6 +238,7 @@ namespace DevExpress.XtraEditors.Repository
             {
                 if (boundList != null) boundList.ListChanged -= OnListChanged;
                 dataSource = value;
+                if (value is BindingSource bs) bs.DataMemberChanged += (s, e) => { if (bs.DataMember.Length > 0) droppedMember = bs.DataMember; };
                 boundList = GetList() as IBindingList;
                 if (boundList != null) boundList.ListChanged += OnListChanged;
                 OnDataChanged();
@@ -249,9 +250,14 @@ namespace DevExpress.XtraEditors.Repository
         void OnListChanged(object sender, ListChangedEventArgs e) { OnDataChanged(); }
         protected virtual void OnDataChanged() { OnPropertiesChanged(); }
 
+        // Mono's BindingSource drops a DataMember given before its DataSource (the designer's order): the list is
+        // then read through the member from the source's current row.
+        string droppedMember;
+
         internal IList GetList()
         {
             object ds = dataSource;
+            if (ds is BindingSource bs && bs.DataMember.Length == 0 && droppedMember != null) ds = GetMemberValue(bs.Current, droppedMember);
             if (ds == null) return null;
             if (ds is IListSource ls) return ls.GetList();
             if (ds is IList list) return list;

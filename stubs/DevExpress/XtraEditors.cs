@@ -47,14 +47,15 @@ namespace DevExpress.XtraEditors
         protected virtual RepositoryItem CreateRepositoryItem() { return new RepositoryItem(); }
 
         /// <summary>Leaving the editor hands its value to the bound source, as validation does (Mono skips
-        /// validation when the focus moves into another container, e.g. onto a form's buttons panel).</summary>
+        /// validation when the focus moves into another container, e.g. onto a form's buttons panel); a source
+        /// that refuses the value keeps its own, as in validation.</summary>
         protected override void OnLeave(EventArgs e)
         {
             base.OnLeave(e);
             foreach (Binding binding in DataBindings)
             {
                 if (binding.DataSourceUpdateMode == DataSourceUpdateMode.OnValidation && binding.IsBinding)
-                    binding.WriteValue();
+                    try { binding.WriteValue(); } catch (Exception) { }
             }
         }
 
@@ -912,11 +913,12 @@ namespace DevExpress.XtraEditors
 
         protected override string GetEditText(object value) { return Properties.GetDisplayText(this, value); }
 
-        /// <summary>Typed text chooses the row whose display text is it or starts with it.</summary>
+        /// <summary>Typed text chooses the row whose display text is it or starts with it; an erased text clears the
+        /// value unless AllowNullInput forbids it (the value comes back).</summary>
         protected override bool TryParseText(string text, bool final, out object value)
         {
             value = EditValue;
-            if (string.IsNullOrEmpty(text)) { value = null; return true; }
+            if (string.IsNullOrEmpty(text)) { if (Properties.AllowNullInput != DefaultBoolean.False) value = null; return true; }
             if (text == Properties.GetDisplayText(this, EditValue)) return true;
             var p = Properties;
             int found = -1;
