@@ -1187,7 +1187,8 @@ namespace DevExpress.XtraEditors
                 if (c != d) { if (!final) return false; }
                 value = c;
             }
-            else if (Properties.AllowNullInput != DefaultBoolean.True) value = final ? Properties.Clamp(0m) : (object)null;
+            // an erased number becomes the nearest allowed one; an editor only passed through stays empty
+            else if (Properties.AllowNullInput != DefaultBoolean.True && EditValue != null) value = final ? Properties.Clamp(0m) : (object)null;
             return value != null || final;
         }
     }
