@@ -587,6 +587,7 @@ namespace DevExpress.XtraEditors
         {
             Controls.Add(buttonsPanel);
             Controls.Add(leftButtonsPanel);
+            buttonsPanel.Resize += (s, e) => StretchButtons();
             MaskBox.BringToFront();
             MaskBox.KeyDown += (s, e) => { if (!e.Handled) ProcessShortcut(e); };
             RebuildButtons();
@@ -637,6 +638,15 @@ namespace DevExpress.XtraEditors
             buttonsPanel.Width = right;
             leftButtonsPanel.Width = left;
             if (Properties.TextEditStyle == TextEditStyles.HideTextEditor) { buttonsPanel.Dock = DockStyle.Fill; } else buttonsPanel.Dock = DockStyle.Right;
+            StretchButtons();
+        }
+
+        /// <summary>With the text box hidden the buttons share the editor's whole width.</summary>
+        void StretchButtons()
+        {
+            if (Properties.TextEditStyle != TextEditStyles.HideTextEditor) return;
+            int n = buttonsPanel.Controls.Count, w = buttonsPanel.Width;
+            for (int i = 0; i < n; i++) buttonsPanel.Controls[i].Width = w * (i + 1) / n - w * i / n;
         }
 
         Button MakeButton(EditorButton b)
