@@ -24,6 +24,12 @@ namespace IS.DaldeNia.DAL.AdministrativeViolation
         }
 
         /// <summary>Выявленные нарушения и виды техники объектов нарушений (через запятую).</summary>
+        /// <summary>Первая машина среди объектов документа.</summary>
+        public static ObjectViolation FirstMachine(IEnumerable<ObjectViolation> objects)
+        {
+            return objects.FirstOrDefault(o => o.TypeMachinery_Id == (long)TypeMachineryEnum.Car);
+        }
+
         public static void Objects(IEnumerable<ObjectViolation> objects, out string violations, out string typeMachinery)
         {
             var list = objects == null ? new List<ObjectViolation>() : objects.ToList();
@@ -113,8 +119,8 @@ namespace IS.DaldeNia.DAL.AdministrativeViolation
                 v.InspectorateCode = OperationRows.Code(UnitOfWork, x.Inspectorate_Id);
                 v.AdmonishmentSerieNumber = x.AdmonishmentNumber.HasValue ? ViewMap.SerieNumber(x.AdmonishmentSerie, x.AdmonishmentNumber) : OperationRows.Number(x);
                 v.ViolationStatus = x.AdmonishmentViolationStatus == null ? null : x.AdmonishmentViolationStatus.Name;
-                var car = x.AdmonishmentObjectViolation.FirstOrDefault(o => o.TypeMachinery_Id == (long)TypeMachineryEnum.Car);
-                if (first != null) ViewMap.Fill(v, car ?? first).CarName = car == null ? null : car.Name;
+                var car = OperationRows.FirstMachine(x.AdmonishmentObjectViolation);
+                if (first != null) ViewMap.Fill(v, car ?? first).CarName = car?.Name;
                 v.Id = x.Id;
                 string violations, typeMachinery;
                 OperationRows.Objects(x.AdmonishmentObjectViolation, out violations, out typeMachinery);
@@ -192,8 +198,8 @@ namespace IS.DaldeNia.DAL.AdministrativeViolation
                     }
                 }
                 var obj = x.PresentmentObjectViolation.FirstOrDefault();
-                var car = x.PresentmentObjectViolation.FirstOrDefault(o => o.TypeMachinery_Id == (long)TypeMachineryEnum.Car);
-                if (obj != null) ViewMap.Fill(v, car ?? obj).CarName = car == null ? null : car.Name;
+                var car = OperationRows.FirstMachine(x.PresentmentObjectViolation);
+                if (obj != null) ViewMap.Fill(v, car ?? obj).CarName = car?.Name;
                 v.Id = x.Id;
                 string violations, typeMachinery;
                 OperationRows.Objects(x.PresentmentObjectViolation, out violations, out typeMachinery);

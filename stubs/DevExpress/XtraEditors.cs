@@ -47,8 +47,7 @@ namespace DevExpress.XtraEditors
         protected virtual RepositoryItem CreateRepositoryItem() { return new RepositoryItem(); }
 
         /// <summary>Leaving the editor hands its value to the bound source, as validation does (Mono skips
-        /// validation when the focus moves into another container, e.g. onto a form's buttons panel); a source
-        /// that refuses the value keeps its own, as in validation.</summary>
+        /// validation when the focus moves into another container, e.g. onto a form's buttons panel).</summary>
         protected override void OnLeave(EventArgs e)
         {
             base.OnLeave(e);
@@ -56,7 +55,8 @@ namespace DevExpress.XtraEditors
         }
 
         /// <summary>Hands the value to the bound source (Mono takes the focus from an editor whose button opened a
-        /// dialog without raising Leave, so the button click hands it too).</summary>
+        /// dialog without raising Leave, so the button click hands it too); a source that refuses the value keeps its
+        /// own, as in validation.</summary>
         protected void WriteBindings()
         {
             foreach (Binding binding in DataBindings)
