@@ -15,7 +15,6 @@ namespace IS.DaldeNia.Tests
         [Fact]
         public void ProtocolBlankIsFilledAndWritten()
         {
-            var before = Directory.Exists(WordHelper.OutputFolder) ? Directory.GetFiles(WordHelper.OutputFolder, "*.docx") : new string[0];
             var view = new AdministrativeViolationView
             {
                 PersonName = "Иванов Иван Иванович",
@@ -23,35 +22,34 @@ namespace IS.DaldeNia.Tests
                 ProtocolCreatingDatetime = new DateTime(2026, 3, 10, 14, 30, 0)
             };
 
-            AdministrativeViolationBlankWordManager.PrintProtocolPhysical(view, false, "1");
+            var text = PrintedText(() => AdministrativeViolationBlankWordManager.PrintProtocolPhysical(view, false, "1"));
 
-            var written = Directory.GetFiles(WordHelper.OutputFolder, "*.docx").Except(before).Single();
-            using (var document = WordprocessingDocument.Open(written, false))
-            {
-                var text = document.MainDocumentPart.Document.Body.InnerText;
-                Assert.Contains("Иванов Иван Иванович", text);
-                Assert.Contains("Трактор Т-150", text);
-                Assert.Contains("10.03.2026", text);
-                Assert.DoesNotContain("{VIOLATOR_FIO}", text);
-            }
+            Assert.Contains("Иванов Иван Иванович", text);
+            Assert.Contains("Трактор Т-150", text);
+            Assert.Contains("10.03.2026", text);
+            Assert.DoesNotContain("{VIOLATOR_FIO}", text);
         }
 
         [Fact]
         public void FieldsGivenNoValueAreLeftEmpty()
         {
-            var before = Directory.Exists(WordHelper.OutputFolder) ? Directory.GetFiles(WordHelper.OutputFolder, "*.docx") : new string[0];
             var view = new AdministrativeViolationView { PersonName = "ООО «Агроснаб»", ProtocolCreatingDatetime = new DateTime(2026, 3, 10, 14, 30, 0) };
 
             // бланк юридического лица: поле {FIO} печатной формой не заполняется (ФИО идёт по клеткам FIO1...)
-            AdministrativeViolationBlankWordManager.PrintProtocolJuridical2(view, false, "1");
+            var text = PrintedText(() => AdministrativeViolationBlankWordManager.PrintProtocolJuridical2(view, false, "1"));
 
+            Assert.Contains("2026", text);
+            Assert.DoesNotContain("{", text);
+        }
+
+        /// <summary> Текст документа, который печать записала в папку вывода. </summary>
+        private static string PrintedText(Action print)
+        {
+            var before = Directory.Exists(WordHelper.OutputFolder) ? Directory.GetFiles(WordHelper.OutputFolder, "*.docx") : new string[0];
+            print();
             var written = Directory.GetFiles(WordHelper.OutputFolder, "*.docx").Except(before).Single();
             using (var document = WordprocessingDocument.Open(written, false))
-            {
-                var text = document.MainDocumentPart.Document.Body.InnerText;
-                Assert.Contains("2026", text);
-                Assert.DoesNotContain("{", text);
-            }
+                return document.MainDocumentPart.Document.Body.InnerText;
         }
     }
 }
