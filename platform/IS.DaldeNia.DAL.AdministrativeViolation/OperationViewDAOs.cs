@@ -82,6 +82,10 @@ namespace IS.DaldeNia.DAL.AdministrativeViolation
                 v.InspectorPost = x.Inspector == null ? x.PrescriptionCreatingPost : x.Inspector.Post;
                 v.Mark = x.MarkName;
                 v.Grz = x.GrzNumber;
+                var obj = x.PrescriptionObjectViolation.FirstOrDefault();
+                var car = OperationRows.FirstMachine(x.PrescriptionObjectViolation);
+                if (obj != null) ViewMap.Fill(v, car ?? obj).CarName = car?.Name;
+                v.Id = x.Id;
                 v.PersonBirthDate = phys == null ? null : phys.BirthDate;
                 v.ArticleViolationsNumberPrescription = v.Part;
                 return v;

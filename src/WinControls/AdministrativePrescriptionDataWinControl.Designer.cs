@@ -273,11 +273,11 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.WinControls
             // 
             // colPrescriptionExecutionDate
             // 
-            this.colPrescriptionExecutionDate.Caption = "Срок исполнения";
+            this.colPrescriptionExecutionDate.Caption = "Дата исполнения";
             this.colPrescriptionExecutionDate.FieldName = "PrescriptionExecutionDate";
             this.colPrescriptionExecutionDate.Name = "colPrescriptionExecutionDate";
             this.colPrescriptionExecutionDate.Visible = true;
-            this.colPrescriptionExecutionDate.VisibleIndex = 13;
+            this.colPrescriptionExecutionDate.VisibleIndex = 15;
             this.colPrescriptionExecutionDate.Width = 100;
             // 
             // colIsDone
@@ -291,11 +291,11 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.WinControls
             // 
             // colPerfomanceDate
             // 
-            this.colPerfomanceDate.Caption = "Дата исполнения";
+            this.colPerfomanceDate.Caption = "Срок исполнения";
             this.colPerfomanceDate.FieldName = "PerfomanceDate";
             this.colPerfomanceDate.Name = "colPerfomanceDate";
             this.colPerfomanceDate.Visible = true;
-            this.colPerfomanceDate.VisibleIndex = 15;
+            this.colPerfomanceDate.VisibleIndex = 13;
             this.colPerfomanceDate.Width = 100;
             // 
             // AdministrativePrescriptionDataWinControl

@@ -297,9 +297,9 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.WinForms
 			// 
 			this.gridBand2.Caption = "Исполнение";
 			this.gridBand2.Columns.Add(this.colPrescriptionReceiptDate);
-			this.gridBand2.Columns.Add(this.colPrescriptionExecutionDate);
-			this.gridBand2.Columns.Add(this.colIsDone);
 			this.gridBand2.Columns.Add(this.colPerfomanceDate);
+			this.gridBand2.Columns.Add(this.colIsDone);
+			this.gridBand2.Columns.Add(this.colPrescriptionExecutionDate);
 			this.gridBand2.Name = "gridBand2";
 			this.gridBand2.Width = 380;
 			// 
@@ -313,7 +313,7 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.WinForms
 			// 
 			// colPrescriptionExecutionDate
 			// 
-			this.colPrescriptionExecutionDate.Caption = "Исполнить до";
+			this.colPrescriptionExecutionDate.Caption = "Дата исполнения";
 			this.colPrescriptionExecutionDate.FieldName = "PrescriptionExecutionDate";
 			this.colPrescriptionExecutionDate.Name = "colPrescriptionExecutionDate";
 			this.colPrescriptionExecutionDate.Visible = true;
@@ -329,7 +329,7 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.WinForms
 			// 
 			// colPerfomanceDate
 			// 
-			this.colPerfomanceDate.Caption = "Дата исполнения";
+			this.colPerfomanceDate.Caption = "Исполнить до";
 			this.colPerfomanceDate.FieldName = "PerfomanceDate";
 			this.colPerfomanceDate.Name = "colPerfomanceDate";
 			this.colPerfomanceDate.Visible = true;

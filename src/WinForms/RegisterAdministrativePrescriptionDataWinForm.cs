@@ -75,11 +75,11 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.WinForms
 		{
 			var prescription = gvData.GetRow(e.RowHandle) as AdministrativePrescriptionView;
 			if (e.RowHandle < 0 || prescription == null) return;
-			if (prescription.PerfomanceDate != null || prescription.IsDone == true)
+			if (prescription.PrescriptionExecutionDate != null || prescription.IsDone == true)
 				e.Appearance.BackColor = Color.Green;
-			else if (prescription.PrescriptionExecutionDate == null)
+			else if (prescription.PerfomanceDate == null)
 				e.Appearance.BackColor = Color.White;
-			else if (prescription.PrescriptionExecutionDate > DateTime.Today)
+			else if (prescription.PerfomanceDate > DateTime.Today)
 				e.Appearance.BackColor = Color.Yellow;
 			else
 				e.Appearance.BackColor = Color.Red;

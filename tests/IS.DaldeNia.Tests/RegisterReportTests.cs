@@ -165,6 +165,29 @@ namespace IS.DaldeNia.Tests
         }
 
         [Fact]
+        public void PrescriptionRegisterShowsTheFirstMachineAndTheDeadline()
+        {
+            using (new TestData())
+            {
+                using (var unitOfWork = new UnitOfWork())
+                {
+                    var prescription = new AdministrativePrescription { PrescriptionCreatingDate = March, Inspectorate_Id = 1, OperationDate = March, PerfomanceDate = new DateTime(2027, 2, 15) };
+                    prescription.PrescriptionObjectViolation.Add(new PrescriptionObjectViolation { Name = "Станок", Mark = "С-1", TypeMachinery_Id = 2 });
+                    prescription.PrescriptionObjectViolation.Add(new PrescriptionObjectViolation { Name = "Трактор", Mark = "МТЗ-82.1", Grz = "1234 ХВ 27", WorkNumber = "808", TypeMachinery_Id = 1 });
+                    new AdministrativePrescriptionDAO(unitOfWork).Save(prescription);
+                }
+                var register = new RegisterAdministrativePrescriptionDataViewModel(new TestView<AdministrativePrescription>())
+                {
+                    StartDate = new DateTime(2026, 1, 1), EndDate = new DateTime(2026, 12, 31)
+                };
+                register.RefreshCommand.Execute(null);
+                var cells = Written(() => register.PrintCommand.Execute(null));
+                var row = cells.Skip(cells.IndexOf("15.02.2027")).Take(5).ToList();
+                Assert.Equal(new[] { "15.02.2027", "Трактор", "МТЗ-82.1", "1234 ХВ 27", "808" }, row);
+            }
+        }
+
+        [Fact]
         public void PresentmentRegisterPrintsItsRows()
         {
             using (new TestData())
