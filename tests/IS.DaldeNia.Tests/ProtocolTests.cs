@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using IS.DaldeNia.Core.Data;
+using IS.DaldeNia.Core.Data.Enums;
 using IS.DaldeNia.DAL.AdministrativeViolation;
 using IS.DaldeNia.DAL.GISGMP;
 using IS.DaldeNia.DAL.NSI;
@@ -183,6 +184,24 @@ namespace IS.DaldeNia.Tests
                 Assert.Single(charges);
                 Assert.Equal(500m, charges[0].Money);
                 Assert.True(charges[0].IsSended);
+            }
+        }
+
+        [Fact]
+        public void DeprivationDecisionIsSavedAndListedInTheDeprivationReport()
+        {
+            using (var data = new TestData())
+            {
+                var view = new ProtocolView();
+                var model = NewProtocol(view, NewPerson(), false);
+                model.AddDeleteDesicion();
+                model.Model.AdministrationViolationDecision.PunishmentType = model.PunishmentTypeCollection.Cast<PunishmentType>().Single(x => x.Id == (long)PunishmentTypeEnum.SuspensionDrivers);
+                model.SaveCommand.Execute(null);
+                Assert.Empty(view.Messages);
+
+                data.Reopen();
+                var cells = RegisterReportTests.Written(() => AdministrativeViolationReportManager.PrintReportDeprivation(1, DateTime.Today.AddDays(30), false, "1"));
+                Assert.Contains("Иванов Иван Иванович", cells);
             }
         }
 
