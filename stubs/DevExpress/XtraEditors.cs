@@ -59,12 +59,27 @@ namespace DevExpress.XtraEditors
         /// own, as in validation.</summary>
         protected void WriteBindings()
         {
+            if (!edited) return;
             foreach (Binding binding in DataBindings)
             {
                 if (binding.DataSourceUpdateMode == DataSourceUpdateMode.OnValidation && binding.IsBinding)
                     try { binding.WriteValue(); } catch (Exception) { }
             }
         }
+
+        // As in WinForms, only an editor whose value changed since it last showed or handed over its source's value
+        // hands it back (Mono's binding pulls every editor's value when its form closes).
+        bool edited;
+
+        protected override void OnValidating(CancelEventArgs e)
+        {
+            var kept = edited ? new List<Binding>() : DataBindings.Cast<Binding>().Where(b => b.DataSourceUpdateMode == DataSourceUpdateMode.OnValidation).ToList();
+            kept.ForEach(b => b.DataSourceUpdateMode = DataSourceUpdateMode.Never);
+            try { base.OnValidating(e); }
+            finally { kept.ForEach(b => b.DataSourceUpdateMode = DataSourceUpdateMode.OnValidation); }
+        }
+
+        void Binding_Complete(object sender, BindingCompleteEventArgs e) { if (e.Exception == null) edited = false; }
 
         #region Bound object's changes (Mono's Binding does not listen to INotifyPropertyChanged)
 
@@ -105,12 +120,14 @@ namespace DevExpress.XtraEditors
 
         void WatchSources()
         {
-            (watcher ?? (watcher = BoundSourceWatcher.AfterChange(this))).Watch(IsDisposed ? null : DataBindings);
+            (watcher ?? (watcher = BoundSourceWatcher.AfterChange(this, () => edited = false))).Watch(IsDisposed ? null : DataBindings);
             if (IsDisposed) return;
             foreach (Binding b in DataBindings)
             {
                 b.Parse -= Binding_Parse;
                 b.Parse += Binding_Parse;
+                b.BindingComplete -= Binding_Complete;
+                b.BindingComplete += Binding_Complete;
             }
         }
 
@@ -179,6 +196,7 @@ namespace DevExpress.XtraEditors
             }
             OldEditValue = editValue;
             editValue = value;
+            edited = true;
             UpdateDisplay();
             OnEditValueChanged();
             return true;
@@ -1426,17 +1444,19 @@ namespace DevExpress.XtraEditors
         readonly List<INotifyPropertyChanged> watched = new List<INotifyPropertyChanged>();
         readonly Action<Action> invoke;
         ControlBindingsCollection bindings;
+        Action announced;
 
         public BoundSourceWatcher(Action<Action> invoke) { this.invoke = invoke; }
 
-        /// <summary>For a control: after the change in progress (a binding may be writing this very object now).</summary>
-        public static BoundSourceWatcher AfterChange(Control control)
+        /// <summary>For a control: after the change in progress (a binding may be writing this very object now);
+        /// announced is told at once that a bound property changed.</summary>
+        public static BoundSourceWatcher AfterChange(Control control, Action announced = null)
         {
             return new BoundSourceWatcher(read =>
             {
                 if (control.IsDisposed || !control.IsHandleCreated) return;
                 control.BeginInvoke((Action)(() => { if (!control.IsDisposed) read(); }));
-            });
+            }) { announced = announced };
         }
 
         public void Watch(ControlBindingsCollection bindings)
@@ -1462,10 +1482,12 @@ namespace DevExpress.XtraEditors
         {
             var current = bindings;
             if (current == null) return;
+            Func<Binding, bool> bound = b => b.IsBinding && (string.IsNullOrEmpty(e.PropertyName) || string.Equals(b.BindingMemberInfo.BindingField, e.PropertyName, StringComparison.OrdinalIgnoreCase));
+            if (announced != null && current.Cast<Binding>().Any(bound)) announced();
             invoke(() =>
             {
                 foreach (Binding b in current)
-                    if (b.IsBinding && (string.IsNullOrEmpty(e.PropertyName) || string.Equals(b.BindingMemberInfo.BindingField, e.PropertyName, StringComparison.OrdinalIgnoreCase))) b.ReadValue();
+                    if (bound(b)) b.ReadValue();
             });
         }
     }

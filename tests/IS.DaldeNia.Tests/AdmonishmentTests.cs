@@ -323,6 +323,53 @@ namespace IS.DaldeNia.Tests
             }
         }
 
+        /// <summary> Форма аттракциона, которая показывается без пользователя: собственника выбирают в заданном списке. </summary>
+        private class AttractionForm : IS.DaldeNia.UI.AdministrativeViolation.WinForms.PresentmentAttractionEditWinForm, IPresentmentAttractionEditView
+        {
+            public readonly List<string> Messages = new List<string>();
+            public new IExecutableDataForm<PersonView> SelectedPersonDataWinForm { get { return new AdmonishmentPickForm<PersonView>(new PersonView { Name = "ООО «АГРОСНАБ»", Address = "г. Хабаровск" }); } }
+
+            public override System.Windows.MessageBoxResult ShowMessage(string text, string caption, System.Windows.MessageBoxButton button, System.Windows.MessageBoxImage image)
+            {
+                Messages.Add(text);
+                return System.Windows.MessageBoxResult.OK;
+            }
+
+            public PresentmentAttractionEditViewModel Create()
+            {
+                return (PresentmentAttractionEditViewModel)(_viewModel = CreateEditViewModel(ExecuteType.Create, null, new object[0]));
+            }
+        }
+
+        [Fact]
+        public void TypedInAttractionKeepsItsPickedOwner()
+        {
+            using (new TestData())
+            using (var form = new AttractionForm())
+            {
+                PresentmentObjectViolation saved = null;
+                var model = form.Create();
+                model.ExecutionFinished += x => saved = x;
+                model.AttractionMark = new AttractionMarkDAO(new UnitOfWork()).GetAll().First();
+                model.Model.WorkNumber = "КЦ-7";
+                model.Model.RegistrationNumber = "РА 0007";
+                model.Model.IssueYear = 2015;
+                model.Model.InstallationPosition = "Парк";
+                model.Model.InspectorateName = "Хабаровская";
+                model.Model.PotentialBiomechanicalRisk_Id = model.PBMRiskList.Single(x => x.Code == "RB-2").Id;
+                model.ViolationListText = "1";
+                form.Show();
+                // «…» у поля «Собственник»: выбранный собственник остаётся, пустое поле его не затирает
+                var owner = form.Controls.Find("beOwnerAttraction", true).Single();
+                owner.Controls.OfType<System.Windows.Forms.Panel>().SelectMany(x => x.Controls.OfType<System.Windows.Forms.Button>()).Single().PerformClick();
+                System.Windows.Forms.Application.DoEvents();
+                model.OkCommand.Execute(null);
+                Assert.True(saved != null, string.Join("; ", form.Messages));
+                Assert.Equal("ООО «АГРОСНАБ»", saved.OwnerName);
+                Assert.Equal("ООО «АГРОСНАБ»", owner.Text);
+            }
+        }
+
         private class TestEditFormRecorder : IExecutableForm<AdministrativeAdmonishment>
         {
             private readonly Action<object[]> _record;
