@@ -63,13 +63,14 @@ namespace DevExpress.XtraEditors
             foreach (Binding binding in DataBindings)
             {
                 if (binding.DataSourceUpdateMode == DataSourceUpdateMode.OnValidation && binding.IsBinding)
-                    try { binding.WriteValue(); } catch (Exception) { }
+                    try { binding.WriteValue(); edited = false; } catch (Exception) { }
             }
         }
 
         // As in WinForms, only an editor whose value changed since it last showed or handed over its source's value
-        // hands it back (Mono's binding pulls every editor's value when its form closes).
-        bool edited;
+        // hands it back (Mono's binding pulls every editor's value when its form closes); reading: a binding is
+        // showing its source's value.
+        bool edited, reading;
 
         protected override void OnValidating(CancelEventArgs e)
         {
@@ -79,7 +80,7 @@ namespace DevExpress.XtraEditors
             finally { kept.ForEach(b => b.DataSourceUpdateMode = DataSourceUpdateMode.OnValidation); }
         }
 
-        void Binding_Complete(object sender, BindingCompleteEventArgs e) { if (e.Exception == null) edited = false; }
+        void Binding_Format(object sender, ConvertEventArgs e) { reading = typeof(Control).GetProperty(((Binding)sender).PropertyName) == null; }
 
         #region Bound object's changes (Mono's Binding does not listen to INotifyPropertyChanged)
 
@@ -126,8 +127,8 @@ namespace DevExpress.XtraEditors
             {
                 b.Parse -= Binding_Parse;
                 b.Parse += Binding_Parse;
-                b.BindingComplete -= Binding_Complete;
-                b.BindingComplete += Binding_Complete;
+                b.Format -= Binding_Format;
+                b.Format += Binding_Format;
             }
         }
 
@@ -180,6 +181,9 @@ namespace DevExpress.XtraEditors
         /// <summary>Changes the value; a change made by the user may be refused by EditValueChanging.</summary>
         protected internal virtual bool SetEditValue(object value, bool byUser)
         {
+            bool read = reading;
+            reading = false;
+            if (read) edited = false;
             value = NormalizeEditValue(value);
             if (ValuesEqual(editValue, value) && (editValue == null) == (value == null))
             {
@@ -196,7 +200,7 @@ namespace DevExpress.XtraEditors
             }
             OldEditValue = editValue;
             editValue = value;
-            edited = true;
+            edited = !read;
             UpdateDisplay();
             OnEditValueChanged();
             return true;

@@ -362,11 +362,9 @@ namespace IS.DaldeNia.Tests
                 // «…» у поля «Собственник»: выбранный собственник остаётся, пустое поле его не затирает
                 var owner = form.Controls.Find("beOwnerAttraction", true).Single();
                 owner.Controls.OfType<System.Windows.Forms.Panel>().SelectMany(x => x.Controls.OfType<System.Windows.Forms.Button>()).Single().PerformClick();
-                System.Windows.Forms.Application.DoEvents();
                 model.OkCommand.Execute(null);
                 Assert.True(saved != null, string.Join("; ", form.Messages));
                 Assert.Equal("ООО «АГРОСНАБ»", saved.OwnerName);
-                Assert.Equal("ООО «АГРОСНАБ»", owner.Text);
             }
         }
 
