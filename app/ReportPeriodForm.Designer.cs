@@ -71,9 +71,9 @@ namespace IS.DaldeNia
             // btnOk
             // 
             this.btnOk.DialogResult = System.Windows.Forms.DialogResult.OK;
-            this.btnOk.Location = new System.Drawing.Point(184, 108);
+            this.btnOk.Location = new System.Drawing.Point(140, 108);
             this.btnOk.Name = "btnOk";
-            this.btnOk.Size = new System.Drawing.Size(75, 25);
+            this.btnOk.Size = new System.Drawing.Size(119, 25);
             this.btnOk.Text = "Сформировать";
             // 
             // btnCancel

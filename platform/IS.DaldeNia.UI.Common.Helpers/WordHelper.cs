@@ -36,7 +36,7 @@ namespace IS.DaldeNia.UI.Common.Helpers
             public MemoryStream Stream;
             public WordprocessingDocument Package;
             public bool Released;
-            /// <summary> Поля шаблона ({ИМЯ}); незаполненные остаются в документе пустыми </summary>
+            /// <summary> Поля шаблона ({ИМЯ} и метки надписей @ИМЯ@); незаполненные остаются в документе пустыми </summary>
             public List<string> Fields;
         }
 
@@ -88,7 +88,7 @@ namespace IS.DaldeNia.UI.Common.Helpers
             stream.Position = 0;
             var doc = new WordDocument { Name = baseName, Stream = stream, Package = WordprocessingDocument.Open(stream, true) };
             doc.Fields = Roots(doc).SelectMany(r => r.Descendants<Paragraph>())
-                .SelectMany(p => Regex.Matches(p.InnerText, @"\{\w+\}").Cast<Match>().Select(m => m.Value)).Distinct().ToList();
+                .SelectMany(p => Regex.Matches(p.InnerText, @"\{\w+\}|@[A-Z_]+@").Cast<Match>().Select(m => m.Value)).Distinct().ToList();
             app.Documents.Add(doc);
             return doc;
         }

@@ -55,6 +55,8 @@ namespace IS.DaldeNia.UI.Common.WinForms
             finally
             {
                 SetDefaultCursor();
+                // окно, показанное модально, закрытием не освобождается: освобождает его показавший
+                Dispose();
             }
         }
 

@@ -898,7 +898,11 @@ namespace DevExpress.XtraEditors
                 for (int k = 0; k < cols.Count; k++) list.Columns[k].Width = Math.Max(20, (width - 22) * Math.Max(1, cols[k].Width) / totalWeight);
             }
             int rows = Math.Max(1, Math.Min(p.DropDownRows, Math.Max(1, p.RowCount)));
-            int height = (p.ShowHeader ? 24 : 4) + rows * 19;
+            // Mono draws a row in the drop-down's (menu) font 2 px higher than its text and the header 3 px higher than a
+            // row; grid lines take 2 px, and a list with a vertical scroll bar has a horizontal one under its rows too
+            int rowHeight = TextRenderer.MeasureText("Ag", SystemFonts.MenuFont).Height + 2;
+            int height = (p.ShowHeader ? rowHeight + 3 : 0) + rows * rowHeight + (p.ShowLines ? 2 : 0)
+                + (p.RowCount > rows ? SystemInformation.HorizontalScrollBarHeight : 0);
             if (p.PopupFormMinSize.Height > height) height = p.PopupFormMinSize.Height;
             list.Size = new Size(width, height);
             list.ItemActivate += (s, e) => ClosePopup();

@@ -40,6 +40,13 @@ namespace IS.DaldeNia.Tests
 
             Assert.Contains("2026", text);
             Assert.DoesNotContain("{", text);
+
+            // московское определение о представлении сведений гражданину: метку надписи @WORK_REGISTRATION@ печать не заполняет
+            text = PrintedText(() => new AdministrativeViolationMoscowWordManager().PrintPersonInformationProvisionStatement(
+                new PersonView { IsPhysical = true, PersonGroup_Id = 1, Name = "Иванов Иван Иванович" }, new Platform.Core.Data.Inspectorate(), new Platform.Core.Data.Inspector(),
+                new Core.Data.AdministrativeViolation(), string.Empty, "1"));
+            Assert.Contains("Иванов", text);
+            Assert.DoesNotContain("@", text);
         }
 
         /// <summary> Текст документа, который печать записала в папку вывода. </summary>
