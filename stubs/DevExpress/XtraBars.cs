@@ -375,7 +375,7 @@ namespace DevExpress.XtraBars
 
         internal ToolStrip CreateStrip(BarManager manager)
         {
-            var strip = new ToolStrip { Text = Text, GripStyle = ToolStripGripStyle.Hidden, CanOverflow = true, ShowItemToolTips = true };
+            var strip = new BarStrip { Text = Text, GripStyle = ToolStripGripStyle.Hidden, CanOverflow = true, ShowItemToolTips = true };
             strip.Items.AddRange(BarItemLink.CreateViews(ItemLinks, manager, false));
             return strip;
         }
@@ -383,6 +383,17 @@ namespace DevExpress.XtraBars
         public override string ToString()
         {
             return Text;
+        }
+
+        /// <summary>A bar's strip. Left by Escape out of one of its drop-downs, Mono keeps it as the keyboard's target; it
+        /// leaves that state when disposed, or Mono's message loop reads its handle after its form has closed.</summary>
+        private sealed class BarStrip : ToolStrip
+        {
+            protected override void Dispose(bool disposing)
+            {
+                if (disposing && !IsDisposed) ProcessDialogKey(Keys.Escape);
+                base.Dispose(disposing);
+            }
         }
     }
 
