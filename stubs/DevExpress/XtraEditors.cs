@@ -1147,7 +1147,7 @@ namespace DevExpress.XtraEditors
 
         protected override Control CreatePopupControl()
         {
-            calendar = new MonthCalendar { MaxSelectionCount = 1 };
+            calendar = new MonthCalendar { MaxSelectionCount = 1, Font = SystemFonts.MenuFont };
             if (Properties.MinValue > DateTime.MinValue) calendar.MinDate = Properties.MinValue;
             if (Properties.MaxValue > DateTime.MinValue) calendar.MaxDate = Properties.MaxValue;
             var cur = EditValue is DateTime d ? d : DateTime.Today;
