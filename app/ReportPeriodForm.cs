@@ -44,5 +44,16 @@ namespace IS.DaldeNia
                 return inspectorate == null ? (long?)null : inspectorate.Id;
             }
         }
+
+        /// <summary> Escape при раскрытом списке инспекций закрывает список, а не окно. </summary>
+        protected override bool ProcessDialogKey(Keys keyData)
+        {
+            if (keyData == Keys.Escape && cbInspectorate.DroppedDown)
+            {
+                cbInspectorate.DroppedDown = false;
+                return true;
+            }
+            return base.ProcessDialogKey(keyData);
+        }
     }
 }
