@@ -511,7 +511,6 @@ namespace DevExpress.XtraEditors.Repository
     {
         public RepositoryItemSpinEdit()
         {
-            Buttons.Clear(); Buttons.Add(new EditorButton(ButtonPredefines.SpinUp)); Buttons.Add(new EditorButton(ButtonPredefines.SpinDown));
             Mask.MaskType = MaskType.Numeric;
         }
         public override string EditorTypeName { get { return "SpinEdit"; } }

@@ -671,7 +671,7 @@ namespace DevExpress.XtraEditors
             for (int i = 0; i < n; i++) buttonsPanel.Controls[i].Width = w * (i + 1) / n - w * i / n;
         }
 
-        Button MakeButton(EditorButton b)
+        protected virtual Button MakeButton(EditorButton b)
         {
             var ctl = new Button
             {
@@ -1205,11 +1205,33 @@ namespace DevExpress.XtraEditors
             set { EditValue = Properties.Clamp(value); }
         }
 
+        bool pressedUp;
+
+        /// <summary>The default-kind button (the one the designer lists) is the spin button: ▲ over ▼, its upper half
+        /// spins up and its lower half down.</summary>
+        protected override Button MakeButton(EditorButton b)
+        {
+            var ctl = base.MakeButton(b);
+            if (b.Kind != ButtonPredefines.Ellipsis || b.Image != null) return ctl;
+            ctl.Text = "";
+            ctl.Width = 16;
+            ctl.MouseDown += (s, e) => pressedUp = e.Y < ctl.Height / 2;
+            ctl.Paint += (s, e) =>
+            {
+                int x = ctl.Width / 2, h = ctl.Height / 2;
+                var brush = ctl.Enabled ? SystemBrushes.ControlText : SystemBrushes.GrayText;
+                e.Graphics.FillPolygon(brush, new[] { new Point(x - 3, h - 2), new Point(x + 4, h - 2), new Point(x, h - 6) });
+                e.Graphics.FillPolygon(brush, new[] { new Point(x - 3, h + 2), new Point(x + 4, h + 2), new Point(x, h + 6) });
+            };
+            return ctl;
+        }
+
         protected override void OnClickButton(EditorButton button)
         {
             base.OnClickButton(button);
             if (Properties.ReadOnly) return;
-            if (button.Kind == ButtonPredefines.SpinUp || button.Kind == ButtonPredefines.SpinRight) Spin(1);
+            if (button.Kind == ButtonPredefines.Ellipsis && button.Image == null) Spin(pressedUp ? 1 : -1);
+            else if (button.Kind == ButtonPredefines.SpinUp || button.Kind == ButtonPredefines.SpinRight) Spin(1);
             else if (button.Kind == ButtonPredefines.SpinDown || button.Kind == ButtonPredefines.SpinLeft) Spin(-1);
         }
 
