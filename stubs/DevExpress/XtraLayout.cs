@@ -622,8 +622,10 @@ namespace DevExpress.XtraLayout
                     default: r = new Rectangle(r.X + c.Width + d, r.Y, r.Width - c.Width - d, r.Height); break;
                 }
             }
-            if (li.SizeConstraintsType == SizeConstraintsType.Custom && li.MaxSize.Width > 0 && li.Bounds.Width > li.MaxSize.Width)
-                r.Width = Math.Max(0, r.Width - (li.Bounds.Width - li.MaxSize.Width));
+            // the most width it takes grows by what its caption outgrew its design (other fonts)
+            int grown = li.TextVisible && !string.IsNullOrEmpty(li.Text) && li.TextSize.Width > 0 ? Math.Max(0, CaptionSize(li).Width - li.TextSize.Width) : 0;
+            if (li.SizeConstraintsType == SizeConstraintsType.Custom && li.MaxSize.Width > 0 && li.Bounds.Width > li.MaxSize.Width + grown)
+                r.Width = Math.Max(0, r.Width - (li.Bounds.Width - li.MaxSize.Width - grown));
             return new Rectangle(r.X, r.Y, Math.Max(0, r.Width), Math.Max(0, r.Height));
         }
 
