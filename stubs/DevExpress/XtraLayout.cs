@@ -548,6 +548,14 @@ namespace DevExpress.XtraLayout
             return map;
         }
 
+        /// <summary>An item whose caption outgrew its design (other fonts), or a borderless group that holds one.</summary>
+        bool Outgrown(BaseLayoutItem i)
+        {
+            if (i is LayoutGroup g && !g.GroupBordersVisible) foreach (var s in g.Items) if (IsShown(s) && Outgrown(s)) return true;
+            var li = i as LayoutControlItem;
+            return li != null && li.Control != null && li.TextVisible && li.TextSize.Width > 0 && TextRenderer.MeasureText(li.Text ?? "", Font).Width > li.TextSize.Width;
+        }
+
         static bool IsShown(BaseLayoutItem i)
         {
             return i.Visibility != LayoutVisibility.Never && i.Visibility != LayoutVisibility.OnlyInCustomization;
@@ -566,8 +574,7 @@ namespace DevExpress.XtraLayout
                 if (!IsShown(i)) continue;
                 int x = i.Location.X, w = i.Size.Width;
                 // hidden items right beside it in its row give it their room, and so does empty space to an item whose caption outgrew its design (other fonts)
-                var li = i as LayoutControlItem;
-                bool outgrown = li != null && li.Control != null && li.TextVisible && li.TextSize.Width > 0 && TextRenderer.MeasureText(li.Text ?? "", Font).Width > li.TextSize.Width;
+                bool outgrown = Outgrown(i);
                 for (bool grew = true; grew;)
                 {
                     grew = false;
