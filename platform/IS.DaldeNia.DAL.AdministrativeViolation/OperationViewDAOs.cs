@@ -23,13 +23,13 @@ namespace IS.DaldeNia.DAL.AdministrativeViolation
             return i == null ? null : i.Code;
         }
 
-        /// <summary>Выявленные нарушения и виды техники объектов нарушений (через запятую).</summary>
         /// <summary>Первая машина среди объектов документа.</summary>
         public static ObjectViolation FirstMachine(IEnumerable<ObjectViolation> objects)
         {
             return objects.FirstOrDefault(o => o.TypeMachinery_Id == (long)TypeMachineryEnum.Car);
         }
 
+        /// <summary>Выявленные нарушения и виды техники объектов нарушений (через запятую).</summary>
         public static void Objects(IEnumerable<ObjectViolation> objects, out string violations, out string typeMachinery)
         {
             var list = objects == null ? new List<ObjectViolation>() : objects.ToList();

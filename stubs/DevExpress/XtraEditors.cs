@@ -1209,10 +1209,12 @@ namespace DevExpress.XtraEditors
 
         /// <summary>The default-kind button (the one the designer lists) is the spin button: ▲ over ▼, its upper half
         /// spins up and its lower half down.</summary>
+        static bool IsSpinButton(EditorButton b) { return b.Kind == ButtonPredefines.Ellipsis && b.Image == null; }
+
         protected override Button MakeButton(EditorButton b)
         {
             var ctl = base.MakeButton(b);
-            if (b.Kind != ButtonPredefines.Ellipsis || b.Image != null) return ctl;
+            if (!IsSpinButton(b)) return ctl;
             ctl.Text = "";
             ctl.Width = 16;
             ctl.MouseDown += (s, e) => pressedUp = e.Y < ctl.Height / 2;
@@ -1230,7 +1232,7 @@ namespace DevExpress.XtraEditors
         {
             base.OnClickButton(button);
             if (Properties.ReadOnly) return;
-            if (button.Kind == ButtonPredefines.Ellipsis && button.Image == null) Spin(pressedUp ? 1 : -1);
+            if (IsSpinButton(button)) Spin(pressedUp ? 1 : -1);
             else if (button.Kind == ButtonPredefines.SpinUp || button.Kind == ButtonPredefines.SpinRight) Spin(1);
             else if (button.Kind == ButtonPredefines.SpinDown || button.Kind == ButtonPredefines.SpinLeft) Spin(-1);
         }
