@@ -106,6 +106,7 @@ namespace IS.DaldeNia.Core.Data
         public virtual bool IsExistGISGMPCharge { get; set; }
         public virtual bool? IsConfiscation { get; set; }
         public virtual int? ArrestDuration { get; set; }
+        public virtual int? WorksDuration { get; set; }
         public virtual DateTime? DeliveryDate { get; set; }
         public virtual DateTime? MaxPerfomanceDate { get; set; }
         public virtual DateTime? PerfomanceDate { get; set; }

@@ -123,6 +123,7 @@ namespace IS.DaldeNia.DAL.AdministrativeViolation
                 v.FineSum = d.FineSum;
                 v.IsConfiscation = d.IsConfiscation;
                 v.ArrestDuration = d.ArrestDuration;
+                v.WorksDuration = d.WorksDuration;
                 v.DeliveryDate = d.DeliveryDate;
                 v.MaxPerfomanceDate = d.MaxPerfomanceDate;
                 v.PerfomanceDate = d.PerfomanceDate;

@@ -451,7 +451,7 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.WinControls
             // colWorksDuration
             // 
             this.colWorksDuration.Caption = "Срок обязательных работ";
-            this.colWorksDuration.FieldName = "IsConfiscation";
+            this.colWorksDuration.FieldName = "WorksDuration";
             this.colWorksDuration.Name = "colWorksDuration";
             this.colWorksDuration.OptionsColumn.AllowEdit = false;
             this.colWorksDuration.OptionsColumn.ReadOnly = true;

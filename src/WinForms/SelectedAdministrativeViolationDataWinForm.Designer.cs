@@ -270,7 +270,7 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.WinForms
             // colWorksDuration
             // 
             this.colWorksDuration.Caption = "Срок обязательных работ";
-            this.colWorksDuration.FieldName = "IsConfiscation";
+            this.colWorksDuration.FieldName = "WorksDuration";
             this.colWorksDuration.Name = "colWorksDuration";
             this.colWorksDuration.OptionsColumn.AllowEdit = false;
             this.colWorksDuration.OptionsColumn.ReadOnly = true;

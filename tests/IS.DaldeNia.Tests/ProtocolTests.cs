@@ -18,6 +18,9 @@ using System.IO;
 using DocumentFormat.OpenXml.Packaging;
 using IS.DaldeNia.UI.Common.ViewModels;
 using IS.DaldeNia.UI.GISGMP.WinForms;
+using IS.DaldeNia.UI.AdministrativeViolation.WinControls;
+using IS.DaldeNia.UI.Common.WinControls;
+using DevExpress.XtraGrid.Columns;
 using Xunit;
 using Violation = IS.DaldeNia.Core.Data.AdministrativeViolation;
 
@@ -98,7 +101,7 @@ namespace IS.DaldeNia.Tests
         {
             using (var unitOfWork = new UnitOfWork())
             {
-                var person = new PhysicalPerson { Name = "Иванов Иван Иванович", FullAddress = "г. Хабаровск, ул. Ленина, 1", Inspectorate_Id = 1 };
+                var person = new PhysicalPerson { Name = "Иванов Иван Иванович", FullAddress = "г. Хабаровск, ул. Ленина, 1", Inspectorate_Id = 1, Number = 1 };
                 new PersonDAO(unitOfWork).Save(person);
                 return new PersonViewDAO(unitOfWork).GetById(person.Id);
             }
@@ -202,6 +205,28 @@ namespace IS.DaldeNia.Tests
                 data.Reopen();
                 var cells = RegisterReportTests.Written(() => AdministrativeViolationReportManager.PrintReportDeprivation(1, DateTime.Today.AddDays(30), false, "1"));
                 Assert.Contains("Иванов Иван Иванович", cells);
+            }
+        }
+
+        [Fact]
+        public void PersonCardListsTheWorksHoursUnderTheirColumn()
+        {
+            using (var data = new TestData())
+            {
+                var view = new ProtocolView();
+                var person = NewPerson();
+                var model = NewProtocol(view, person, false);
+                model.AddDeleteDesicion();
+                model.Model.AdministrationViolationDecision.PunishmentType = model.PunishmentTypeCollection.Cast<PunishmentType>().Single(x => x.Id == (long)PunishmentTypeEnum.ServingOfWork);
+                model.WorksDuration = 120;
+                model.SaveCommand.Execute(null);
+                Assert.Empty(view.Messages);
+
+                data.Reopen();
+                var card = new AdministrativeViolationDataWinControl();
+                card.ViewModel = new AdministrativeViolationDataViewModel(card, person);
+                var grid = card.Controls.OfType<DataGridControl>().Single().MainView as DataGridView;
+                Assert.Equal(120, grid.GetRowCellValue(0, grid.Columns.Cast<GridColumn>().Single(x => x.Caption == "Срок обязательных работ")));
             }
         }
 
