@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
+using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Windows;
 using System.Windows.Forms;
@@ -115,13 +116,21 @@ namespace IS.DaldeNia.UI.Common
             return s != null && s.Trim().Length == 0;
         }
 
-        /// <summary> Отмеченные обязательными видимые и доступные поля внутри control, которые не заполнены. </summary>
+        /// <summary> Видимость самого элемента, без его родителей (в Mono - поле is_visible); где её нет, берётся Visible. </summary>
+        private static readonly FieldInfo _ownVisible = typeof(Control).GetField("is_visible", BindingFlags.NonPublic | BindingFlags.Instance);
+
+        /// <summary>
+        /// Отмеченные обязательными видимые и доступные поля внутри control, которые не заполнены.
+        /// Невыбранная вкладка прячет свои поля лишь до её выбора: они проверяются так же.
+        /// </summary>
         public static List<Control> GetEmptyMandatory(Control control)
         {
             var result = new List<Control>();
             foreach (Control child in control.Controls)
             {
-                if (IsMandatory(child) && child.Visible && child.Enabled && IsEmpty(child))
+                if (!(child is TabPage) && !(_ownVisible == null ? child.Visible : (bool)_ownVisible.GetValue(child)))
+                    continue;
+                if (IsMandatory(child) && child.Enabled && IsEmpty(child))
                     result.Add(child);
                 result.AddRange(GetEmptyMandatory(child));
             }

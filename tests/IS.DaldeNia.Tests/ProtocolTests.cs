@@ -19,6 +19,7 @@ using DocumentFormat.OpenXml.Packaging;
 using IS.DaldeNia.UI.Common.ViewModels;
 using IS.DaldeNia.UI.GISGMP.WinForms;
 using IS.DaldeNia.UI.AdministrativeViolation.WinControls;
+using IS.DaldeNia.UI.AdministrativeViolation.WinForms;
 using IS.DaldeNia.UI.Common.WinControls;
 using DevExpress.XtraGrid.Columns;
 using Xunit;
@@ -110,7 +111,11 @@ namespace IS.DaldeNia.Tests
         /// <summary> Новый протокол на физическое лицо, заполненный как в форме: статья, нарушение, машина, постановление со штрафом. </summary>
         private static AdministrativeViolationEditViewModel NewProtocol(ProtocolView view, PersonView person, bool withFine)
         {
-            var model = new AdministrativeViolationEditViewModel(ExecuteType.Create, null, view, new object[] { person, 3L });
+            return Fill(new AdministrativeViolationEditViewModel(ExecuteType.Create, null, view, new object[] { person, 3L }), withFine);
+        }
+
+        private static AdministrativeViolationEditViewModel Fill(AdministrativeViolationEditViewModel model, bool withFine)
+        {
             model.Model.ArticleViolations = model.ArticleViolationsCollectionProtocol.Cast<ArticleViolations>().First();
             model.Model.Violation = "эксплуатация машины без регистрации";
             model.Model.GrzNumber = "1234ХА27";
@@ -227,6 +232,42 @@ namespace IS.DaldeNia.Tests
                 card.ViewModel = new AdministrativeViolationDataViewModel(card, person);
                 var grid = card.Controls.OfType<DataGridControl>().Single().MainView as DataGridView;
                 Assert.Equal(120, grid.GetRowCellValue(0, grid.Columns.Cast<GridColumn>().Single(x => x.Caption == "Срок обязательных работ")));
+            }
+        }
+
+        /// <summary> Форма протокола, показанная без модального цикла: запоминает сообщения. </summary>
+        private class ProtocolForm : AdministrativeViolationEditWinForm
+        {
+            public readonly List<string> Messages = new List<string>();
+
+            public override System.Windows.MessageBoxResult ShowMessage(string text, string caption, System.Windows.MessageBoxButton button, System.Windows.MessageBoxImage image)
+            {
+                Messages.Add(text);
+                return System.Windows.MessageBoxResult.OK;
+            }
+
+            public AdministrativeViolationEditViewModel Create(PersonView person)
+            {
+                return (AdministrativeViolationEditViewModel)CreateEditViewModel(ExecuteType.Create, null, new object[] { person, 3L });
+            }
+        }
+
+        [Fact]
+        public void EmptyDecisionTextIsAskedForFromAnotherTab()
+        {
+            using (new TestData())
+            {
+                using (var form = new ProtocolForm())
+                {
+                    var model = form.Create(NewPerson());
+                    Fill(model, true).Model.AdministrationViolationDecision.Punishment = null;
+                    model.Model.AdministrationViolationDecision.PersonNameGenitive = "Иванова Ивана Ивановича";
+                    form.Show();
+                    model.SaveCommand.Execute(null);
+                    Assert.Contains(form.Messages, m => m.StartsWith("Не заполнены обязательные поля"));
+                    Assert.Equal(0, model.Model.Id);
+                    form.Close();
+                }
             }
         }
 
