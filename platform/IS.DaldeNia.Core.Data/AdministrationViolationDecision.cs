@@ -76,12 +76,15 @@ namespace IS.DaldeNia.Core.Data
         /// <summary> Передано работодателю. </summary>
         public virtual bool IsMovedToEmployerSafe { get { return Get<bool>(); } set { Set(value); } }
         public virtual DateTime? EmployerTransferDate { get { return Get<DateTime?>(); } set { Set(value); } }
-        /// <summary> Серия и номер постановления (номер дополняется нулями до 6 знаков). </summary>
+        /// <summary> Серия и номер постановления (номер дополняется нулями до 6 знаков), иначе - бланка постановления. </summary>
         [JsonIgnore]
         public virtual string ResolutionSerieNumber
         {
             get
             {
+                var sp = ResolutionNumber.HasValue || AdministrativeViolation == null ? null : AdministrativeViolation.AdministrativeViolationDecisionSP;
+                if (sp != null && sp.HasSpecialDocument)
+                    return sp.SpecialDocument.SerieNumber;
                 return ((ResolutionSerie ?? string.Empty) + " " + (ResolutionNumber.HasValue ? ResolutionNumber.Value.ToString().PadLeft(6, '0') : string.Empty)).Trim();
             }
         }

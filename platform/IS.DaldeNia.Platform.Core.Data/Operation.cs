@@ -25,10 +25,10 @@ namespace IS.DaldeNia.Platform.Core.Data
         /// <summary> Бланки строгой отчётности, выданные в документе. </summary>
         public virtual List<OperationSpecialDocument> OperationSpecialDocument { get; set; } = new List<OperationSpecialDocument>();
 
-        /// <summary> Бланк указанных типов, выданный в документе, или null. </summary>
+        /// <summary> Бланк указанных типов (без типов - любой), выданный в документе, или null. </summary>
         public virtual SpecialDocument GetSpecialDocument(params long[] types)
         {
-            var link = OperationSpecialDocument.FirstOrDefault(x => types.Contains(x.SpecialDocumentType_Id) && x.SpecialDocument != null);
+            var link = OperationSpecialDocument.FirstOrDefault(x => (types.Length == 0 || types.Contains(x.SpecialDocumentType_Id)) && x.SpecialDocument != null);
             return link == null ? null : link.SpecialDocument;
         }
     }

@@ -32,6 +32,7 @@ namespace IS.DaldeNia.Platform.Core.Data
     public class OperationSpecialDocument : DomainObject
     {
         public virtual long Operation_Id { get; set; }
+        public virtual Operation Operation { get; set; }
         public virtual long SpecialDocumentType_Id { get; set; }
         public virtual long? SpecialDocument_Id { get; set; }
         public virtual SpecialDocument SpecialDocument { get; set; }

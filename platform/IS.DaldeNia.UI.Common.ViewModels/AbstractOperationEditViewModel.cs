@@ -3,6 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows;
+using IS.DaldeNia.Platform.Core.Data;
 using IS.DaldeNia.Platform.Core.Data.Enum;
 using IS.DaldeNia.Platform.DAL.Common;
 using IS.DaldeNia.UI.Common.ViewModels.Controls;
@@ -77,11 +78,41 @@ namespace IS.DaldeNia.UI.Common.ViewModels
             return true;
         }
 
-        /// <summary> Модель выбора бланка строгой отчётности данного типа. </summary>
+        /// <summary>
+        /// Модель выбора бланка строгой отчётности данного типа; без specialDocumentId в ней выбран бланк этого типа, выданный в документе.
+        /// Выбранный бланк записывается в бланки документа (OperationSpecialDocument).
+        /// </summary>
         protected SpecialDocumentViewModel CreateSpecialDocumentViewModel(long specialDocumentTypeId, long? specialDocumentId = null,
                                                                           bool isEnabled = true, bool isRequired = true, bool onlyFree = false)
         {
-            return new SpecialDocumentViewModel(this, specialDocumentTypeId, specialDocumentId, isEnabled && !IsReadOnly, isRequired, onlyFree);
+            var operation = Model as Operation;
+            var issued = operation == null ? null : operation.GetSpecialDocument(specialDocumentTypeId);
+            var result = new SpecialDocumentViewModel(this, specialDocumentTypeId, specialDocumentId ?? (issued == null ? (long?)null : issued.Id),
+                                                      isEnabled && !IsReadOnly, isRequired, onlyFree);
+            result.PropertyChanged += (s, e) =>
+            {
+                if (e.PropertyName == "SpecialDocument") LinkSpecialDocument(specialDocumentTypeId, result.SpecialDocument);
+            };
+            return result;
+        }
+
+        /// <summary> Записывает бланк данного типа в бланки документа вместо прежнего; null - убирает бланк этого типа. </summary>
+        private void LinkSpecialDocument(long specialDocumentTypeId, SpecialDocument document)
+        {
+            var operation = Model as Operation;
+            if (operation == null) return;
+            var link = operation.OperationSpecialDocument.FirstOrDefault(x => x.SpecialDocumentType_Id == specialDocumentTypeId);
+            if (document == null)
+            {
+                if (link == null) return;
+                operation.OperationSpecialDocument.Remove(link);
+                if (link.Id != 0) UnitOfWork.Remove(link);
+                return;
+            }
+            if (link == null)
+                operation.OperationSpecialDocument.Add(link = new OperationSpecialDocument { Operation = operation, SpecialDocumentType_Id = specialDocumentTypeId });
+            link.SpecialDocument = document;
+            link.SpecialDocument_Id = document.Id;
         }
 
         /// <summary> Проверяет, выдан ли инспекции бланк с такой серией и номером; предупреждает, если нет. </summary>

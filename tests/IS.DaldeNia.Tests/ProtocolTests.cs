@@ -152,6 +152,27 @@ namespace IS.DaldeNia.Tests
         }
 
         [Fact]
+        public void PickedBlanksAreLinkedToTheProtocolAndListedInTheRegister()
+        {
+            using (var data = new TestData())
+            {
+                var view = new ProtocolView();
+                var model = NewProtocol(view, NewPerson(), true);
+                model.ProtocolSpecialDocument.SpecialDocument = model.ProtocolSpecialDocument.Documents.First();
+                model.ResolutionSpecialDocument.SpecialDocument = model.ResolutionSpecialDocument.Documents.First();
+                model.SaveCommand.Execute(null);
+
+                data.Reopen();
+                var row = Register(view).Single(x => x.Id == model.Model.Id);
+                Assert.Equal("ПФ 001001", row.ProtocolSerieNumber);
+                Assert.Equal("ПН 003001", row.ResolutionSerieNumber);
+                var reopened = new AdministrativeViolationEditViewModel(ExecuteType.Update, new AdministrativeViolationDAO(new UnitOfWork()).GetById(row.Id), view, null);
+                Assert.Equal("ПФ 001001", reopened.ProtocolSpecialDocument.SpecialDocument.SerieNumber);
+                Assert.Equal("ПН 003001", reopened.ResolutionSpecialDocument.SpecialDocument.SerieNumber);
+            }
+        }
+
+        [Fact]
         public void ProtocolWithoutMachineIsRefused()
         {
             using (new TestData())
