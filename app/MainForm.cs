@@ -124,54 +124,58 @@ namespace IS.DaldeNia
 
         #region Отчёты
 
-        /// <summary> Спрашивает период (или дату) и инспекцию; null - пользователь отказался. </summary>
+        /// <summary> Спрашивает период (или дату) и инспекцию; null - пользователь отказался. Окно освобождает вызывающий, прочитав его. </summary>
         private ReportPeriodForm Ask(string caption, bool period)
         {
             var form = new ReportPeriodForm(caption, period);
-            return form.ShowDialog(this) == DialogResult.OK ? form : null;
+            if (form.ShowDialog(this) == DialogResult.OK) return form;
+            form.Dispose();
+            return null;
         }
 
         private void reportKch6MenuItem_Click(object sender, EventArgs e)
         {
-            var p = Ask(reportKch6MenuItem.Text, true);
-            if (p != null)
-                AdministrativeViolationReportManager.PrintReportKCH6(p.InspectorateId, p.BeginDate, p.EndDate, ClientOptionManager.TemplatesType);
+            using (var p = Ask(reportKch6MenuItem.Text, true))
+                if (p != null)
+                    AdministrativeViolationReportManager.PrintReportKCH6(p.InspectorateId, p.BeginDate, p.EndDate, ClientOptionManager.TemplatesType);
         }
 
         private void reportDeprivationMenuItem_Click(object sender, EventArgs e)
         {
-            var p = Ask(reportDeprivationMenuItem.Text, false);
-            if (p != null)
-                AdministrativeViolationReportManager.PrintReportDeprivation(p.InspectorateId, p.BeginDate, ClientOptionManager.RemoveCommas, ClientOptionManager.TemplatesType);
+            using (var p = Ask(reportDeprivationMenuItem.Text, false))
+                if (p != null)
+                    AdministrativeViolationReportManager.PrintReportDeprivation(p.InspectorateId, p.BeginDate, ClientOptionManager.RemoveCommas, ClientOptionManager.TemplatesType);
         }
 
         private void reportNotPayMenuItem_Click(object sender, EventArgs e)
         {
-            var p = Ask(reportNotPayMenuItem.Text, false);
-            if (p != null)
-                AdministrativeViolationReportManager.PrintReportAdministrativeViolationNotPay(p.InspectorateId, p.BeginDate, ClientOptionManager.TemplatesType);
+            using (var p = Ask(reportNotPayMenuItem.Text, false))
+                if (p != null)
+                    AdministrativeViolationReportManager.PrintReportAdministrativeViolationNotPay(p.InspectorateId, p.BeginDate, ClientOptionManager.TemplatesType);
         }
 
         private void reportPenaltyMenuItem_Click(object sender, EventArgs e)
         {
-            var p = Ask(reportPenaltyMenuItem.Text, true);
-            if (p != null)
-                AdministrativeViolationReportManager.PrintReportPenalty(p.InspectorateId, p.BeginDate, p.EndDate, ClientOptionManager.TemplatesType);
+            using (var p = Ask(reportPenaltyMenuItem.Text, true))
+                if (p != null)
+                    AdministrativeViolationReportManager.PrintReportPenalty(p.InspectorateId, p.BeginDate, p.EndDate, ClientOptionManager.TemplatesType);
         }
 
         private void reportPenaltyHalfSumMenuItem_Click(object sender, EventArgs e)
         {
-            var p = Ask(reportPenaltyHalfSumMenuItem.Text, true);
-            if (p == null) return;
-            var list = new AdministrativeViolationViewDAO(new UnitOfWork()).GetPenaltyHalfSumReport(p.InspectorateId, p.BeginDate, p.EndDate);
-            AdministrativeViolationReportManager.PrintReportPenaltyHalfSum(list, p.BeginDate, p.EndDate, ClientOptionManager.TemplatesType);
+            using (var p = Ask(reportPenaltyHalfSumMenuItem.Text, true))
+            {
+                if (p == null) return;
+                var list = new AdministrativeViolationViewDAO(new UnitOfWork()).GetPenaltyHalfSumReport(p.InspectorateId, p.BeginDate, p.EndDate);
+                AdministrativeViolationReportManager.PrintReportPenaltyHalfSum(list, p.BeginDate, p.EndDate, ClientOptionManager.TemplatesType);
+            }
         }
 
         private void reportControlViolationsMenuItem_Click(object sender, EventArgs e)
         {
-            var p = Ask(reportControlViolationsMenuItem.Text, true);
-            if (p != null)
-                AdministrativeViolationReportManager.PrintReportControlViolations(p.BeginDate, p.EndDate, ClientOptionManager.TemplatesType);
+            using (var p = Ask(reportControlViolationsMenuItem.Text, true))
+                if (p != null)
+                    AdministrativeViolationReportManager.PrintReportControlViolations(p.BeginDate, p.EndDate, ClientOptionManager.TemplatesType);
         }
 
         #endregion

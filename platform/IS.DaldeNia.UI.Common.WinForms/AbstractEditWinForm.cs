@@ -55,8 +55,6 @@ namespace IS.DaldeNia.UI.Common.WinForms
             finally
             {
                 SetDefaultCursor();
-                // окно, показанное модально, закрытием не освобождается: освобождает его показавший
-                Dispose();
             }
         }
 

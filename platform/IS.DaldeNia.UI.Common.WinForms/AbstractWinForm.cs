@@ -49,11 +49,13 @@ namespace IS.DaldeNia.UI.Common.WinForms
                                                 System.Math.Max(area.Top, System.Math.Min(owner.Top + (owner.Height - Height) / 2, area.Bottom - Height)));
         }
 
-        /// <summary> Показывает окно модально поверх активного окна программы. </summary>
+        /// <summary> Показывает окно модально поверх активного окна программы; закрытое окно освобождается. </summary>
         protected DialogResult ShowModal()
         {
             var owner = MdiManager.Owner;
             var result = owner != null && !ReferenceEquals(owner, this) ? ShowDialog(owner) : ShowDialog();
+            // окно, показанное модально, закрытием не освобождается: брошенное сборщику мусора, оно роняет программу при выходе
+            Dispose();
             // окно-владелец снова активно: первый щелчок по нему не уходит на его активацию
             (owner as Form)?.Activate();
             return result;

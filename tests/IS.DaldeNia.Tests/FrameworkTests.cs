@@ -30,6 +30,16 @@ namespace IS.DaldeNia.Tests
             }
         }
 
+        /// <summary> Окно выбора лица, которое выбирает первое лицо, едва показавшись. </summary>
+        private class ChoosingPersonForm : IS.DaldeNia.UI.NSI.WinForms.SelectedPersonDataWinForm
+        {
+            protected override void OnShown(System.EventArgs e)
+            {
+                base.OnShown(e);
+                ((System.Windows.Forms.IButtonControl)AcceptButton).PerformClick();
+            }
+        }
+
         private static int ArticleCount(TestView<ArticleViolations> view)
         {
             var list = new ArticleViolationDataViewModel(DataFormExecuteType.None, view);
@@ -52,6 +62,19 @@ namespace IS.DaldeNia.Tests
                     Assert.Contains(form.Messages, m => m.StartsWith("Не заполнены обязательные поля"));
                 }
                 Assert.Equal(count, ArticleCount(new TestView<ArticleViolations>()));
+            }
+        }
+
+        [Fact]
+        public void ModalPickerIsDisposedOnceClosedAndHandsOnThePick()
+        {
+            using (new TestData())
+            {
+                var form = new ChoosingPersonForm();
+                PersonView picked = null;
+                form.Execute(DataFormExecuteType.Select, new AfterExecuteAction<PersonView>(x => picked = x));
+                Assert.True(form.IsDisposed);
+                Assert.Equal("ООО «Агроснаб»", picked.Name);
             }
         }
 
