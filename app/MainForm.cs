@@ -124,58 +124,51 @@ namespace IS.DaldeNia
 
         #region Отчёты
 
-        /// <summary> Спрашивает период (или дату) и инспекцию; null - пользователь отказался. Окно освобождает вызывающий, прочитав его. </summary>
-        private ReportPeriodForm Ask(string caption, bool period)
+        /// <summary> Спрашивает период (или дату) и инспекцию и, если пользователь не отказался, строит по ним отчёт. </summary>
+        private void Ask(string caption, bool period, Action<ReportPeriodForm> report)
         {
-            var form = new ReportPeriodForm(caption, period);
-            if (form.ShowDialog(this) == DialogResult.OK) return form;
-            form.Dispose();
-            return null;
+            using (var form = new ReportPeriodForm(caption, period))
+                if (form.ShowDialog(this) == DialogResult.OK)
+                    report(form);
         }
 
         private void reportKch6MenuItem_Click(object sender, EventArgs e)
         {
-            using (var p = Ask(reportKch6MenuItem.Text, true))
-                if (p != null)
-                    AdministrativeViolationReportManager.PrintReportKCH6(p.InspectorateId, p.BeginDate, p.EndDate, ClientOptionManager.TemplatesType);
+            Ask(reportKch6MenuItem.Text, true, p =>
+                AdministrativeViolationReportManager.PrintReportKCH6(p.InspectorateId, p.BeginDate, p.EndDate, ClientOptionManager.TemplatesType));
         }
 
         private void reportDeprivationMenuItem_Click(object sender, EventArgs e)
         {
-            using (var p = Ask(reportDeprivationMenuItem.Text, false))
-                if (p != null)
-                    AdministrativeViolationReportManager.PrintReportDeprivation(p.InspectorateId, p.BeginDate, ClientOptionManager.RemoveCommas, ClientOptionManager.TemplatesType);
+            Ask(reportDeprivationMenuItem.Text, false, p =>
+                AdministrativeViolationReportManager.PrintReportDeprivation(p.InspectorateId, p.BeginDate, ClientOptionManager.RemoveCommas, ClientOptionManager.TemplatesType));
         }
 
         private void reportNotPayMenuItem_Click(object sender, EventArgs e)
         {
-            using (var p = Ask(reportNotPayMenuItem.Text, false))
-                if (p != null)
-                    AdministrativeViolationReportManager.PrintReportAdministrativeViolationNotPay(p.InspectorateId, p.BeginDate, ClientOptionManager.TemplatesType);
+            Ask(reportNotPayMenuItem.Text, false, p =>
+                AdministrativeViolationReportManager.PrintReportAdministrativeViolationNotPay(p.InspectorateId, p.BeginDate, ClientOptionManager.TemplatesType));
         }
 
         private void reportPenaltyMenuItem_Click(object sender, EventArgs e)
         {
-            using (var p = Ask(reportPenaltyMenuItem.Text, true))
-                if (p != null)
-                    AdministrativeViolationReportManager.PrintReportPenalty(p.InspectorateId, p.BeginDate, p.EndDate, ClientOptionManager.TemplatesType);
+            Ask(reportPenaltyMenuItem.Text, true, p =>
+                AdministrativeViolationReportManager.PrintReportPenalty(p.InspectorateId, p.BeginDate, p.EndDate, ClientOptionManager.TemplatesType));
         }
 
         private void reportPenaltyHalfSumMenuItem_Click(object sender, EventArgs e)
         {
-            using (var p = Ask(reportPenaltyHalfSumMenuItem.Text, true))
+            Ask(reportPenaltyHalfSumMenuItem.Text, true, p =>
             {
-                if (p == null) return;
                 var list = new AdministrativeViolationViewDAO(new UnitOfWork()).GetPenaltyHalfSumReport(p.InspectorateId, p.BeginDate, p.EndDate);
                 AdministrativeViolationReportManager.PrintReportPenaltyHalfSum(list, p.BeginDate, p.EndDate, ClientOptionManager.TemplatesType);
-            }
+            });
         }
 
         private void reportControlViolationsMenuItem_Click(object sender, EventArgs e)
         {
-            using (var p = Ask(reportControlViolationsMenuItem.Text, true))
-                if (p != null)
-                    AdministrativeViolationReportManager.PrintReportControlViolations(p.BeginDate, p.EndDate, ClientOptionManager.TemplatesType);
+            Ask(reportControlViolationsMenuItem.Text, true, p =>
+                AdministrativeViolationReportManager.PrintReportControlViolations(p.BeginDate, p.EndDate, ClientOptionManager.TemplatesType));
         }
 
         #endregion
