@@ -402,12 +402,6 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
                             insertingCARS.TypeMachinery_Id = 1L;
                             insertingCARS.TypeMachinery = tmDAO.GetById(1L);
                             Model.AdmonishmentObjectViolation.Add(insertingCARS);
-
-                            foreach (var t in x.ViolationsType)
-                            {
-                                Model.AdmonishmentObjectViolation.Where(z => z.Car_Id == x.Car_Id).FirstOrDefault()
-                                    .ViolationType.Add(vtypeDAO.GetById(t.Id));
-                            }
                         }
                         else
                         {

@@ -243,6 +243,28 @@ namespace IS.DaldeNia.Tests
         }
 
         [Fact]
+        public void MachinePickedIntoNewAdmonishmentCarriesEachViolationOnce()
+        {
+            using (new TestData())
+            {
+                long statusId, attractionId;
+                var person = Seed(out statusId, out attractionId);
+                var view = new AdmonishmentTestView();
+                var model = new AdministrativeAdmonishmentEditViewModel(ExecuteType.Create, null, view, new object[] { person });
+                Func<long[], ViolationCarView> pick = types => new ViolationCarView { Car_Id = 1, CarName = "Трактор", Inspectorate_Id = 1,
+                    ViolationsType = types.Select(x => new ViolationType { Id = x }).ToList() };
+                view.SelectCarViewDataForm = new AdmonishmentPickForm<ViolationCarView>(pick(new[] { 1L, 2L }));
+                model.SelectCars();
+                Assert.Equal(new long[] { 1, 2 }, model.Model.AdmonishmentObjectViolation.Single().ViolationType.Select(x => x.Id));
+
+                // повторный выбор той же машины заменяет её нарушения
+                view.SelectCarViewDataForm = new AdmonishmentPickForm<ViolationCarView>(pick(new[] { 3L }));
+                model.SelectCars();
+                Assert.Equal(3, model.Model.AdmonishmentObjectViolation.Single().ViolationType.Single().Id);
+            }
+        }
+
+        [Fact]
         public void RegisterListsFiltersAddsAndDeletesAdmonishments()
         {
             using (var data = new TestData())
