@@ -26,6 +26,7 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
             }
             else
             {
+                StartDate = DateTime.Parse("1900-01-01");
                 CollectionHelper.Refresh(DataCollection, Client.Get(Platform.DAL.Common.Current.Inspectorate, DateTime.Parse("1900-01-01"), DateTime.Now));
                 OnPropertyChanged(() => HasItems);
                 OnCollectionRefreshed();

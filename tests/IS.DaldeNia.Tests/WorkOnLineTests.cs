@@ -362,6 +362,28 @@ namespace IS.DaldeNia.Tests
             }
         }
 
+        [Fact]
+        public void RaidOfAnEarlierYearStaysListedAfterAnotherRaidIsSaved()
+        {
+            using (new TestData())
+            {
+                var old = NewRaid(new TestRaidView());
+                old.Model.RaidDate = new DateTime(2015, 6, 10);
+                old.OkCommand.Execute(null);
+                var view = new TestView<WorkOnLineRaid>();
+                view.EditForm = new AdmonishmentTestForm<WorkOnLineRaid>(() =>
+                {
+                    var added = NewRaid(new TestRaidView());
+                    added.OkCommand.Execute(null);
+                    return added.Model;
+                });
+                var register = new WorkOnLineRaidDataViewModel(DataFormExecuteType.None, view);
+                register.AddCommand.Execute(null);
+                Assert.Equal(2, register.DataCollection.Cast<WorkOnLineRaidView>().Count());
+                Assert.Contains(register.DataCollection.Cast<WorkOnLineRaidView>(), x => x.Id == old.Model.Id);
+            }
+        }
+
         /// <summary> Форма рейда, которая показывается без пользователя: запоминает сообщения. </summary>
         private class RaidForm : WorkOnLineRaidEditWinForm
         {
