@@ -142,6 +142,24 @@ namespace IS.DaldeNia.Core.Data
             get { return new AttachedSpecialDocument(GetSpecialDocument(PlatformSpecialDocumentTypeConsts.Resolution)); }
         }
 
+        /// <summary> Бланк протокола даёт серию и номер протокола, бланк постановления - серию и номер постановления. </summary>
+        public override void TakeSpecialDocumentNumber(long specialDocumentTypeId, SpecialDocument document)
+        {
+            var serie = document == null ? null : document.Serie;
+            var number = document == null ? (int?)null : document.Number;
+            if (specialDocumentTypeId == PlatformSpecialDocumentTypeConsts.Resolution)
+            {
+                if (AdministrationViolationDecision == null) return;
+                AdministrationViolationDecision.ResolutionSerie = serie;
+                AdministrationViolationDecision.ResolutionNumber = number;
+            }
+            else if (specialDocumentTypeId == PlatformSpecialDocumentTypeConsts.ProtocolPhysical || specialDocumentTypeId == PlatformSpecialDocumentTypeConsts.ProtocolJuridical)
+            {
+                ProtocolSerie = serie;
+                ProtocolNumber = number;
+            }
+        }
+
         /// <summary> Серия и номер протокола (номер дополняется нулями до 6 знаков), иначе - бланка протокола. </summary>
         [JsonIgnore]
         public virtual string ProtocolSerieNumber

@@ -31,5 +31,10 @@ namespace IS.DaldeNia.Platform.Core.Data
             var link = OperationSpecialDocument.FirstOrDefault(x => (types.Length == 0 || types.Contains(x.SpecialDocumentType_Id)) && x.SpecialDocument != null);
             return link == null ? null : link.SpecialDocument;
         }
+
+        /// <summary> Серия и номер документа из выбранного бланка данного типа; без бланка - пустые. </summary>
+        public virtual void TakeSpecialDocumentNumber(long specialDocumentTypeId, SpecialDocument document)
+        {
+        }
     }
 }

@@ -80,7 +80,7 @@ namespace IS.DaldeNia.UI.Common.ViewModels
 
         /// <summary>
         /// Модель выбора бланка строгой отчётности данного типа; без specialDocumentId в ней выбран бланк этого типа, выданный в документе.
-        /// Выбранный бланк записывается в бланки документа (OperationSpecialDocument).
+        /// Выбранный бланк записывается в бланки документа (OperationSpecialDocument), его серия и номер - в документ.
         /// </summary>
         protected SpecialDocumentViewModel CreateSpecialDocumentViewModel(long specialDocumentTypeId, long? specialDocumentId = null,
                                                                           bool isEnabled = true, bool isRequired = true, bool onlyFree = false)
@@ -101,6 +101,7 @@ namespace IS.DaldeNia.UI.Common.ViewModels
         {
             var operation = Model as Operation;
             if (operation == null) return;
+            operation.TakeSpecialDocumentNumber(specialDocumentTypeId, document);
             var link = operation.OperationSpecialDocument.FirstOrDefault(x => x.SpecialDocumentType_Id == specialDocumentTypeId);
             if (document == null)
             {

@@ -181,6 +181,28 @@ namespace IS.DaldeNia.Tests
         }
 
         [Fact]
+        public void PickedBlanksNumberTheProtocolTheDecisionAndTheCharge()
+        {
+            using (var data = new TestData())
+            {
+                var view = new ProtocolView();
+                var model = NewProtocol(view, NewPerson(), true);
+                model.ProtocolSpecialDocument.SpecialDocument = model.ProtocolSpecialDocument.Documents.First();
+                model.ResolutionSpecialDocument.SpecialDocument = model.ResolutionSpecialDocument.Documents.First();
+                // новый выбор бланка постановления заменяет его серию и номер
+                model.ResolutionSpecialDocument.SpecialDocument = model.ResolutionSpecialDocument.Documents.ElementAt(1);
+                model.SaveCommand.Execute(null);
+
+                data.Reopen();
+                var saved = new AdministrativeViolationDAO(new UnitOfWork()).GetById(model.Model.Id);
+                Assert.Equal("ПФ 1001", saved.ProtocolSerie + " " + saved.ProtocolNumber);
+                Assert.Equal("ПН 3002", saved.AdministrationViolationDecision.ResolutionSerie + " " + saved.AdministrationViolationDecision.ResolutionNumber);
+                var charge = new UnitOfWork().DbSet<GISGMPCharge>().Single(x => x.Operation_Id == saved.Id);
+                Assert.StartsWith("Штраф по постановлению ПН 003002 от", charge.BillBillFor);
+            }
+        }
+
+        [Fact]
         public void ProtocolWithoutMachineIsRefused()
         {
             using (new TestData())
