@@ -406,6 +406,7 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
                 JuridicalView.WorkNumber = Model.WorkNumber;
 
                 JuridicalView.ViolationDate = Model.ViolationDate;
+                JuridicalView.ProtocolSerieNumber = Model.ProtocolSerie + " " + Model.ProtocolNumber.ToString().PadLeft(6, '0');
                 JuridicalView.RegastrationDateAndPlace = string.Format("{0} {1:dd.MM.yyyy}", Model.PersonRegistrationPlace, Model.PersonRegistrationDate);
 
                 var clauses = Model.ArticleViolations.Number.Split(' ');

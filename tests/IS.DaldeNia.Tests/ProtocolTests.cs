@@ -203,6 +203,31 @@ namespace IS.DaldeNia.Tests
         }
 
         [Fact]
+        public void JuridicalProtocolOnA4PrintsItsBlankNumber()
+        {
+            using (new TestData())
+            {
+                PersonView firm;
+                using (var unitOfWork = new UnitOfWork())
+                {
+                    var person = new JuridicalPerson { Name = "ООО «Агроснаб»", FullAddress = "г. Хабаровск, ул. Промышленная, 5", Inspectorate_Id = 1, Number = 1 };
+                    new PersonDAO(unitOfWork).Save(person);
+                    firm = new PersonViewDAO(unitOfWork).GetById(person.Id);
+                }
+                var view = new ProtocolView();
+                var model = Fill(new AdministrativeViolationEditViewModel(ExecuteType.Create, null, view, new object[] { firm, 2L }), false);
+                model.ProtocolSpecialDocument.SpecialDocument = model.ProtocolSpecialDocument.Documents.First();
+                model.SaveCommand.Execute(null);
+
+                var before = Directory.Exists(WordHelper.OutputFolder) ? Directory.GetFiles(WordHelper.OutputFolder) : new string[0];
+                model.PrintProtocol2();
+                var written = Directory.GetFiles(WordHelper.OutputFolder).Except(before).Single();
+                using (var document = WordprocessingDocument.Open(written, false))
+                    Assert.Contains("ПЮ 002001", document.MainDocumentPart.Document.Body.InnerText);
+            }
+        }
+
+        [Fact]
         public void ProtocolWithoutMachineIsRefused()
         {
             using (new TestData())
