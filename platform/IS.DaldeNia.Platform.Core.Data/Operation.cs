@@ -32,7 +32,7 @@ namespace IS.DaldeNia.Platform.Core.Data
             return link == null ? null : link.SpecialDocument;
         }
 
-        /// <summary> Серия и номер документа из выбранного бланка данного типа; без бланка - пустые. </summary>
+        /// <summary> Записывает в документ серию и номер выбранного бланка данного типа (без бланка - пустые), если они у документа есть. </summary>
         public virtual void TakeSpecialDocumentNumber(long specialDocumentTypeId, SpecialDocument document)
         {
         }
