@@ -50,7 +50,7 @@ namespace IS.DaldeNia.Tests
         }
 
         /// <summary> Текст документа, который печать записала в папку вывода. </summary>
-        private static string PrintedText(Action print)
+        internal static string PrintedText(Action print)
         {
             var before = Directory.Exists(WordHelper.OutputFolder) ? Directory.GetFiles(WordHelper.OutputFolder, "*.docx") : new string[0];
             print();

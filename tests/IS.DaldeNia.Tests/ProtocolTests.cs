@@ -219,11 +219,7 @@ namespace IS.DaldeNia.Tests
                 model.ProtocolSpecialDocument.SpecialDocument = model.ProtocolSpecialDocument.Documents.First();
                 model.SaveCommand.Execute(null);
 
-                var before = Directory.Exists(WordHelper.OutputFolder) ? Directory.GetFiles(WordHelper.OutputFolder) : new string[0];
-                model.PrintProtocol2();
-                var written = Directory.GetFiles(WordHelper.OutputFolder).Except(before).Single();
-                using (var document = WordprocessingDocument.Open(written, false))
-                    Assert.Contains("ПЮ 002001", document.MainDocumentPart.Document.Body.InnerText);
+                Assert.Contains("ПЮ 002001", DocumentTests.PrintedText(model.PrintProtocol2));
             }
         }
 
