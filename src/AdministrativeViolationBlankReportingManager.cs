@@ -88,7 +88,7 @@ namespace IS.DaldeNia.UI.AdministrativeViolation
                 {
                     if (item.IsTimeResolutionIssued.Value)
                     {
-                        ParameterHelper.GetByName(report.Parameters, "").Value = "";
+                        ParameterHelper.GetByName(report.Parameters, "TimeResolutionIssued").Value = "";
                         ParameterHelper.GetByName(report.Parameters, "TimeResolutionNotIssued").Value = "-----";
                     }
                     else
