@@ -43,7 +43,7 @@ namespace IS.DaldeNia.UI.AdministrativeViolation
             WordHelper.SetTemplate(doc, word, "RESOLUTION_PLACE", admVialat.AdministrationViolationDecision != null ? admVialat.AdministrationViolationDecision.ResolutionCreatingPlace : " ", 50);
             WordHelper.SetTemplate(doc, word, "INSPECTOR_POST_FIO",
                                            !string.IsNullOrWhiteSpace(
-                                               String.Format("{0},{1}", admVialat.AdministrationViolationDecision != null ? admVialat.AdministrationViolationDecision.ResolutionCreatingPost : " ",
+                                               String.Format("{0}{1}", admVialat.AdministrationViolationDecision != null ? admVialat.AdministrationViolationDecision.ResolutionCreatingPost : " ",
                                                admVialat.AdministrationViolationDecision != null ? admVialat.AdministrationViolationDecision.ResolutionCreatingName : " "))
                                            ? String.Format("{0},{1}", admVialat.AdministrationViolationDecision != null ? admVialat.AdministrationViolationDecision.ResolutionCreatingPost : null,
                                            admVialat.AdministrationViolationDecision != null ? admVialat.AdministrationViolationDecision.ResolutionCreatingName : " ")
