@@ -51,7 +51,7 @@ namespace IS.DaldeNia.UI.AdministrativeViolation
                 {
                     var fioFiller = new SeparatedFieldsFiller(doc, wordApp, 37, "FIO", person.Name);
                     fioFiller.FillFields();
-                    WordHelper.SetTemplate(doc, wordApp, "BIRTH_DATE_PLACE", $"{person.BirthDate} {person.BirthPlace}");
+                    WordHelper.SetTemplate(doc, wordApp, "BIRTH_DATE_PLACE", $"{person.BirthDate?.ToShortDateString()} {person.BirthPlace}");
                     WordHelper.SetTemplate(doc, wordApp, "LOCATION", person.Address);
                     WordHelper.SetTemplate(doc, wordApp, "PHONE", person.PhoneNumber);
                     WordHelper.SetTemplate(doc, wordApp, "JOB_INFO", violation.WorkplaceName + " " + violation.WorkplaceAddress);
@@ -68,7 +68,7 @@ namespace IS.DaldeNia.UI.AdministrativeViolation
 
                     var reprFiller = new SeparatedFieldsFiller(doc, wordApp, 37, "JUR_REPR", violation.AuthorizedPersonName);
                     reprFiller.FillFields();
-                    string reprInfo = $"Дата рождения:{violation.AuthorizedBirthDate}; Место рождения: {violation.AuthorizedBirthplace}; Должность: {violation.AuthorizedPosition}; Телефон: {violation.AuthorizedPhoneNumber}; Иные сведения: {violation.AuthorizedOtherInformation}";
+                    string reprInfo = $"Дата рождения:{violation.AuthorizedBirthDate?.ToShortDateString()}; Место рождения: {violation.AuthorizedBirthplace}; Должность: {violation.AuthorizedPosition}; Телефон: {violation.AuthorizedPhoneNumber}; Иные сведения: {violation.AuthorizedOtherInformation}";
                     WordHelper.SetTemplate(doc, wordApp, "JUR_REPR_INFO", reprInfo);
                 }
                 WordHelper.SetTemplate(doc, wordApp, "VIOLATION1", violation.Violation);
@@ -211,10 +211,10 @@ namespace IS.DaldeNia.UI.AdministrativeViolation
                 WordHelper.SetTemplate(doc, wordApp, "PROTOCOL_NUMBER", violation.ProtocolNumber.HasValue ? violation.ProtocolNumber.ToString().PadLeft(6, '0')
                                                                                                                         : violation.AdministrativeViolationSP.HasSpecialDocument ? violation.AdministrativeViolationSP.SpecialDocument.Number.ToString().PadLeft(6, '0')
                                                                                                                                                                             : " ");
-                var dateCreating = violation.ProtocolCreatingDatetime.Value;
+                var dateCreating = violation.ProtocolCreatingDatetime;
                 WordHelper.SetTemplate(doc, wordApp, "DATE", ReportHelper.FormateDateToStandartFormat(dateCreating));
-                WordHelper.SetTemplate(doc, wordApp, "HOUR", dateCreating.Hour);
-                WordHelper.SetTemplate(doc, wordApp, "MINUTE", dateCreating.Minute);
+                WordHelper.SetTemplate(doc, wordApp, "HOUR", dateCreating.GetValueOrDefault().Hour);
+                WordHelper.SetTemplate(doc, wordApp, "MINUTE", dateCreating.GetValueOrDefault().Minute);
                 WordHelper.SetTemplate(doc, wordApp, "PROTOCOL_PLACE", violation.ProtocolCreatingPlace);
                 WordHelper.SetTemplate(doc, wordApp, "INSPECTOR_INFO", violation.ProtocolCreatingPost + " " + violation.ProtocolCreatingName);
 
