@@ -118,12 +118,12 @@ namespace IS.DaldeNia.UI.AdministrativeViolation
                     return;
                 WordHelper.SetTemplate(doc, word, "PROTOCOL_SERIE", violation.ProtocolSerie);
                 WordHelper.SetTemplate(doc, word, "PROTOCOL_NUMBER", violation.ProtocolNumber);
-                var csDate = violation.ProtocolCreatingDatetime.Value;
+                var csDate = violation.ProtocolCreatingDatetime;
                 WordHelper.SetTemplate(doc, word, "VIOLATION_DATE", csDate.FormateDateToStandartFormat());
-                WordHelper.SetTemplate(doc, word, "VIOLATION_HOUR", csDate.Hour); WordHelper.SetTemplate(doc, word, "VIOLATION_MINUTE", csDate.Minute);
+                WordHelper.SetTemplate(doc, word, "VIOLATION_HOUR", csDate?.Hour); WordHelper.SetTemplate(doc, word, "VIOLATION_MINUTE", csDate?.Minute);
                 WordHelper.SetTemplate(doc, word, "VIOLATION_DATE1", csDate.FormateDateToStandartFormat());
-                WordHelper.SetTemplate(doc, word, "VIOLATION_HOUR1", csDate.Hour);
-                WordHelper.SetTemplate(doc, word, "VIOLATION_MINUTE1", csDate.Minute);
+                WordHelper.SetTemplate(doc, word, "VIOLATION_HOUR1", csDate?.Hour);
+                WordHelper.SetTemplate(doc, word, "VIOLATION_MINUTE1", csDate?.Minute);
                 WordHelper.SetTemplate(doc, word, "VIOLATION_PLACE", violation.ProtocolCreatingPlace);
                 var inspectorInfo = violation.Inspector != null
                     ? violation.Inspector.Post + ' ' + violation.Inspector.InitialsName
@@ -168,7 +168,7 @@ namespace IS.DaldeNia.UI.AdministrativeViolation
                 WordHelper.SetTemplate(doc, word, "WITNESS_ADDRESS2", violation.Witness2Address);
                 WordHelper.SetTemplate(doc, word, "EXPLANATION", violation.Explanation);
                 WordHelper.SetTemplate(doc, word, "ADDINS", violation.ProtocolAddIns);
-                var consInfo = violation.ConsiderationAddress + ' ' + violation.ConsiderationDate.Value.ToLongTimeString();
+                var consInfo = violation.ConsiderationAddress + ' ' + violation.ConsiderationDate?.ToLongDateString() + ' ' + violation.ConsiderationDate?.ToLongTimeString();
                 WordHelper.SetTemplate(doc, word, "CONSIDERATION_INFO", consInfo);
             }
             finally 
