@@ -35,7 +35,7 @@ namespace IS.DaldeNia.UI.AdministrativeViolation
 				WordHelper.SetTemplate(doc, objWorkbook, "ORDER_DAY", string.Format("{0:dd}", item.ProtocolCreatingDatetime));
 				try
 				{
-					int mounth = Convert.ToDateTime(item.ProtocolCreatingDatetime).Month;
+					int mounth = ((DateTime)item.ProtocolCreatingDatetime).Month;
 					WordHelper.SetTemplate(doc, objWorkbook, "ORDER_MONTH", StringMonth.GetStringMonth(mounth));
 				}
 				catch
@@ -52,7 +52,7 @@ namespace IS.DaldeNia.UI.AdministrativeViolation
 				WordHelper.SetTemplate(doc, objWorkbook, "VIOLATION_DD", string.Format("{0:dd}", item.ViolationDate));
 				try
 				{
-					int mounth = Convert.ToDateTime(item.ViolationDate).Month;
+					int mounth = ((DateTime)item.ViolationDate).Month;
 					WordHelper.SetTemplate(doc, objWorkbook, "VIOLATION_MONTH", StringMonth.GetStringMonth(mounth));
 				}
 				catch
@@ -97,7 +97,7 @@ namespace IS.DaldeNia.UI.AdministrativeViolation
             catch (Exception ex)
             {
                 if (!WordHelper.IsService) MdiManager.ShowMessage("Ошибка при заполнении протокола для ЮЛ.", ex);
-                else throw new Exception("Ошибка при заполнении протокола для ЮЛ.");
+                else throw new Exception("Ошибка при заполнении протокола для ЮЛ.", ex);
             }
             finally
             {
@@ -140,7 +140,7 @@ namespace IS.DaldeNia.UI.AdministrativeViolation
                 WordHelper.SetTemplate(doc, objWorkbook, "ORDER_DAY", string.Format("{0:dd}", item.ProtocolCreatingDatetime));
                 try
 				{
-					int mounth = Convert.ToDateTime(item.ProtocolCreatingDatetime).Month;
+					int mounth = ((DateTime)item.ProtocolCreatingDatetime).Month;
 					WordHelper.SetTemplate(doc, objWorkbook, "ORDER_MONTH", StringMonth.GetStringMonth(mounth));
 				}
 				catch
@@ -157,7 +157,7 @@ namespace IS.DaldeNia.UI.AdministrativeViolation
 				WordHelper.SetTemplate(doc, objWorkbook, "VIOLATION_DD", string.Format("{0:dd}", item.ViolationDate));
 				try
 				{
-					int mounth = Convert.ToDateTime(item.ViolationDate).Month;
+					int mounth = ((DateTime)item.ViolationDate).Month;
 					WordHelper.SetTemplate(doc, objWorkbook, "VIOLATION_MONTH", StringMonth.GetStringMonth(mounth));
 				}
 				catch
@@ -171,7 +171,7 @@ namespace IS.DaldeNia.UI.AdministrativeViolation
 
                 WordHelper.SetTemplate(doc, objWorkbook, "ADDRESS_LIVE", ReportHelper.RemoveCommas(item.PersonAddress, removeCommas));
 
-                WordHelper.SetTemplate(doc, objWorkbook, "BIRTHDAY1", item.PersonBirthDate.ToString());
+                WordHelper.SetTemplate(doc, objWorkbook, "BIRTHDAY1", string.Format("{0:dd.MM.yyyy}", item.PersonBirthDate));
                 WordHelper.SetTemplate(doc, objWorkbook, "ORGANIZATION", ReportHelper.RemoveCommas(item.Oragnization, removeCommas), 50, showEllipsis: true);
 
                 WordHelper.SetTemplate(doc, objWorkbook, "ORG_PHONE", item.WorkPhone);
@@ -236,7 +236,7 @@ namespace IS.DaldeNia.UI.AdministrativeViolation
             catch (Exception ex)
             {
                 if (!WordHelper.IsService) MdiManager.ShowMessage("Ошибка при заполнении протокола для ФЛ.", ex);
-                else throw new Exception("Ошибка при заполнении протокола для ФЛ.");
+                else throw new Exception("Ошибка при заполнении протокола для ФЛ.", ex);
             }
             finally
             {
@@ -254,7 +254,11 @@ namespace IS.DaldeNia.UI.AdministrativeViolation
             {
                 objWorkbook = WordHelper.OpenWorkbook();
                 doc = WordHelper.GetDoc(PrintTypeConsts.PrintProtocolForJuridicalPerson, ref objWorkbook);
-                if (templatesType == "2" && doc == null) return;
+                if (templatesType == "2" && doc == null)
+                {
+                    if (WordHelper.IsService) throw new Exception("Включена печать в Open Office. Не удалось загрузить шаблон!");
+                    return;
+                }
 
                 WordHelper.SetTemplate(doc, objWorkbook, "ORDER_DATE", string.Format("{0:dd.MM.yyyy}", item.ProtocolCreatingDatetime));
                 WordHelper.SetTemplate(doc, objWorkbook, "ORDER_HH", string.Format("{0:HH}", item.ProtocolCreatingDatetime));
@@ -303,7 +307,7 @@ namespace IS.DaldeNia.UI.AdministrativeViolation
             catch (Exception ex)
             {
                 if (!WordHelper.IsService) MdiManager.ShowMessage("Ошибка при заполнении протокола для ЮЛ.", ex);
-                else throw new Exception("Ошибка при заполнении протокола для ЮЛ.");
+                else throw new Exception("Ошибка при заполнении протокола для ЮЛ.", ex);
             }
             finally
             {
