@@ -79,11 +79,11 @@ namespace IS.DaldeNia.UI.AdministrativeViolation
                 WordHelper.SetTemplate(objDocument, wordObject, "INSPECTORATENAME", item.Inspectorate);
                 WordHelper.SetTemplate(objDocument, wordObject, "DAY1", string.Format("{0:dd}", item.PrescriptionCreatingDate));
                 WordHelper.SetTemplate(objDocument, wordObject, "MONTH1", string.Format("{0:MM}", item.PrescriptionCreatingDate));
-                WordHelper.SetTemplate(objDocument, wordObject, "YEAR1", string.Format("{0:yy}", item.PrescriptionCreatingDate).Substring(1));
+                WordHelper.SetTemplate(objDocument, wordObject, "YEAR1", item.PrescriptionCreatingDate.HasValue ? string.Format("{0:yy}", item.PrescriptionCreatingDate).Substring(1) : "");
                 WordHelper.SetTemplate(objDocument, wordObject, "INSPECTORNAME", item.PrescriptionCreatingName);
                 WordHelper.SetTemplate(objDocument, wordObject, "DAY2", string.Format("{0:dd}", item.PrescriptionReceiptDate));
                 WordHelper.SetTemplate(objDocument, wordObject, "MONTH2", string.Format("{0:MM}", item.PrescriptionReceiptDate));
-                WordHelper.SetTemplate(objDocument, wordObject, "YEAR2", string.Format("{0:yy}", item.PrescriptionReceiptDate).Substring(1));
+                WordHelper.SetTemplate(objDocument, wordObject, "YEAR2", item.PrescriptionReceiptDate.HasValue ? string.Format("{0:yy}", item.PrescriptionReceiptDate).Substring(1) : "");
                 WordHelper.SetTemplate(objDocument, wordObject, "POST",  " ");
                 WordHelper.SetTemplate(objDocument, wordObject, "NOTE1", ReportHelper.GetFirstTillWhitespace(item.PrescriptionExecutionNote, 70));
                 WordHelper.SetTemplate(objDocument, wordObject, "NOTE2", ReportHelper.GetRestFromWhitespace(item.PrescriptionExecutionNote, 70,70));
@@ -161,7 +161,7 @@ namespace IS.DaldeNia.UI.AdministrativeViolation
                 WordHelper.SetTemplate(objDocument, wordObject, "SROK1", string.Format("{0:dd.MM.yyyy}", item.PerfomanceDate));
                 WordHelper.SetTemplate(objDocument, wordObject, "INSPECTORATENAME", item.Inspectorate);
                 WordHelper.SetTemplate(objDocument, wordObject, "DAY1", string.Format("{0:dd}", item.PrescriptionCreatingDate));
-                WordHelper.SetTemplate(objDocument, wordObject, "MONTH1", DateHelper.GetStringMonth((int)item.PrescriptionCreatingDate.Value.Month));
+                WordHelper.SetTemplate(objDocument, wordObject, "MONTH1", item.PrescriptionCreatingDate.HasValue ? DateHelper.GetStringMonth((int)item.PrescriptionCreatingDate.Value.Month) : "");
                 WordHelper.SetTemplate(objDocument, wordObject, "YEAR1", string.Format("{0:yy}", item.PrescriptionCreatingDate));
                 WordHelper.SetTemplate(objDocument, wordObject, "HOUR", item.PrescriptionCreatingDate.HasValue ? item.PrescriptionCreatingDate.Value.Hour.ToString() : "");
                 WordHelper.SetTemplate(objDocument, wordObject, "MIN",
