@@ -23,6 +23,8 @@ namespace IS.DaldeNia.UI.AdministrativeViolation
                 return;
             }
 
+            try
+            {
             //Резолютивная часть
             IS.DaldeNia.UI.Common.Helpers.WordHelper.SetTemplate(
                 doc, word, "RESOLUTION_DATE", string.Format("{0:dd.MM.yyyy HH:mm}", item.AdministrationViolationDecision?.ResolutionCreatingDatetime));
@@ -205,7 +207,11 @@ namespace IS.DaldeNia.UI.AdministrativeViolation
             }
 
             IS.DaldeNia.UI.Common.Helpers.WordHelper.SetTemplate(doc, word, "ActivateDate", item.AdministrationViolationDecision?.ActivateDate != null ? string.Format("{0:dd.MM.yyyy}", item.AdministrationViolationDecision.ActivateDate) : " ");
-            IS.DaldeNia.UI.Common.Helpers.WordHelper.ReleaseWord(word, doc);
+            }
+            finally
+            {
+                IS.DaldeNia.UI.Common.Helpers.WordHelper.ReleaseWord(word, doc);
+            }
         }
         #endregion
         #endregion
