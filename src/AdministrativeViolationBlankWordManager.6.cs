@@ -17,6 +17,8 @@ namespace IS.DaldeNia.UI.AdministrativeViolation
             object oDoc = WordHelper.GetDoc(Core.Data.Consts.PrintTypeConsts.PrintIssuedResolution, ref oMissing);
             if (templatesType == "2" && oDoc==null)
                 return;
+            try
+            {
             WordHelper.SetTemplate(oDoc, oMissing, "SERIENUMBER", resolution != null? resolution.SerieNumber:" ");
             WordHelper.SetTemplate(oDoc, oMissing, "RESOLUTION_DAY", string.Format("{0:dd}", item.AdministrationViolationDecision?.ResolutionCreatingDatetime));
             try
@@ -87,13 +89,13 @@ namespace IS.DaldeNia.UI.AdministrativeViolation
             WordHelper.SetTemplate(oDoc, oMissing, "CAR_OWNER_INFO", CarOwnerInfo);
             WordHelper.SetTemplate(oDoc, oMissing, "IGTN", item.Inspectorate);
             WordHelper.SetTemplate(oDoc, oMissing, "INSPECTOR_POST_FIO",
-                !string.IsNullOrWhiteSpace(string.Format("{0},{1}", item.AdministrationViolationDecision?.ResolutionCreatingPost, item.AdministrationViolationDecision?.ResolutionCreatingName))
+                !string.IsNullOrWhiteSpace(string.Format("{0}{1}", item.AdministrationViolationDecision?.ResolutionCreatingPost, item.AdministrationViolationDecision?.ResolutionCreatingName))
                     ? string.Format("{0},{1}", item.AdministrationViolationDecision?.ResolutionCreatingPost, item.AdministrationViolationDecision?.ResolutionCreatingName)
                     : " ");
             var tmpStr2 = item.AdministrationViolationDecision?.ResolutionCreatingName ?? " ";
-            if (tmpStr2.Split(' ').Length == 3)
+            if (tmpStr2.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries).Length == 3)
             {
-                var tmpArray2 = tmpStr2.Split(' ');
+                var tmpArray2 = tmpStr2.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
                 tmpStr2 = tmpArray2[0] + " " + tmpArray2[1][0] + ". " + tmpArray2[2][0] + ".";
             }
             WordHelper.SetTemplate(oDoc, oMissing, "INSPECTOR_NAME", tmpStr2);
@@ -211,7 +213,11 @@ namespace IS.DaldeNia.UI.AdministrativeViolation
                 WordHelper.SetTemplate(oDoc, oMissing, "DECIDED4", string.Empty);
             }
             WordHelper.SetTemplate(oDoc, oMissing, "PENALTY_RECIPIENT", payeesBank);
-            WordHelper.ReleaseWord(oMissing, oDoc);
+            }
+            finally
+            {
+                WordHelper.ReleaseWord(oMissing, oDoc);
+            }
         }
     }
 }
