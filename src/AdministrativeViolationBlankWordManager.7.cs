@@ -22,6 +22,8 @@ namespace IS.DaldeNia.UI.AdministrativeViolation
                 return;
             }
 
+            try
+            {
             if (resolution != null)
             {
                 Common.Helpers.WordHelper.SetTemplate(doc, ctrlWord, "SERIENUMBER", resolution.SerieNumber);
@@ -253,7 +255,11 @@ namespace IS.DaldeNia.UI.AdministrativeViolation
                 Common.Helpers.WordHelper.SetTemplate(doc, ctrlWord, "PENALTY_RECIPIENT", option.ValueData ?? " ");
             }
 
-            Common.Helpers.WordHelper.ReleaseWord(ctrlWord, doc);
+            }
+            finally
+            {
+                Common.Helpers.WordHelper.ReleaseWord(ctrlWord, doc);
+            }
         }
     }
 }
