@@ -30,6 +30,8 @@ namespace IS.DaldeNia.UI.AdministrativeViolation
 
             object oWord = WordHelper.OpenWorkbook();
             object oDoc = null;
+            try
+            {
             if (person is PhysicalPerson)
             {
                oDoc = WordHelper.GetDoc(PrintTypeConsts.PrintResolutionPhysicalPerm, ref oWord, onlyLocal: true);
@@ -46,14 +48,14 @@ namespace IS.DaldeNia.UI.AdministrativeViolation
                 item.AdministrationViolationDecision != null ? item.AdministrationViolationDecision.ResolutionCreatingPlace : " ", 50, maxHeight:-1, alarm:true);
 
             WordHelper.SetTemplate(oDoc, oWord, "INSPECTOR_POST_FIO",
-                 !string.IsNullOrWhiteSpace($"{item.AdministrationViolationDecision?.ResolutionCreatingPost},{item.AdministrationViolationDecision?.ResolutionCreatingName}")
+                 !string.IsNullOrWhiteSpace($"{item.AdministrationViolationDecision?.ResolutionCreatingPost}{item.AdministrationViolationDecision?.ResolutionCreatingName}")
                ? $"{item.AdministrationViolationDecision?.ResolutionCreatingPost},{(item.AdministrationViolationDecision != null ? item.AdministrationViolationDecision.ResolutionCreatingName : " ")}" : " ");
 
             WordHelper.SetTemplate(oDoc, oWord, "ORDER_DAY",
               $"{item.ProtocolCreatingDatetime:dd}");
             try
             {
-                var month = Convert.ToDateTime(item.ProtocolCreatingDatetime).Month;
+                var month = ((DateTime)item.ProtocolCreatingDatetime).Month;
                 WordHelper.SetTemplate(oDoc, oWord, "ORDER_MONTH",
                  $"{month.GetStringMonth()}");
             }
@@ -76,7 +78,7 @@ namespace IS.DaldeNia.UI.AdministrativeViolation
 
             try
             {
-                var month = Convert.ToDateTime(item.ViolationDate).Month;
+                var month = ((DateTime)item.ViolationDate).Month;
                 WordHelper.SetTemplate(oDoc, oWord, "VIOLATION_MONTH", $"{month.GetStringMonth()}");
             }
             catch
@@ -341,8 +343,11 @@ namespace IS.DaldeNia.UI.AdministrativeViolation
                 WordHelper.SetTemplate(oDoc, oWord, "PENALTY_RECIPIENT",
                     PenaltyRecipient.ValueData != null ? PenaltyRecipient.ValueData : " ");
             }
-
+            }
+            finally
+            {
             WordHelper.ReleaseWord(oWord, oDoc);
+            }
         }
 
         public static void PrintProtocolResolutionPhysical(AdministrativeViolationView administrativeViolationView,
@@ -368,7 +373,7 @@ namespace IS.DaldeNia.UI.AdministrativeViolation
                 if(!WordHelper.IsService)
                     MdiManager.ShowMessage("Ошибка при заполнении протокола для ФЛ.", e);
                 else
-                    throw new Exception("Ошибка при заполнении протокола для ФЛ.");
+                    throw new Exception("Ошибка при заполнении протокола для ФЛ.", e);
             }
             finally
             {
