@@ -21,7 +21,12 @@ namespace IS.DaldeNia.UI.AdministrativeViolation
                 doc = Word.GetDoc(Consts.PrintTypeConsts.PrintCertificateAboutOperationBan, 
                     ref app, null, true);
                 if (templatesType == "2" && doc == null)
+                {
+                    if (Word.IsService)
+                        throw new Exception("Включена печать в Open Office. Не удалось загрузить шаблон!");
+
                     return;
+                }
 
                 Word.SetTemplate(doc, app, "Day1", string.Format("{0:dd}", item.ProtocolCreatingDatetime)); 
                 Word.SetTemplate(doc, app, "Month1", string.Format("{0:MM}", item.ProtocolCreatingDatetime)); 
@@ -74,7 +79,7 @@ namespace IS.DaldeNia.UI.AdministrativeViolation
                 var par4 = ReportHelper.GetRestFromWhitespace(par3, 80, 0);
                 Word.SetTemplate(doc, app, "violation4", ReportHelper.GetFirstTillWhitespace(par4, 80));
                 var par5 = ReportHelper.GetRestFromWhitespace(par4, 80, 0);
-                Word.SetTemplate(doc, app, "violation5", ReportHelper.GetRestFromWhitespace(par5, 80, 0), 80);
+                Word.SetTemplate(doc, app, "violation5", par5, 80);
 
                 Word.SetTemplate(doc, app, "Plomb1", " ");
                 Word.SetTemplate(doc, app, "Plomb2", " ");
