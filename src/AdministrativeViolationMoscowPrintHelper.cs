@@ -230,7 +230,7 @@ namespace IS.DaldeNia.UI.AdministrativeViolation
             WordHelper.SetTemplate(doc, word, "LegalAttorney", !string.IsNullOrEmpty(decision.LegalAttorneyInfo) ? "Доверенность " + decision.LegalAttorneyInfo : string.Empty);
             WordHelper.SetTemplate(doc, word, "PersonNotice", decision.PersonNotice);
             WordHelper.SetTemplate(doc, word, "RepresentativeNotice", decision.RepresentativeNotice);
-            WordHelper.SetTemplate(doc, word, "PersonForAuthRep", FioCaseHelper.GetGenitive(person.Name, person.IsPhysical));
+            WordHelper.SetTemplate(doc, word, "PersonForAuthRep", !string.IsNullOrWhiteSpace(decision.AuthRepresentative) ? FioCaseHelper.GetGenitive(person.Name, person.IsPhysical) : string.Empty);
         }
 
         public void PrintJuridicalReceptionBlock(Core.Data.AdministrativeViolation violation)
