@@ -36,6 +36,8 @@ namespace IS.DaldeNia.UI.AdministrativeViolation
 
             object template = null;
 
+            try
+            {
             if (person is Core.Data.PhysicalPerson)
             {
                 if (IDPersonType == 4 || IDPersonType == 1)
@@ -80,7 +82,7 @@ namespace IS.DaldeNia.UI.AdministrativeViolation
             WordHelper.SetTemplate(template, missing, "VIOLATION_DD", $"{item.ViolationDate:dd}");
             try
             {
-                int m = Convert.ToDateTime(item.ViolationDate).Month;
+                int m = item.ViolationDate.Value.Month;
                 WordHelper.SetTemplate(template, missing, "VIOLATION_MONTH", StringMonth.GetStringMonth(m));
             }
             catch
@@ -302,7 +304,11 @@ namespace IS.DaldeNia.UI.AdministrativeViolation
                 WordHelper.SetTemplate(template, missing, "CLAUSE2", viol[0]);
             }
 
-            WordHelper.ReleaseWord(missing, template);
+            }
+            finally
+            {
+                WordHelper.ReleaseWord(missing, template);
+            }
         }
 
         /// <summary>
@@ -327,6 +333,8 @@ namespace IS.DaldeNia.UI.AdministrativeViolation
 
             object template = null;
 
+            try
+            {
             if (person is Core.Data.PhysicalPerson)
             {
                 if (IDPersonType == 4 || IDPersonType == 1)
@@ -352,7 +360,7 @@ namespace IS.DaldeNia.UI.AdministrativeViolation
             WordHelper.SetTemplate(template, missing, "ORDER_DAY", $"{item.ProtocolCreatingDatetime:dd}");
             try
             {
-                int m = Convert.ToDateTime(item.ProtocolCreatingDatetime).Month;
+                int m = item.ProtocolCreatingDatetime.Value.Month;
                 WordHelper.SetTemplate(template, missing, "ORDER_MONTH", StringMonth.GetStringMonth(m));
             }
             catch
@@ -452,7 +460,11 @@ namespace IS.DaldeNia.UI.AdministrativeViolation
                 WordHelper.SetTemplate(template, missing, "CLAUSE2", viol[0]);
             }
 
-            WordHelper.ReleaseWord(missing, template);
+            }
+            finally
+            {
+                WordHelper.ReleaseWord(missing, template);
+            }
         }
 
         /// <summary>
