@@ -102,6 +102,8 @@ namespace IS.DaldeNia.UI.AdministrativeViolation
                                 if (violation.PerfomanceDate.HasValue || (violation.FineSum <= violation.Paid))
                                 {
                                     skipCount++;
+                                    worker.ReportProgress(Convert.ToInt32(100 * i / countViolations), new LoaderState { Caption = string.Format("Правонарушение {0} из {1}", i, countViolations) });
+                                    i++;
                                     continue;
                                 }
                                 var checkResult = new CheckResult();
@@ -268,6 +270,7 @@ namespace IS.DaldeNia.UI.AdministrativeViolation
                         foreach (var violation in CheckGisGmpPaymentProgress.Violations)
                         {
                             Application.DoEvents();
+                            if (IsDisposed || !Visible || DialogResult != DialogResult.None) return;
 
                             var checkResult = new CheckResult();
 
