@@ -194,6 +194,10 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
         {
             get
             {
+                if (ProtocolForJuridical == null)
+                {
+                    return string.Empty;
+                }
                 return ProtocolForJuridical.CourtName;
             }
         }
@@ -265,6 +269,10 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
         {
             get
             {
+                if (ProtocolForOfficial == null)
+                {
+                    return string.Empty;
+                }
                 return ProtocolForOfficial.ArticleViolations.Number;
             }
         }
@@ -276,6 +284,10 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
         {
             get
             {
+                if (ProtocolForOfficial == null)
+                {
+                    return false;
+                }
                 return ProtocolForOfficial.IsAttend;
             }
         }
@@ -287,6 +299,10 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
         {
             get
             {
+                if (ProtocolForOfficial == null)
+                {
+                    return null;
+                }
                 return ProtocolForOfficial.ProtocolCreatingDatetime;
             }
         }
@@ -298,6 +314,10 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
         {
             get
             {
+                if (ProtocolForOfficial == null)
+                {
+                    return null;
+                }
                 return ProtocolForOfficial.ReferralToCourtDate;
             }
         }
@@ -309,6 +329,10 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
         {
             get
             {
+                if (ProtocolForOfficial == null)
+                {
+                    return string.Empty;
+                }
                 return ProtocolForOfficial.CourtName;
             }
         }
@@ -320,6 +344,10 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
         {
             get
             {
+                if (DecisionToOfficial == null)
+                {
+                    return string.Empty;
+                }
                 return DecisionToOfficial.ResolutionNumber.ToString();
             }
         }
@@ -331,6 +359,10 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
         {
             get
             {
+                if (DecisionToOfficial == null)
+                {
+                    return string.Empty;
+                }
                 return DecisionToOfficial.FineSum.ToString();
             }
         }
@@ -342,6 +374,10 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
         {
             get
             {
+                if (DecisionToOfficial == null)
+                {
+                    return null;
+                }
                 return DecisionToOfficial.ResolutionCreatingDatetime;
             }
         }
@@ -353,6 +389,10 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
         {
             get
             {
+                if (DecisionToOfficial == null)
+                {
+                    return string.Empty;
+                }
                 return DecisionToOfficial.PunishmentType.Name;
             }
         }
