@@ -226,7 +226,7 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
                         equipmentObj.AdministrativePrescription_Id = this.Model.Id;
 
                         // Проверка -- оборудования
-                        if (Model.PrescriptionObjectViolation.FirstOrDefault(x => x.Equipment_Id == equipmentObj.Id) != null)
+                        if (equipmentObj.Equipment_Id.HasValue && Model.PrescriptionObjectViolation.FirstOrDefault(x => x.Equipment_Id == equipmentObj.Equipment_Id) != null)
                         {
                             _view.ShowMessage("Оборудование уже добавлено в представление", MessageBoxButton.OK, MessageBoxImage.Warning);
                             return;
