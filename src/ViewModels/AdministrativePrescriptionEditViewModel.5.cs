@@ -59,9 +59,9 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
                         _context.Detach(Model.AdministrativeViolation.Where(x => x.TypePerson.Id == 1)
                             .FirstOrDefault());
                         ReloadAndFill(Model);
-                        IsProtocolToJuridicalCreated = true;
-                        OnPropertyChanged(() => ProtocolForJuridical);
-                        OnPropertyChanged(() => BtnCreateAdmViolationForJuridical);
+                        IsProtocolToOfficialCreated = true;
+                        OnPropertyChanged(() => ProtocolForOfficial);
+                        OnPropertyChanged(() => BtnCreateAdmViolationForOfficial);
                     }, GetDAO<PersonViewDAO>().GetById((long)Model.Person_Id), 1L);
                 return;
             }
@@ -267,7 +267,7 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
             personView.PrescriptionCreatingName = Model.PrescriptionCreatingName;
             personView.InspectorName = string.Format("{0} {1}", Current.Inspector.Post, Current.Inspector.InitialsName);
             personView.InspectorFullName = Current.Inspector.FullName;
-            personView.InspectorPost = Current.Inspector.FullName;
+            personView.InspectorPost = Current.Inspector.Post;
             personView.PersonName = pers.Name;
             personView.PersonBirthAddressAndDate = string.Format("{0} {1:dd.MM.yyyy}", pers.BirthPlace, pers.BirthDate);
             personView.PersonAddress = pers.Address;
