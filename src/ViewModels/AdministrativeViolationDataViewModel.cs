@@ -152,7 +152,12 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
         void EditDecisionWithCheck()
         {
             if (SelectedItem == null) return;
-            if (SelectedItem.ResolutionCreatingDatetime != null && new InspectorDAO(new UnitOfWork()).GetById(SelectedItem.ResolutionInspector_Id.Value).Inspectorate_Id != DAL.Common.Current.Inspectorate_Id)
+            bool otherInspectorate;
+            using (UnitOfWork unitOfWork = new UnitOfWork())
+            {
+                otherInspectorate = SelectedItem.ResolutionCreatingDatetime != null && new InspectorDAO(unitOfWork).GetById(SelectedItem.ResolutionInspector_Id.Value).Inspectorate_Id != DAL.Common.Current.Inspectorate_Id;
+            }
+            if (otherInspectorate)
                 _view.ShowMessage("Запрещено редактировать постановления, заведенные в других инспекциях.", MessageBoxButton.OK, MessageBoxImage.Hand);
             else
                 EditDecision();
@@ -240,7 +245,11 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
             if (_currentPerson != null)
             {
                 Bars.Clear();
-                bool isAuto = new RegionOptionDAO(new UnitOfWork()).Get(157).ValueData == "1";
+                bool isAuto;
+                using (UnitOfWork unitOfWork = new UnitOfWork())
+                {
+                    isAuto = new RegionOptionDAO(unitOfWork).Get(157).ValueData == "1";
+                }
 
                 OperationGroupCommand.Commands.Clear();
                 PaymentGroupCommand.Commands.Clear();
@@ -571,7 +580,7 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
                             {
                                 avs = unitOfWork.DbSet<AdministrationViolationDecision>().Include(x => x.PunishmentType).Where(x => x.Id == avs.Id).First();
                                 //3 Штраф
-                                if (avs.PunishmentType.Id == 3)
+                                if (avs.PunishmentType?.Id == 3)
                                 {
                                     if (avs.FineSum > 0)
                                     {
@@ -635,11 +644,11 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
                             {
                                 avs = unitOfWork.DbSet<AdministrationViolationDecision>().Include(x => x.PunishmentType).Where(x => x.Id == avs.Id).First();
                                 //3 Штраф
-                                if (avs.PunishmentType.Id == 3)
+                                if (avs.PunishmentType?.Id == 3)
                                 {
                                     if (avs.FineSum > 0)
                                     {
-                                        TimeSpan timeSpan = DateTime.Now - (DateTime)avs.ActivateDate;
+                                        TimeSpan timeSpan = avs.ActivateDate.HasValue ? DateTime.Now - avs.ActivateDate.Value : TimeSpan.Zero;
                                         if ((timeSpan).Days > 20)
                                         {
                                             if (_view.ShowMessage("С момента вступления в силу прошло более 20 суток. Продолжить выполнение операции?", "Внимание!", MessageBoxButton.YesNo, MessageBoxImage.Warning) != MessageBoxResult.Yes)
@@ -676,6 +685,7 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
                     }
                     else
                     {
+                        new AdministrativeViolationDAO(unitOfWork).GetById(SelectedItem.Id).WorkOnLine_Id = null;
                         SelectedItem.WorkOnLine_Id = null;
                         unitOfWork.SaveChanges();
                         EditWithCheck();
