@@ -221,7 +221,7 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
             }
             set
             {
-                if (Model.AdministrationViolationDecision.PunishmentType.Id != 1)
+                if (Model.AdministrationViolationDecision.PunishmentType?.Id != 1)
                 {
                     Model.AdministrationViolationDecision.IsConfiscation = value;
                 }
@@ -252,7 +252,7 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
             {
                 const int divFineSum = 2;               
                 _fineSum = value;
-                if (Model.AdministrationViolationDecision.PunishmentType.Id == 3)
+                if (Model.AdministrationViolationDecision.PunishmentType?.Id == 3)
                 {
                     if (Model.AdministrationViolationDecision.IsHalfFineSum)
                     {
@@ -351,7 +351,7 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
             set
             {
                 _protocolSpecialDocument = value;
-                OnPropertyChanged(() => FineSum);
+                OnPropertyChanged(() => ProtocolSpecialDocument);
             }
         }
         public SpecialDocumentViewModel ResolutionSpecialDocument
@@ -363,7 +363,7 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
             set
             {
                 _resolutionSpecialDocument = value;
-                OnPropertyChanged(() => FineSum);
+                OnPropertyChanged(() => ResolutionSpecialDocument);
             }
         }
         private SpecialDocumentViewModel _protocolSpecialDocument { get; set; }
@@ -596,7 +596,7 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
         public bool CorrectPaidActions()
         {
             Clear0PaidActions();
-            if (String.IsNullOrWhiteSpace(KBKForAdministrateViolation) && Model.AdministrationViolationDecision != null && Model.AdministrationViolationDecision.PunishmentType.Id == 3)
+            if (String.IsNullOrWhiteSpace(KBKForAdministrateViolation) && Model.AdministrationViolationDecision != null && Model.AdministrationViolationDecision.PunishmentType?.Id == 3)
             {
                 _view.ShowMessage("Не выбран КБК для штрафов.", System.Windows.MessageBoxButton.OK, System.Windows.MessageBoxImage.Warning);
                 return false;
