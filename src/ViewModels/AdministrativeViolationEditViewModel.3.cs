@@ -103,7 +103,7 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
 
             if (e.PropertyName == GetPropertyName<Core.Data.AdministrativeViolation, string>(x => x.Violation) &&
                 Model.AdministrationViolationDecision != null &&
-                string.IsNullOrWhiteSpace(Model.AdministrationViolationDecision.Consider))
+                string.IsNullOrWhiteSpace(Model.AdministrationViolationDecision.Decided))
             {
                 Model.AdministrationViolationDecision.Decided = string.Format("факт {0}", Model.Violation);
             }
