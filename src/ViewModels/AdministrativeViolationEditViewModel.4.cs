@@ -274,7 +274,7 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
 
         private string AdditionalTemplateFill(string template, string carInfo, string norm, string fact)
         {
-            string _date = Model.ViolationDate.Value.ToString("dd.MM.yyyy HH:mm");
+            string _date = string.Format("{0:dd.MM.yyyy HH:mm}", Model.ViolationDate);
             string engineNumber = string.IsNullOrEmpty(Model.CarEngineNumber) ? string.Empty : ", двиг. №" + Model.CarEngineNumber;
             string year = !(Model.CarIssueYear.HasValue) ? string.Empty : string.Format(" {0}г. выпуска", Model.CarIssueYear);
 
