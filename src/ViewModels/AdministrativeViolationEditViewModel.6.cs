@@ -124,7 +124,7 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
                                     IsDelete = true;
                                 }
                             }
-                            else if (Model.AdministrationViolationDecision.PunishmentType.Id != 3L)
+                            else if (Model.AdministrationViolationDecision.PunishmentType?.Id != 3L)
                             {
                                 if (autoSendGISGMPCharge ||
                                     _view.ShowMessage(
@@ -145,7 +145,7 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
                                     IsDelete = true;
                                 }
                             }
-                            else if (Model.AdministrationViolationDecision.PunishmentAbolitionReason.Id != PunishmentAbolitionReasonConsts.NotCanceled || Model.AdministrationViolationDecision.AbolitionDate != null)
+                            else if ((Model.AdministrationViolationDecision.PunishmentAbolitionReason != null && Model.AdministrationViolationDecision.PunishmentAbolitionReason.Id != PunishmentAbolitionReasonConsts.NotCanceled) || Model.AdministrationViolationDecision.AbolitionDate != null)
                             {
                                 if (autoSendGISGMPCharge ||
                                     _view.ShowMessage(
@@ -240,7 +240,7 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
                             {
                                 if (new PaymentDocumentDAO(unitOfWork).GetOnOperation(Model.Id).Count > 0)
                                 {
-                                    if (payments[0].Money != Model.AdministrationViolationDecision.FineSum)
+                                    if (payments[0].Money != Model.AdministrationViolationDecision?.FineSum)
                                     {
                                         if (!autoSendGISGMPCharge)
                                         {
@@ -337,7 +337,7 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
                 dao.AddValue(inspectorId, Model.AdministrationViolationDecision.ResolutionCreatingName, AutoCompleteTypeConsts.ResolutionCreatingName, true);
                 dao.AddValue(inspectorId, Model.AdministrationViolationDecision.PersonNameGenitive, AutoCompleteTypeConsts.PersonNameGenitive, true);
 
-                if (Model.AdministrationViolationDecision.PunishmentType.Id != 3L)
+                if (Model.AdministrationViolationDecision.PunishmentType?.Id != 3L)
                 {
                     Model.AdministrationViolationDecision.FineSum = null;
                 }
