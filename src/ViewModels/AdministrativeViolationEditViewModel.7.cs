@@ -347,7 +347,6 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
 
             Model.OwnerName = person.Name;
             Model.OwnerAddress = person.Address;
-            Model.WorkplaceAddress = person.FactualAdres;
         }
         #endregion
 
