@@ -333,7 +333,9 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
                     avd.Note = parentOperation.AdministrationViolationDecision.Note;
                     avd.OkatoCode = parentOperation.AdministrationViolationDecision.OkatoCode;
                     avd.PersonNameGenitive = parentOperation.AdministrationViolationDecision.PersonNameGenitive;
-                    avd.PunishmentAbolitionReason = GetDAO<PunishmentAbolitionReasonDAO>().GetById(parentOperation.AdministrationViolationDecision.PunishmentAbolitionReason.Id);
+                    avd.PunishmentAbolitionReason = parentOperation.AdministrationViolationDecision.PunishmentAbolitionReason == null
+                        ? null
+                        : GetDAO<PunishmentAbolitionReasonDAO>().GetById(parentOperation.AdministrationViolationDecision.PunishmentAbolitionReason.Id);
                     avd.ResolutionCreatingName = parentOperation.AdministrationViolationDecision.ResolutionCreatingName;
                     avd.ResolutionCreatingPlace = parentOperation.AdministrationViolationDecision.ResolutionCreatingPlace;
                     avd.ResolutionCreatingPost = parentOperation.AdministrationViolationDecision.ResolutionCreatingPost;
