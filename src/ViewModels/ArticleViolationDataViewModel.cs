@@ -90,15 +90,12 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
         /// <summary> Добавление статьи для такси. </summary>
         public void AddTaxiCustomerArticle()
         {
-            if (SelectedItem != null)
-            {
-                _view.EditForm.Execute(ExecuteType.Add,
-                                 null,
-                                 null,
-                                 CustomerArticleType.Taxi);
+            _view.EditForm.Execute(ExecuteType.Add,
+                             null,
+                             null,
+                             CustomerArticleType.Taxi);
 
-                RefreshCommand.Execute(null);
-            }
+            RefreshCommand.Execute(null);
         }
         
         private MyParentCommand AddTaxiCustomerArticleCommand
@@ -115,15 +112,12 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
         /// <summary> Добавление статьи для аттракциона. </summary>
         public void AddAttractionCustomerArticle()
         {
-            if (SelectedItem != null)
-            {
-                _view.EditForm.Execute(ExecuteType.Add,
-                                 null,
-                                 null,
-                                 CustomerArticleType.Attraction);
+            _view.EditForm.Execute(ExecuteType.Add,
+                             null,
+                             null,
+                             CustomerArticleType.Attraction);
 
-                RefreshCommand.Execute(null);
-            }
+            RefreshCommand.Execute(null);
         }
 
         private MyParentCommand AddAttractionCustomerArticleCommand
