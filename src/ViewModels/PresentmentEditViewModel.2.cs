@@ -221,7 +221,7 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
                             ReloadAndFill(Model);
 
                             IsProtocolToOfficialCreated = true;
-                            OnPropertyChanged(() => ProtocolForJuridical);
+                            OnPropertyChanged(() => ProtocolForOfficial);
                             OnPropertyChanged(() => BtnCreateAdmViolationForOfficial);
                         }, (PersonView)_currentPerson, 1L);
 
