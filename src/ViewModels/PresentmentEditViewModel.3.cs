@@ -100,7 +100,7 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
                     var equipment = item;
                     equipment.Presentment_Id = Model.Id;
 
-                    if (Model.PresentmentObjectViolation.FirstOrDefault(x => x.Equipment_Id == equipment.Id) != null)
+                    if (equipment.Equipment_Id.HasValue && Model.PresentmentObjectViolation.FirstOrDefault(x => x.Equipment_Id == equipment.Equipment_Id) != null)
                     {
                         _view.ShowMessage("Оборудование уже добавлено в представление", MessageBoxButton.OK, MessageBoxImage.Warning);
                         return;
