@@ -212,7 +212,7 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
             PresentmentObjectViolation equipment = item;
             equipment.Presentment_Id = Model.Id;
             // Проверяем существует ли ТУ
-            if (Model.PresentmentObjectViolation.FirstOrDefault(x => x.Equipment_Id == equipment.Id) != null)
+            if (equipment.Equipment_Id.HasValue && Model.PresentmentObjectViolation.FirstOrDefault(x => x.Equipment_Id == equipment.Equipment_Id) != null)
             {
                 _view.ShowMessage("Оборудование уже добавлено в представление", MessageBoxButton.OK, MessageBoxImage.Exclamation);
                 return;
