@@ -162,7 +162,7 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
             }
 
             RefreshCarCollection();
-            OnPropertyChanged(() => PresentmentEquipmentViewList);
+            OnPropertyChanged(() => PresentmentAttractionViewList);
         }
 
         private bool AttractionRemove(ViolationAttractionView x)
