@@ -128,8 +128,14 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
 								Person_Id = currentItem.Person_Id,
 								IsExistGISGMPCharge = currentItem.IsExistGISGMPCharge,
 								AdministrationViolationDecision_Id = currentItem.AdministrationViolationDecision_Id,
-								FineSum = currentItem.FineSum
+								FineSum = currentItem.FineSum,
+								PerfomanceDate = currentItem.PerfomanceDate,
+								Paid = currentItem.Paid
 							};
+						}
+						else
+						{
+							this._searchSelectedItem = null;
 						}
 					}
 
@@ -319,7 +325,7 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
             var bar = new BarModel();
             Bars.Add(bar);
 
-            var isEnabled = new RegionOptionDAO(new UnitOfWork()).Get(157).ValueData == "1";
+            var isEnabled = GetDAO<RegionOptionDAO>().Get(157).ValueData == "1";
 
             bar.Commands.Add(CheckGroupCommand);
 			CheckGroupCommand.Commands.Add(CheckAllUnpaidCommand);
@@ -738,7 +744,7 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
             if (SelectedItem == null)
                 return;
 
-            if (SelectedItem.ResolutionCreatingDatetime == null || ((SelectedItem.ResolutionCreatingDatetime != null) && (new InspectorDAO(new UnitOfWork()).GetById(SelectedItem.ResolutionInspector_Id.Value).Inspectorate_Id == Current.Inspectorate_Id)))
+            if (SelectedItem.ResolutionCreatingDatetime == null || ((SelectedItem.ResolutionCreatingDatetime != null) && (GetDAO<InspectorDAO>().GetById(SelectedItem.ResolutionInspector_Id.Value).Inspectorate_Id == Current.Inspectorate_Id)))
             {
                 EditDecision();
                 return;
