@@ -486,7 +486,7 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
 
         public void UnselectedItems()
         {
-            foreach (CarView item in DataCollection)
+            foreach (ViolationEquipmentView item in DataCollection)
             {
                 item.IsChecked = false;
             }
