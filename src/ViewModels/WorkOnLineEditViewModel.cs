@@ -27,6 +27,7 @@ using IS.DaldeNia.Platform.BLL;
 using IS.DaldeNia.UI.AdministrativeViolation.WinForms;
 using IS.DaldeNia.DAL.Stealing;
 using System.Linq.Expressions;
+using System.Threading;
 using WorkOnlinePersonType = IS.DaldeNia.Core.Data.Consts.WorkOnLine.WorkOnLinePersonTypeEnum;
 
 namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
@@ -642,7 +643,7 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
             {
                 if (value != null)
                 {
-                    switch ((Core.Data.Enums.TypeMachineryEnum)this.Model.InspectedObjectType.Value)
+                    switch ((Core.Data.Enums.TypeMachineryEnum)(this.Model.InspectedObjectType ?? Core.Data.Consts.InspectedObjectType.Auto))
                     {
                         case Core.Data.Enums.TypeMachineryEnum.Auto:
                             if (!(value is Mark))
@@ -988,6 +989,8 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
             {
                 _view.ShowMessage("Перед добавлением административного правонарушения запись будет сохранена", "Внимание", MessageBoxButton.OK, MessageBoxImage.Exclamation);
                 this.SaveChanges();
+                if (this.Model.Id == 0)
+                    return;
             }
 
             var @param = new List<Action<AdministrativeViolationEditViewModel>>
@@ -1203,6 +1206,8 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
             {
                 _view.ShowMessage("Перед добавлением предписания запись будет сохранена", "Внимание", MessageBoxButton.OK, MessageBoxImage.Exclamation);
                 this.SaveChanges();
+                if (this.Model.Id == 0)
+                    return;
             }
 
             var @param = new List<Action<AdministrativePrescriptionEditViewModel>>
@@ -1557,7 +1562,7 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
             _myAsyncUSMT.BeginInvoke(surName, firstName, middleName,
                 Model.DriverBirthDate.Value, Model.DriverIdentityDocumentType_Id,
                 Model.DriverIdentityDocumentNumber, Model.DriverIdentityDocumentIssueDate,
-                new AsyncCallback(CallbackMyAsyncUSMT), null);
+                new AsyncCallback(CallbackMyAsyncUSMT), SynchronizationContext.Current);
         }
 
         public ListCollectionView EventTypeList { get; private set; }
@@ -1607,19 +1612,28 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
 
         private void CallbackMyAsyncUSMT(IAsyncResult result)
         {
-            try
+            var uiContext = result.AsyncState as SynchronizationContext;
+            SendOrPostCallback handle = state =>
             {
-                CreatedUSMT = _myAsyncUSMT.EndInvoke(result);
+                try
+                {
+                    CreatedUSMT = _myAsyncUSMT.EndInvoke(result);
 
-                var request = new USMTInformationMessageDAO(_context).GetById(CreatedUSMT.Id);
-                Model.USMTInformationMessage.Add(request);
+                    var request = new USMTInformationMessageDAO(_context).GetById(CreatedUSMT.Id);
+                    Model.USMTInformationMessage.Add(request);
 
-                OnUsmtResponceRecieved();
-            }
-            catch (Exception ex)
-            {
-                _view.ShowMessage("Возникла ошибка при запросе ФГИС УСМТ: " + ex.ToString(), MessageBoxButton.OK, MessageBoxImage.Hand);
-            }
+                    OnUsmtResponceRecieved();
+                }
+                catch (Exception ex)
+                {
+                    _view.ShowMessage("Возникла ошибка при запросе ФГИС УСМТ: " + ex.ToString(), MessageBoxButton.OK, MessageBoxImage.Hand);
+                }
+            };
+
+            if (uiContext != null)
+                uiContext.Post(handle, null);
+            else
+                handle(null);
         }
 
         public event EventHandler UsmtResponseReceived;
