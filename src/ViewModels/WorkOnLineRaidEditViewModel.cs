@@ -31,7 +31,8 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
             if (!this.Model.RaidDate.HasValue)
                 this.Model.RaidDate = DateTime.Now;
 
-            this.Model.Inspector_Id = Platform.DAL.Common.Current.Inspector_Id;
+            if (executeType == ExecuteType.Create)
+                this.Model.Inspector_Id = Platform.DAL.Common.Current.Inspector_Id;
 
             EventTypeList = new ListCollectionView((IList)this.GetDAO<WorkOnLineRaidEventTypeDAO>().GetAll());
             InspectorList = new ListCollectionView((IList)this.GetDAO<InspectorDAO>().GetWithoutCurrentInspector());
