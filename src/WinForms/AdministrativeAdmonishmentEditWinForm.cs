@@ -324,8 +324,11 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.WinForms
                 components.Dispose();
             }
 
-            _viewModel.PropertyChanged -= viewModel_PropertyChanged;
-            _viewModel.Model.PropertyChanged -= ModelPropertyChanged;
+            if (_viewModel != null)
+            {
+                _viewModel.PropertyChanged -= viewModel_PropertyChanged;
+                _viewModel.Model.PropertyChanged -= ModelPropertyChanged;
+            }
             base.Dispose(disposing);
         }
 
