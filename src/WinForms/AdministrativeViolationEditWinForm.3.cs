@@ -142,7 +142,7 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.WinForms
                 // against a fixed ArchiveBeforeDate. Type 1 compares against a cutoff of server
                 // time minus ArchivePeriod days, and also needs Update or UpdateWithValue. A
                 // missing resolution is replaced by a value that never counts as older:
-                // ArchiveBeforeDate minus one hour for type 2, year 4000 for type 1. Example: with
+                // ArchiveBeforeDate plus one hour for type 2, year 4000 for type 1. Example: with
                 // a period of 30 and an operation date 40 days before server time, the cutoff is
                 // later than OperationDate, so the condition holds.
                 if (
@@ -151,7 +151,7 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.WinForms
                             && (Platform.DAL.Common.Current.ArchiveBeforeDate > _viewModel.Model.OperationDate
                             || Platform.DAL.Common.Current.ArchiveBeforeDate >
                                 (_viewModel.Model.AdministrationViolationDecision == null
-                                    ? Platform.DAL.Common.Current.ArchiveBeforeDate.Value.AddHours(-1)
+                                    ? Platform.DAL.Common.Current.ArchiveBeforeDate.Value.AddHours(1)
                                     : _viewModel.Model.AdministrationViolationDecision.
                                                  ResolutionCreatingDatetime)))
                         ||
