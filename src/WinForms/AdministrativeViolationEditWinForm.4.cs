@@ -235,12 +235,18 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.WinForms
             comboBoxEdit2.EditValue = null;
         }
 
+        private ToolTip _grzTip;
+
         public void SetVisibleGrzTooltip(bool found, string grztext)
         {
             // A new balloon tooltip is built on each call with all delays at zero. It is attached
             // to the plate editor and also shown at once for 5000 ms, with either the found
             // message saying the fields were filled in automatically or the not-found message.
-            ToolTip tip = new ToolTip { AutomaticDelay = 0, AutoPopDelay = 0, InitialDelay = 0, ReshowDelay = 0, IsBalloon = true };
+            if (_grzTip != null)
+            {
+                _grzTip.Dispose();
+            }
+            ToolTip tip = _grzTip = new ToolTip { AutomaticDelay = 0, AutoPopDelay = 0, InitialDelay = 0, ReshowDelay = 0, IsBalloon = true };
             if (found)
             {
                 tip.SetToolTip(edGrz, "Машина с ГРЗ " + grztext + " была найдена," + Environment.NewLine + "поля заполнены автоматически");
@@ -452,10 +458,10 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.WinForms
                         break;
                 }
             }
-            // The filtered items are appended to the view model's current collection, and the
+            // The filtered items replace the contents of the view model's current collection, and the
             // binding source is set to null before being reassigned so the lookup re-reads the
             // list even though the same collection object is assigned again.
-            _viewModel.PunishmentTypeCollectionCurrent.AddRange(punishmentTypes);
+            _viewModel.PunishmentTypeCollectionCurrent.Refresh(punishmentTypes, null);
             punishmentTypeBindingSource.DataSource = null;
             punishmentTypeBindingSource.DataSource = _viewModel.PunishmentTypeCollectionCurrent;
         }
