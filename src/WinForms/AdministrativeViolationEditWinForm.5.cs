@@ -54,7 +54,7 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.WinForms
             {
                 // Setting e.Cancel keeps the old reason in the editor, and the group's visibility
                 // is left as it was.
-                if ((e.NewValue as PunishmentAbolitionReason).Id == Consts.PunishmentAbolitionReasonConsts.DecisionExecutoryProcessFSSPEnd)
+                if ((e.NewValue as PunishmentAbolitionReason)?.Id == Consts.PunishmentAbolitionReasonConsts.DecisionExecutoryProcessFSSPEnd)
                 {
                     if (!_viewModel.Model.AdministrationViolationDecision.IsMovedToFSSP)
                     {
@@ -100,7 +100,7 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.WinForms
             // accepted, or the old one if it was cancelled. Example: moving from NotCanceled to
             // the enforcement-end reason while IsMovedToFSSP is false is cancelled, so NotCanceled
             // is checked and the date stays disabled.
-            this.currentDateEdit9.Enabled = ((e != null) && (!e.Cancel ? ((e.NewValue as PunishmentAbolitionReason).Id != Consts.PunishmentAbolitionReasonConsts.NotCanceled) : ((e.OldValue as PunishmentAbolitionReason).Id != Consts.PunishmentAbolitionReasonConsts.NotCanceled)));
+            this.currentDateEdit9.Enabled = ((e != null) && (!e.Cancel ? ((e.NewValue as PunishmentAbolitionReason) != null && (e.NewValue as PunishmentAbolitionReason).Id != Consts.PunishmentAbolitionReasonConsts.NotCanceled) : ((e.OldValue as PunishmentAbolitionReason) != null && (e.OldValue as PunishmentAbolitionReason).Id != Consts.PunishmentAbolitionReasonConsts.NotCanceled)));
 
         }
 
@@ -145,7 +145,7 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.WinForms
         /// </summary>
         private void ceIsMovedToFSSP_EditValueChanging(object sender, ChangingEventArgs e)
         {
-            if (_viewModel.Model.AdministrationViolationDecision.PunishmentAbolitionReason.Id == Consts.PunishmentAbolitionReasonConsts.DecisionExecutoryProcessFSSPEnd && (bool)e.NewValue == false)
+            if (_viewModel.Model.AdministrationViolationDecision.PunishmentAbolitionReason?.Id == Consts.PunishmentAbolitionReasonConsts.DecisionExecutoryProcessFSSPEnd && (bool)e.NewValue == false)
             {
                 ShowMessage("Для снятия признака \"Передача постановления для исполнения в ФССП\" необходимо изменить вид отмены решения", MessageBoxButton.OK, MessageBoxImage.Hand);
                 e.Cancel = true;
@@ -297,9 +297,19 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.WinForms
             }
 
             // Handlers are removed from both the view model and its model, so their events no
-            // longer keep the form reachable after it closes.
-            _viewModel.PropertyChanged -= viewModel_PropertyChanged;
-            _viewModel.Model.PropertyChanged -= ModelPropertyChanged;
+            // longer keep the form reachable after it closes; a form that was never executed has
+            // no view model.
+            if (_viewModel != null)
+            {
+                _viewModel.PropertyChanged -= viewModel_PropertyChanged;
+                if (_viewModel.Model != null)
+                    _viewModel.Model.PropertyChanged -= ModelPropertyChanged;
+            }
+            if (disposing && _grzTip != null)
+            {
+                _grzTip.Dispose();
+                _grzTip = null;
+            }
             
             base.Dispose(disposing);
         }
