@@ -47,7 +47,7 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.WinForms
 			((DevExpress.XtraLayout.BaseLayoutItem)(this.layoutControlGroupArrest)).TextVisible = false;
 			this.layoutControlItem101.Control = this.arrestDurationEdit;
 			((DevExpress.XtraLayout.BaseLayoutItem)(this.layoutControlItem101)).CustomizationFormText = "срок (в сутках):";
-			((DevExpress.XtraLayout.BaseLayoutItem)(this.layoutControlItem101)).Location = new System.Drawing.Point(1, 0);
+			((DevExpress.XtraLayout.BaseLayoutItem)(this.layoutControlItem101)).Location = new System.Drawing.Point(0, 0);
 			((DevExpress.XtraLayout.BaseLayoutItem)(this.layoutControlItem101)).MaxSize = new System.Drawing.Size(141, 26);
 			((DevExpress.XtraLayout.BaseLayoutItem)(this.layoutControlItem101)).MinSize = new System.Drawing.Size(141, 26);
 			((DevExpress.XtraLayout.BaseLayoutItem)(this.layoutControlItem101)).Name = "layoutControlItem101";
