@@ -28,15 +28,16 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.WinForms
         /// </summary>
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
             this.editFormButtonsControl = new IS.DaldeNia.UI.Common.WinControls.EditFormButtonsControl();
             this.layoutControl = new DevExpress.XtraLayout.LayoutControl();
             this.tePresentmentViolation = new DevExpress.XtraEditors.CheckedComboBoxEdit();
-            this.viewModelBindingSource = new System.Windows.Forms.BindingSource();
-            this.presentmentViolationListBindingSource = new System.Windows.Forms.BindingSource();
+            this.viewModelBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.presentmentViolationListBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.teIspectorateName = new IS.DaldeNia.UI.Common.WinControls.DataTextEdit();
-            this.modelBindingSource = new System.Windows.Forms.BindingSource();
+            this.modelBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.edPotentialBiomechRisk = new DevExpress.XtraEditors.LookUpEdit();
-            this.potentialBiomechRiskBindingSource = new System.Windows.Forms.BindingSource();
+            this.potentialBiomechRiskBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.acOwnerAttractionAddress = new IS.DaldeNia.UI.Common.WinControls.AddressControl();
             this.beOwnerAttraction = new DevExpress.XtraEditors.ButtonEdit();
             this.attractionInstallationPosition = new IS.DaldeNia.UI.Attraction.WinControls.AttractionInstallationPositionControl();
