@@ -604,7 +604,7 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.WinForms
             // currentDateWithTimeEdit10
             // 
             this.currentDateWithTimeEdit10.CausesValidation = false;
-            this.currentDateWithTimeEdit10.DataBindings.Add(new System.Windows.Forms.Binding("Tag", this.viewModelBindingSource, "ResolutionCreatingDatetimeOff", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.currentDateWithTimeEdit10.DataBindings.Add(new System.Windows.Forms.Binding("EditValueWithTime", this.viewModelBindingSource, "ResolutionCreatingDatetimeOff", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.currentDateWithTimeEdit10.EditValueWithTime = new System.DateTime?();
             this.currentDateWithTimeEdit10.Location = new System.Drawing.Point(504, 924);
             this.currentDateWithTimeEdit10.Name = "currentDateWithTimeEdit10";
