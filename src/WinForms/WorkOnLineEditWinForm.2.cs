@@ -407,6 +407,11 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.WinForms
             {
                 components.Dispose();
             }
+            if (disposing && _notFoundToolTip != null)
+            {
+                _notFoundToolTip.Dispose();
+                _notFoundToolTip = null;
+            }
             base.Dispose(disposing);
         }
     }

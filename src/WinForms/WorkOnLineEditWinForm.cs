@@ -194,6 +194,10 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.WinForms
             if (controlType != "ГРЗ" && controlType != "ПСМ" && controlType != "СВР" && controlType != "УТМ"){
                 return;
             }
+            if (_notFoundToolTip != null)
+            {
+                _notFoundToolTip.Dispose();
+            }
             ToolTip tt = new ToolTip
             {
                 AutomaticDelay = 0,
@@ -212,6 +216,7 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.WinForms
                 control = controlType == "ГРЗ"? edGrz: (controlType == "ПСМ"? tePsm:teSvr);
                 messageEnd = "Машин с " + message + " не было найдено";
 	        }
+            _notFoundToolTip = tt;
             tt.SetToolTip(control, null);
             tt.Show(messageEnd, this, new System.Drawing.Point(control.Location.X + control.Width + -13, control.Location.Y + -18), 5000);
         }
@@ -520,6 +525,7 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.WinForms
         private IS.DaldeNia.UI.Common.WinControls.DataTextEdit teVideoName;
         private DevExpress.XtraLayout.LayoutControlGroup layoutControlOther;
         private DevExpress.XtraLayout.LayoutControlItem lcVideoName;
+        private ToolTip _notFoundToolTip;
 
         #endregion
 
