@@ -27,6 +27,8 @@ namespace IS.DaldeNia.UI.AdministrativeViolation
             if (templatesType == "2" && document == null)
                 return;
 
+            try
+            {
             // N Постановления
             WordHelper.SetTemplateExcel2003Compatibility(document, application, "SERIENUMBER", resolution?.SerieNumber != null ? "№ " + resolution.SerieNumber : string.Empty);
 
@@ -208,8 +210,11 @@ namespace IS.DaldeNia.UI.AdministrativeViolation
 
 
             #endregion
-
-            WordHelper.ReleaseWord(application, document);
+            }
+            finally
+            {
+                WordHelper.ReleaseWord(application, document);
+            }
         }
     }
 }
