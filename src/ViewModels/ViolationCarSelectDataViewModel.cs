@@ -583,7 +583,7 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
         /// </summary>
         public void UnselectedItems()
         {
-            foreach (CarView item in DataCollection)
+            foreach (ViolationCarView item in DataCollection)
             {
                 item.IsChecked = false;
             }
