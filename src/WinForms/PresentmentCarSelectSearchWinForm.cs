@@ -73,7 +73,9 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.WinForms
         /// <param name="grztext">строка ГРЗ</param>
         public void SetVisibleGrzTooltip(bool found, string grztext)
         {
-            System.Windows.Forms.ToolTip tt = new System.Windows.Forms.ToolTip
+            if (_grzToolTip != null)
+                _grzToolTip.Dispose();
+            System.Windows.Forms.ToolTip tt = new System.Windows.Forms.ToolTip(components)
                 {
                     AutomaticDelay = 0,
                     AutoPopDelay = 0,
@@ -81,6 +83,7 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.WinForms
                     ReshowDelay = 0,
                     IsBalloon = true
                 };
+            _grzToolTip = tt;
             if (found)
             {
                 tt.SetToolTip(edGrz, "Машина с ГРЗ " + grztext + " была найдена," + System.Environment.NewLine + "поля заполнены автоматически");
@@ -622,5 +625,6 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.WinForms
         private DevExpress.XtraLayout.LayoutControlItem lcEngineNumber;
         private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem3;
         private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem4;
+        private System.Windows.Forms.ToolTip _grzToolTip;
     }
 }
