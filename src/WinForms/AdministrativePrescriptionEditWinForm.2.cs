@@ -414,8 +414,8 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.WinForms
 
         /// <summary>
         /// Detaches both handlers added in CreateEditViewModel, so the view model and its model no
-        /// longer reference this form. Both lines read _viewModel, so they depend on
-        /// CreateEditViewModel having run.
+        /// longer reference this form. A form that was never executed has no view model and
+        /// detaches nothing.
         /// </summary>
         protected override void Dispose(bool disposing)
         {
@@ -423,8 +423,11 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.WinForms
             {
                 components.Dispose();
             }
-            _viewModel.PropertyChanged -= viewModel_PropertyChanged;
-            _viewModel.Model.PropertyChanged -= ModelPropertyChanged;
+            if (_viewModel != null)
+            {
+                _viewModel.PropertyChanged -= viewModel_PropertyChanged;
+                _viewModel.Model.PropertyChanged -= ModelPropertyChanged;
+            }
 
             base.Dispose(disposing);
         }
