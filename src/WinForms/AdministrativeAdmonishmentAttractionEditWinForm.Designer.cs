@@ -17,6 +17,7 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.WinForms
         #region Windows Form Designer generated code
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
             DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject1 = new DevExpress.Utils.SerializableAppearanceObject();
             DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject2 = new DevExpress.Utils.SerializableAppearanceObject();
             this.editFormButtonsControl = new Common.WinControls.EditFormButtonsControl();
@@ -48,10 +49,10 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.WinForms
             this.liPotentialBiomechRisk = new DevExpress.XtraLayout.LayoutControlItem();
             this.liIspectorateName = new DevExpress.XtraLayout.LayoutControlItem();
             this.liAdministrativeAdmonishmentViolation = new DevExpress.XtraLayout.LayoutControlItem();
-            this.viewModelBindingSource = new System.Windows.Forms.BindingSource();
-            this.AdministrativeAdmonishmentViolationListBindingSource = new System.Windows.Forms.BindingSource();
-            this.modelBindingSource = new System.Windows.Forms.BindingSource();
-            this.potentialBiomechRiskBindingSource = new System.Windows.Forms.BindingSource();
+            this.viewModelBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.AdministrativeAdmonishmentViolationListBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.modelBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.potentialBiomechRiskBindingSource = new System.Windows.Forms.BindingSource(this.components);
             ((System.ComponentModel.ISupportInitialize)(this.layoutControl)).BeginInit();
             this.layoutControl.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.teAdministrativeAdmonishmentViolation.Properties)).BeginInit();
