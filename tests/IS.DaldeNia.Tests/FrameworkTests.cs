@@ -79,6 +79,18 @@ namespace IS.DaldeNia.Tests
         }
 
         [Fact]
+        public void EditFormThatWasNeverExecutedIsDisposed()
+        {
+            // реестр создаёт форму заранее и освобождает её, если лицо так и не выбрано
+            using (new TestData())
+            {
+                new AdministrativeViolationEditWinForm().Dispose();
+                new AdministrativePrescriptionEditWinForm().Dispose();
+                new AdministrativeAdmonishmentEditWinForm().Dispose();
+            }
+        }
+
+        [Fact]
         public void ViewModeIsReadOnlyAndSavesNothing()
         {
             using (var data = new TestData())

@@ -260,6 +260,19 @@ namespace IS.DaldeNia.Tests
         }
 
         [Fact]
+        public void DecisionWithoutPunishmentTypeIsSaved()
+        {
+            using (new TestData())
+            {
+                var view = new ProtocolView();
+                var model = NewProtocol(view, NewPerson(), true);
+                model.Model.AdministrationViolationDecision.PunishmentType = null;
+                model.SaveCommand.Execute(null);
+                Assert.Single(Register(view));
+            }
+        }
+
+        [Fact]
         public void DeprivationDecisionIsSavedAndListedInTheDeprivationReport()
         {
             using (var data = new TestData())
@@ -365,6 +378,9 @@ namespace IS.DaldeNia.Tests
                 since = DateTime.Now;
                 model.PrintResolution();
                 Assert.Contains(Printed(since), t => t.Contains("Иванов") && t.Contains("500 (пятьсот) рублей"));
+                // протокол №2 печатается и без даты рассмотрения
+                model.Model.ConsiderationDate = null;
+                Assert.Contains("Иванов", DocumentTests.PrintedText(model.PrintProtocolRegion));
 
                 // протокол на юридическое лицо печатается своим бланком
                 var juridical = new AdministrativeViolationEditViewModel(ExecuteType.Create, null, view, new object[] { new PersonViewDAO(new UnitOfWork()).GetById(1), 2L });

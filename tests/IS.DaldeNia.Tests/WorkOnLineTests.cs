@@ -220,6 +220,30 @@ namespace IS.DaldeNia.Tests
             }
         }
 
+        /// <summary> Форма акта с незаполненным обязательным полем. </summary>
+        private class UnfilledWorkOnLineForm : TestWorkOnLineForm
+        {
+            public override bool CheckMandatoryFields() { return false; }
+        }
+
+        [Fact]
+        public void RecordThatIsNotSavedGetsNoProtocolOrPrescription()
+        {
+            using (new TestData())
+            {
+                var driver = AddPerson(new PhysicalPerson { Name = "Петров Пётр", Number = 101, BirthDate = new DateTime(1980, 1, 2) });
+                var owner = AddPerson(new JuridicalPerson { Name = "ООО Поле", Number = 102 });
+                var edit = NewWork(new UnfilledWorkOnLineForm(), driver, owner, driver);
+                edit.CreateAdministrativeViolation(WorkOnlineViolatorType.Driver);
+                edit.CreateAdministrativePrescription(WorkOnlineViolatorType.Driver);
+                using (var unitOfWork = new UnitOfWork())
+                {
+                    Assert.DoesNotContain(unitOfWork.DbSet<AV>().ToList(), x => x.Person_Id == driver.Id);
+                    Assert.DoesNotContain(unitOfWork.DbSet<AdministrativePrescription>().ToList(), x => x.Person_Id == driver.Id);
+                }
+            }
+        }
+
         [Fact]
         public void RemovingADriversProtocolUnlinksItFromTheRecord()
         {
