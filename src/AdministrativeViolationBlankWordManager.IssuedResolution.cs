@@ -92,13 +92,13 @@ namespace IS.DaldeNia.UI.AdministrativeViolation
                 !string.IsNullOrWhiteSpace(string.Format("{0}{1}", item.AdministrationViolationDecision?.ResolutionCreatingPost, item.AdministrationViolationDecision?.ResolutionCreatingName))
                     ? string.Format("{0},{1}", item.AdministrationViolationDecision?.ResolutionCreatingPost, item.AdministrationViolationDecision?.ResolutionCreatingName)
                     : " ");
-            var tmpStr2 = item.AdministrationViolationDecision?.ResolutionCreatingName ?? " ";
-            if (tmpStr2.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries).Length == 3)
+            var inspectorName = item.AdministrationViolationDecision?.ResolutionCreatingName ?? " ";
+            if (inspectorName.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries).Length == 3)
             {
-                var tmpArray2 = tmpStr2.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
-                tmpStr2 = tmpArray2[0] + " " + tmpArray2[1][0] + ". " + tmpArray2[2][0] + ".";
+                var nameParts = inspectorName.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
+                inspectorName = nameParts[0] + " " + nameParts[1][0] + ". " + nameParts[2][0] + ".";
             }
-            WordHelper.SetTemplate(oDoc, oMissing, "INSPECTOR_NAME", tmpStr2);
+            WordHelper.SetTemplate(oDoc, oMissing, "INSPECTOR_NAME", inspectorName);
             WordHelper.SetTemplate(oDoc, oMissing, "INSP_ADDRESS", ReportHelper.RemoveCommas(inspectorateAddress,  removeCommas) ?? string.Empty);
             if (IDPersonType == 3 || IDPersonType == 4 || IDPersonType == 1)
             {
@@ -137,23 +137,23 @@ namespace IS.DaldeNia.UI.AdministrativeViolation
             var strings = (item?.ArticleViolations?.Number ?? string.Empty).Split(' ');
             if (strings.Length == 2)
             {
-                var re = strings[0].Replace("ч.", string.Empty);
-                re = re.Replace("Ч.", string.Empty);
-                WordHelper.SetTemplate(oDoc, oMissing, "PART", re);
-                var re1 = strings[1].Replace("ст.", string.Empty);
-                re1 = re1.Replace("Ст.", string.Empty);
-                re1 = re1.Replace("СТ.", string.Empty);
-                WordHelper.SetTemplate(oDoc, oMissing, "CLAUSE", re1);
+                var part = strings[0].Replace("ч.", string.Empty);
+                part = part.Replace("Ч.", string.Empty);
+                WordHelper.SetTemplate(oDoc, oMissing, "PART", part);
+                var clause = strings[1].Replace("ст.", string.Empty);
+                clause = clause.Replace("Ст.", string.Empty);
+                clause = clause.Replace("СТ.", string.Empty);
+                WordHelper.SetTemplate(oDoc, oMissing, "CLAUSE", clause);
             }
             else if (strings.Length == 3)
             {
-                var re = strings[0].Replace("ч.", string.Empty);
-                re = re.Replace("Ч.", string.Empty);
-                WordHelper.SetTemplate(oDoc, oMissing, "PART", re);
-                var re2 = strings[2].Replace("ст.", string.Empty);
-                re2 = re2.Replace("Ст.", string.Empty);
-                re2 = re2.Replace("СТ.", string.Empty);
-                WordHelper.SetTemplate(oDoc, oMissing, "CLAUSE", re2);
+                var part = strings[0].Replace("ч.", string.Empty);
+                part = part.Replace("Ч.", string.Empty);
+                WordHelper.SetTemplate(oDoc, oMissing, "PART", part);
+                var clause = strings[2].Replace("ст.", string.Empty);
+                clause = clause.Replace("Ст.", string.Empty);
+                clause = clause.Replace("СТ.", string.Empty);
+                WordHelper.SetTemplate(oDoc, oMissing, "CLAUSE", clause);
             }
             else
             {

@@ -20,16 +20,16 @@ namespace IS.DaldeNia.UI.AdministrativeViolation
     public static partial class AdministrativeViolationBlankWordManager
     {
         #region Создание протокола и постановление о привлечении к ответственности по ст.ст. 4.2.*, 4.5, 15.1 КоАП РБ
-        private static void SetBookmarkResolutionJur(Core.Data.AdministrativeViolation admVialat, Person person, object doc, object word, bool removeCommas, string inspectorateAddress = null,long? inspectorateId=null)
+        private static void SetBookmarkResolutionJur(Core.Data.AdministrativeViolation violation, Person person, object doc, object word, bool removeCommas, string inspectorateAddress = null,long? inspectorateId=null)
         {
-            if (admVialat.AdministrationViolationDecision != null)
-                if (admVialat.AdministrationViolationDecision.ResolutionCreatingDatetime!=null)
+            if (violation.AdministrationViolationDecision != null)
+                if (violation.AdministrationViolationDecision.ResolutionCreatingDatetime!=null)
                 {
-                    WordHelper.SetTemplate(doc, word, "RESOLUTION_DAY", string.Format("{0:dd}", admVialat.AdministrationViolationDecision.ResolutionCreatingDatetime.Value));
-                    int date = admVialat.AdministrationViolationDecision.ResolutionCreatingDatetime.Value.Month;
+                    WordHelper.SetTemplate(doc, word, "RESOLUTION_DAY", string.Format("{0:dd}", violation.AdministrationViolationDecision.ResolutionCreatingDatetime.Value));
+                    int date = violation.AdministrationViolationDecision.ResolutionCreatingDatetime.Value.Month;
                     WordHelper.SetTemplate(doc, word, "RESOLUTION_MONTH", StringMonth.GetStringMonth(date));
                     WordHelper.SetTemplate(doc, word, "RESOLUTION_YEAR",
-                        string.Format("{0:yy}",admVialat.AdministrationViolationDecision.ResolutionCreatingDatetime.Value));
+                        string.Format("{0:yy}",violation.AdministrationViolationDecision.ResolutionCreatingDatetime.Value));
                 }
                 else
                 {
@@ -43,14 +43,14 @@ namespace IS.DaldeNia.UI.AdministrativeViolation
                 WordHelper.SetTemplate(doc, word, "RESOLUTION_MONTH", " ");
                 WordHelper.SetTemplate(doc, word, "RESOLUTION_YEAR", " ");
             }
-            WordHelper.SetTemplate(doc, word, "RESOLUTION_PLACE", admVialat.AdministrationViolationDecision != null ? admVialat.AdministrationViolationDecision.ResolutionCreatingPlace : " ", 50, -1, true);
+            WordHelper.SetTemplate(doc, word, "RESOLUTION_PLACE", violation.AdministrationViolationDecision != null ? violation.AdministrationViolationDecision.ResolutionCreatingPlace : " ", 50, -1, true);
 
-            if (admVialat.AdministrationViolationDecision != null)
+            if (violation.AdministrationViolationDecision != null)
             {
-                if (admVialat.AdministrationViolationDecision.ResolutionCreatingPost != null)
+                if (violation.AdministrationViolationDecision.ResolutionCreatingPost != null)
                 {
-                    var post = admVialat.AdministrationViolationDecision.ResolutionCreatingPost;
-                    var nameId = admVialat.AdministrationViolationDecision.ResolutionCreatingName;
+                    var post = violation.AdministrationViolationDecision.ResolutionCreatingPost;
+                    var nameId = violation.AdministrationViolationDecision.ResolutionCreatingName;
                     WordHelper.SetTemplate(doc, word, "INSPECTOR_POST_FIO_R", post + " " + nameId);
                 }
                 else
@@ -60,7 +60,7 @@ namespace IS.DaldeNia.UI.AdministrativeViolation
                 WordHelper.SetTemplate(doc, word, "INSPECTOR_POST_FIO_R", string.Empty);
             WordHelper.SetTemplate(doc, word, "INSP_ADDRESS", (inspectorateAddress ?? Current.Inspectorate.Address) != null ? ReportHelper.RemoveCommas(inspectorateAddress ?? Current.Inspectorate.Address, removeCommas) : " ");
 
-            WordHelper.SetTemplate(doc, word, "DateIssueResolution", string.Format("{0:dd.MM.yyyy}", admVialat.AdministrationViolationDecision?.DeliveryDate));
+            WordHelper.SetTemplate(doc, word, "DateIssueResolution", string.Format("{0:dd.MM.yyyy}", violation.AdministrationViolationDecision?.DeliveryDate));
             //Данные на юр.лицо или гражданина
             WordHelper.SetTemplate(doc, word, "FULLNAME_GENITIV", " ");
             WordHelper.SetTemplate(doc, word, "UR_NAME", !string.IsNullOrEmpty(person.Fullname) ? person.Fullname : " ");
@@ -73,36 +73,36 @@ namespace IS.DaldeNia.UI.AdministrativeViolation
 
             WordHelper.SetTemplate(doc, word, "AUTHORIZED_FIO_R",
                 string.Format("{0} {1} {2}",
-                    admVialat.AuthorizedSurename,
-                    admVialat.AuthorizedFirstname,
-                    admVialat.AuthorizedMiddlename));
+                    violation.AuthorizedSurename,
+                    violation.AuthorizedFirstname,
+                    violation.AuthorizedMiddlename));
             WordHelper.SetTemplate(doc, word, "AUTHORIZED_POST",
                 !string.IsNullOrEmpty(
-                    admVialat.AuthorizedPosition)
-                    ? admVialat.AuthorizedPosition
+                    violation.AuthorizedPosition)
+                    ? violation.AuthorizedPosition
                     : " ");
             WordHelper.SetTemplate(doc, word, "AUTHORIZED_PHONE",
-                !string.IsNullOrEmpty(admVialat.AuthorizedPhoneNumber)
-                    ? admVialat.AuthorizedPhoneNumber
+                !string.IsNullOrEmpty(violation.AuthorizedPhoneNumber)
+                    ? violation.AuthorizedPhoneNumber
                     : " ");
             WordHelper.SetTemplate(doc, word, "AUTHORIZED_OTHER",
-                !string.IsNullOrEmpty(admVialat.AuthorizedOtherInformation)
-                    ? admVialat.AuthorizedOtherInformation
+                !string.IsNullOrEmpty(violation.AuthorizedOtherInformation)
+                    ? violation.AuthorizedOtherInformation
                     : " ");
             WordHelper.SetTemplate(doc, word, "ORG_PHONE",
                 !string.IsNullOrEmpty(
-                    admVialat.WorkplacePhoneNumber)
-                    ? admVialat.WorkplacePhoneNumber
+                    violation.WorkplacePhoneNumber)
+                    ? violation.WorkplacePhoneNumber
                     : " ");
             WordHelper.SetTemplate(doc, word, "PHONE",
                 !string.IsNullOrEmpty(person.PhoneNumber)
                     ? person.PhoneNumber
                     : " ");
             WordHelper.SetTemplate(doc, word, "ESTABLISHED",
-                !string.IsNullOrEmpty(admVialat.AdministrationViolationDecision != null ? admVialat.AdministrationViolationDecision.Decision : " ") ? admVialat.AdministrationViolationDecision != null ? admVialat.AdministrationViolationDecision.Decision : " " : " ");
-            if (admVialat.AdministrationViolationDecision != null)
+                !string.IsNullOrEmpty(violation.AdministrationViolationDecision != null ? violation.AdministrationViolationDecision.Decision : " ") ? violation.AdministrationViolationDecision != null ? violation.AdministrationViolationDecision.Decision : " " : " ");
+            if (violation.AdministrationViolationDecision != null)
             {
-                var result = StringParser.GetSplit(5, admVialat.AdministrationViolationDecision.Decision, new int[] { 130, 150, 150, 150, 150 });
+                var result = StringParser.GetSplit(5, violation.AdministrationViolationDecision.Decision, new int[] { 130, 150, 150, 150, 150 });
                 WordHelper.SetTemplate(doc, word, "ESTABLISHED0", result[0]);
                 WordHelper.SetTemplate(doc, word, "ESTABLISHED1", result[1]);
                 WordHelper.SetTemplate(doc, word, "ESTABLISHED2", result[2]);
@@ -117,11 +117,11 @@ namespace IS.DaldeNia.UI.AdministrativeViolation
                 WordHelper.SetTemplate(doc, word, "ESTABLISHED3", string.Empty);
                 WordHelper.SetTemplate(doc, word, "ESTABLISHED4", string.Empty);
             }
-            WordHelper.SetTemplate(doc, word, "CONSIDERATING", !string.IsNullOrEmpty(admVialat.AdministrationViolationDecision != null ? admVialat.AdministrationViolationDecision.Consider : " ") ? admVialat.AdministrationViolationDecision != null ? admVialat.AdministrationViolationDecision.Consider : " " : " ");
-            WordHelper.SetTemplate(doc, word, "DECIDED", !string.IsNullOrEmpty(admVialat.AdministrationViolationDecision != null ? admVialat.AdministrationViolationDecision.Punishment : " ") ? admVialat.AdministrationViolationDecision != null ? admVialat.AdministrationViolationDecision.Punishment : " " : " ");
-            if (admVialat.AdministrationViolationDecision != null)
+            WordHelper.SetTemplate(doc, word, "CONSIDERATING", !string.IsNullOrEmpty(violation.AdministrationViolationDecision != null ? violation.AdministrationViolationDecision.Consider : " ") ? violation.AdministrationViolationDecision != null ? violation.AdministrationViolationDecision.Consider : " " : " ");
+            WordHelper.SetTemplate(doc, word, "DECIDED", !string.IsNullOrEmpty(violation.AdministrationViolationDecision != null ? violation.AdministrationViolationDecision.Punishment : " ") ? violation.AdministrationViolationDecision != null ? violation.AdministrationViolationDecision.Punishment : " " : " ");
+            if (violation.AdministrationViolationDecision != null)
             {
-                var result = StringParser.GetSplit(2, admVialat.AdministrationViolationDecision.Punishment, new int[] { 141, 102 });
+                var result = StringParser.GetSplit(2, violation.AdministrationViolationDecision.Punishment, new int[] { 141, 102 });
                 WordHelper.SetTemplate(doc, word, "DECIDED0", result[0]);
                 WordHelper.SetTemplate(doc, word, "DECIDED1", result[1]);
             }
@@ -130,23 +130,23 @@ namespace IS.DaldeNia.UI.AdministrativeViolation
                 WordHelper.SetTemplate(doc, word, "DECIDED0", string.Empty);
                 WordHelper.SetTemplate(doc, word, "DECIDED1", string.Empty);
             }
-            var temp = admVialat?.ArticleViolations?.Number.Split(' ') ?? new[] {string.Empty};
-            if (temp.Length == 2)
+            var articleParts = violation?.ArticleViolations?.Number.Split(' ') ?? new[] {string.Empty};
+            if (articleParts.Length == 2)
             {
-                string part0 = temp[0].Replace("ч.", string.Empty);
+                string part0 = articleParts[0].Replace("ч.", string.Empty);
                 part0 = part0.Replace("Ч.", string.Empty);
                 WordHelper.SetTemplate(doc, word, "PART0", part0);
-                string clause0 = temp[1].Replace("ст.", string.Empty);
+                string clause0 = articleParts[1].Replace("ст.", string.Empty);
                 clause0 = clause0.Replace("Ст.", string.Empty);
                 clause0 = clause0.Replace("СТ.", string.Empty);
                 WordHelper.SetTemplate(doc, word, "CLAUSE0", clause0);
             }
-            else if (temp.Length == 3)
+            else if (articleParts.Length == 3)
             {
-                string part0 = temp[0].Replace("ч.", string.Empty);
+                string part0 = articleParts[0].Replace("ч.", string.Empty);
                 part0 = part0.Replace("Ч.", string.Empty);
                 WordHelper.SetTemplate(doc, word, "PART0", part0);
-                string clause0 = temp[2].Replace("ст.", string.Empty);
+                string clause0 = articleParts[2].Replace("ст.", string.Empty);
                 clause0 = clause0.Replace("Ст.", string.Empty);
                 clause0 = clause0.Replace("СТ.", string.Empty);
                 WordHelper.SetTemplate(doc, word, "CLAUSE0", clause0);
@@ -154,7 +154,7 @@ namespace IS.DaldeNia.UI.AdministrativeViolation
             else
             {
                 WordHelper.SetTemplate(doc, word, "PART0", " ");
-                WordHelper.SetTemplate(doc, word, "CLAUSE0", temp[0]);
+                WordHelper.SetTemplate(doc, word, "CLAUSE0", articleParts[0]);
             }
 
             using (var unitOfWork = new UnitOfWork(false))
@@ -166,7 +166,7 @@ namespace IS.DaldeNia.UI.AdministrativeViolation
         }
         #endregion
         #region Создание протокола 15.1
-        private static void SetBookmarkProtocolJur(AdministrativeViolationView admViolView, Core.Data.AdministrativeViolation admVialat, object doc, object word, bool removeCommas)
+        private static void SetBookmarkProtocolJur(AdministrativeViolationView admViolView, Core.Data.AdministrativeViolation violation, object doc, object word, bool removeCommas)
         {
             if (admViolView.ProtocolCreatingDatetime != null)
             {
@@ -248,10 +248,10 @@ namespace IS.DaldeNia.UI.AdministrativeViolation
                 WordHelper.SetTemplate(doc, word, "VIOLATION_DESC3", string.Empty);
             }
 
-            string fio = string.Format("{0} {1} {2}", admVialat.AuthorizedSurename, admVialat.AuthorizedFirstname, admVialat.AuthorizedMiddlename);
-            string post = admVialat.AuthorizedPosition;
-            string phone = admVialat.AuthorizedPhoneNumber;
-            string info = admVialat.AuthorizedOtherInformation;
+            string fio = string.Format("{0} {1} {2}", violation.AuthorizedSurename, violation.AuthorizedFirstname, violation.AuthorizedMiddlename);
+            string post = violation.AuthorizedPosition;
+            string phone = violation.AuthorizedPhoneNumber;
+            string info = violation.AuthorizedOtherInformation;
             string finalfio = string.Format("{0} {1} {2} {3}", fio, post, phone, info);
             if (!string.IsNullOrWhiteSpace(finalfio))
             {

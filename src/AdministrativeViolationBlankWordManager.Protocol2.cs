@@ -39,7 +39,7 @@ namespace IS.DaldeNia.UI.AdministrativeViolation
                 {
                     if (item.ProtocolCreatingDatetime.HasValue)
                     {
-                        int orderMonth = Convert.ToDateTime(item.ProtocolCreatingDatetime).Month;
+                        int orderMonth = item.ProtocolCreatingDatetime.Value.Month;
                         WordHelper.SetTemplate(wordDoc, app, "ORDER_MONTH", StringMonth.GetStringMonth(orderMonth));
                     }
                     else
@@ -78,11 +78,10 @@ namespace IS.DaldeNia.UI.AdministrativeViolation
                 {
                     if (item.PersonBirthDate.HasValue)
                     {
-                        int birthMonth = Convert.ToDateTime(item.PersonBirthDate).Month;
-                        string birt = string.Empty;
+                        int birthMonth = item.PersonBirthDate.Value.Month;
+                        string birthDate = string.Format("{0:dd}", item.PersonBirthDate) + " " + StringMonth.GetStringMonth(birthMonth) + " " + string.Format("{0:yyyy}", item.PersonBirthDate);
 
-                        birt += string.Format("{0:dd}", item.PersonBirthDate) + " " + StringMonth.GetStringMonth(birthMonth) + " " + string.Format("{0:yyyy}", item.PersonBirthDate);
-                        WordHelper.SetTemplate(wordDoc, app, "BIRTHDAY", birt + "г.р.,");
+                        WordHelper.SetTemplate(wordDoc, app, "BIRTHDAY", birthDate + "г.р.,");
                     }
                     else
                         WordHelper.SetTemplate(wordDoc, app, "BIRTHDAY", " ");
@@ -139,29 +138,29 @@ namespace IS.DaldeNia.UI.AdministrativeViolation
                 WordHelper.SetTemplate(wordDoc, app, "CLAUSE", item.Clause);
 
                 //Суть нарушения с разбивкой по словам
-                var _v1 = ReportHelper.GetFirstTillWhitespace(item.ViolationDesc, Consts.QuantitySymbols.QuantitySymbols75);
-                var _v12 = ReportHelper.GetRestFromWhitespace(item.ViolationDesc, Consts.QuantitySymbols.QuantitySymbols75, 0);
-                var _v2 = ReportHelper.GetFirstTillWhitespace(_v12, Consts.QuantitySymbols.QuantitySymbols75);
-                var _v22 = ReportHelper.GetRestFromWhitespace(_v12, Consts.QuantitySymbols.QuantitySymbols75, 0);
-                var _v3 = ReportHelper.GetFirstTillWhitespace(_v22, Consts.QuantitySymbols.QuantitySymbols75);
-                var _v32 = ReportHelper.GetRestFromWhitespace(_v22, Consts.QuantitySymbols.QuantitySymbols75, 0);
-                var _v4 = ReportHelper.GetFirstTillWhitespace(_v32, Consts.QuantitySymbols.QuantitySymbols75);
-                var _v42 = ReportHelper.GetRestFromWhitespace(_v32, Consts.QuantitySymbols.QuantitySymbols75, 0);
-                var _v5 = ReportHelper.GetFirstTillWhitespace(_v42, Consts.QuantitySymbols.QuantitySymbols75);
-                var _v52 = ReportHelper.GetRestFromWhitespace(_v42, Consts.QuantitySymbols.QuantitySymbols75, 0);
-                var _v6 = ReportHelper.GetFirstTillWhitespace(_v52, Consts.QuantitySymbols.QuantitySymbols75);
-                var _v62 = ReportHelper.GetRestFromWhitespace(_v52, Consts.QuantitySymbols.QuantitySymbols75, 0);
-                var _v7 = ReportHelper.GetFirstTillWhitespace(_v62, Consts.QuantitySymbols.QuantitySymbols75);
-                var _v72 = ReportHelper.GetFirstTillWhitespace(ReportHelper.GetRestFromWhitespace(_v62, Consts.QuantitySymbols.QuantitySymbols75, 0), Consts.QuantitySymbols.QuantitySymbols75);
+                var descLine1 = ReportHelper.GetFirstTillWhitespace(item.ViolationDesc, Consts.QuantitySymbols.QuantitySymbols75);
+                var descRest1 = ReportHelper.GetRestFromWhitespace(item.ViolationDesc, Consts.QuantitySymbols.QuantitySymbols75, 0);
+                var descLine2 = ReportHelper.GetFirstTillWhitespace(descRest1, Consts.QuantitySymbols.QuantitySymbols75);
+                var descRest2 = ReportHelper.GetRestFromWhitespace(descRest1, Consts.QuantitySymbols.QuantitySymbols75, 0);
+                var descLine3 = ReportHelper.GetFirstTillWhitespace(descRest2, Consts.QuantitySymbols.QuantitySymbols75);
+                var descRest3 = ReportHelper.GetRestFromWhitespace(descRest2, Consts.QuantitySymbols.QuantitySymbols75, 0);
+                var descLine4 = ReportHelper.GetFirstTillWhitespace(descRest3, Consts.QuantitySymbols.QuantitySymbols75);
+                var descRest4 = ReportHelper.GetRestFromWhitespace(descRest3, Consts.QuantitySymbols.QuantitySymbols75, 0);
+                var descLine5 = ReportHelper.GetFirstTillWhitespace(descRest4, Consts.QuantitySymbols.QuantitySymbols75);
+                var descRest5 = ReportHelper.GetRestFromWhitespace(descRest4, Consts.QuantitySymbols.QuantitySymbols75, 0);
+                var descLine6 = ReportHelper.GetFirstTillWhitespace(descRest5, Consts.QuantitySymbols.QuantitySymbols75);
+                var descRest6 = ReportHelper.GetRestFromWhitespace(descRest5, Consts.QuantitySymbols.QuantitySymbols75, 0);
+                var descLine7 = ReportHelper.GetFirstTillWhitespace(descRest6, Consts.QuantitySymbols.QuantitySymbols75);
+                var descLine8 = ReportHelper.GetFirstTillWhitespace(ReportHelper.GetRestFromWhitespace(descRest6, Consts.QuantitySymbols.QuantitySymbols75, 0), Consts.QuantitySymbols.QuantitySymbols75);
 
-                WordHelper.SetTemplate(wordDoc, app, "VIOLATION_DESC", _v1);
-                WordHelper.SetTemplate(wordDoc, app, "VIOLATION_DESC2", _v2);
-                WordHelper.SetTemplate(wordDoc, app, "VIOLATION_DESC3", _v3);
-                WordHelper.SetTemplate(wordDoc, app, "VIOLATION_DESC4", _v4);
-                WordHelper.SetTemplate(wordDoc, app, "VIOLATION_DESC5", _v5);
-                WordHelper.SetTemplate(wordDoc, app, "VIOLATION_DESC6", _v6);
-                WordHelper.SetTemplate(wordDoc, app, "VIOLATION_DESC7", _v7);
-                WordHelper.SetTemplate(wordDoc, app, "VIOLATION_DESC8", _v72);
+                WordHelper.SetTemplate(wordDoc, app, "VIOLATION_DESC", descLine1);
+                WordHelper.SetTemplate(wordDoc, app, "VIOLATION_DESC2", descLine2);
+                WordHelper.SetTemplate(wordDoc, app, "VIOLATION_DESC3", descLine3);
+                WordHelper.SetTemplate(wordDoc, app, "VIOLATION_DESC4", descLine4);
+                WordHelper.SetTemplate(wordDoc, app, "VIOLATION_DESC5", descLine5);
+                WordHelper.SetTemplate(wordDoc, app, "VIOLATION_DESC6", descLine6);
+                WordHelper.SetTemplate(wordDoc, app, "VIOLATION_DESC7", descLine7);
+                WordHelper.SetTemplate(wordDoc, app, "VIOLATION_DESC8", descLine8);
 
                 WordHelper.SetTemplate(wordDoc, app, "WITNESS1_SURNAME", item.WitnessSuraneme1);
                 WordHelper.SetTemplate(wordDoc, app, "WITNESS1_FIRSTNAME", item.WitnessName1);
@@ -222,7 +221,7 @@ namespace IS.DaldeNia.UI.AdministrativeViolation
                 {
                     if (item.ProtocolCreatingDatetime.HasValue)
                     {
-                        int orderMonth = Convert.ToDateTime(item.ProtocolCreatingDatetime).Month;
+                        int orderMonth = item.ProtocolCreatingDatetime.Value.Month;
                         WordHelper.SetTemplateExcel2003Compatibility(wordDoc, app, "ORDER_MONTH", StringMonth.GetStringMonth(orderMonth));
                     }
                 }
@@ -296,35 +295,35 @@ namespace IS.DaldeNia.UI.AdministrativeViolation
                 WordHelper.SetTemplateExcel2003Compatibility(wordDoc, app, "CLAUSE", item.Clause);
 
                 //Суть нарушения с разбивкой по словам
-                var _v1 = ReportHelper.GetFirstTillWhitespace(item.ViolationDesc, Consts.QuantitySymbols.QuantitySymbols75);
-                var _v12 = ReportHelper.GetRestFromWhitespace(item.ViolationDesc, Consts.QuantitySymbols.QuantitySymbols75, 0);
+                var descLine1 = ReportHelper.GetFirstTillWhitespace(item.ViolationDesc, Consts.QuantitySymbols.QuantitySymbols75);
+                var descRest1 = ReportHelper.GetRestFromWhitespace(item.ViolationDesc, Consts.QuantitySymbols.QuantitySymbols75, 0);
 
-                var _v2 = ReportHelper.GetFirstTillWhitespace(_v12, Consts.QuantitySymbols.QuantitySymbols75);
-                var _v22 = ReportHelper.GetRestFromWhitespace(_v12, Consts.QuantitySymbols.QuantitySymbols75, 0);
+                var descLine2 = ReportHelper.GetFirstTillWhitespace(descRest1, Consts.QuantitySymbols.QuantitySymbols75);
+                var descRest2 = ReportHelper.GetRestFromWhitespace(descRest1, Consts.QuantitySymbols.QuantitySymbols75, 0);
 
-                var _v3 = ReportHelper.GetFirstTillWhitespace(_v22, Consts.QuantitySymbols.QuantitySymbols75);
-                var _v32 = ReportHelper.GetRestFromWhitespace(_v22, Consts.QuantitySymbols.QuantitySymbols75, 0);
+                var descLine3 = ReportHelper.GetFirstTillWhitespace(descRest2, Consts.QuantitySymbols.QuantitySymbols75);
+                var descRest3 = ReportHelper.GetRestFromWhitespace(descRest2, Consts.QuantitySymbols.QuantitySymbols75, 0);
 
-                var _v4 = ReportHelper.GetFirstTillWhitespace(_v32, Consts.QuantitySymbols.QuantitySymbols75);
-                var _v42 = ReportHelper.GetRestFromWhitespace(_v32, Consts.QuantitySymbols.QuantitySymbols75, 0);
+                var descLine4 = ReportHelper.GetFirstTillWhitespace(descRest3, Consts.QuantitySymbols.QuantitySymbols75);
+                var descRest4 = ReportHelper.GetRestFromWhitespace(descRest3, Consts.QuantitySymbols.QuantitySymbols75, 0);
 
-                var _v5 = ReportHelper.GetFirstTillWhitespace(_v42, Consts.QuantitySymbols.QuantitySymbols75);
-                var _v52 = ReportHelper.GetRestFromWhitespace(_v42, Consts.QuantitySymbols.QuantitySymbols75, 0);
+                var descLine5 = ReportHelper.GetFirstTillWhitespace(descRest4, Consts.QuantitySymbols.QuantitySymbols75);
+                var descRest5 = ReportHelper.GetRestFromWhitespace(descRest4, Consts.QuantitySymbols.QuantitySymbols75, 0);
 
-                var _v6 = ReportHelper.GetFirstTillWhitespace(_v52, Consts.QuantitySymbols.QuantitySymbols75);
-                var _v62 = ReportHelper.GetRestFromWhitespace(_v52, Consts.QuantitySymbols.QuantitySymbols75, 0);
+                var descLine6 = ReportHelper.GetFirstTillWhitespace(descRest5, Consts.QuantitySymbols.QuantitySymbols75);
+                var descRest6 = ReportHelper.GetRestFromWhitespace(descRest5, Consts.QuantitySymbols.QuantitySymbols75, 0);
 
-                var _v7 = ReportHelper.GetFirstTillWhitespace(_v62, Consts.QuantitySymbols.QuantitySymbols75);
-                var _v72 = ReportHelper.GetFirstTillWhitespace(ReportHelper.GetRestFromWhitespace(_v62, Consts.QuantitySymbols.QuantitySymbols75, 0), Consts.QuantitySymbols.QuantitySymbols75);
+                var descLine7 = ReportHelper.GetFirstTillWhitespace(descRest6, Consts.QuantitySymbols.QuantitySymbols75);
+                var descLine8 = ReportHelper.GetFirstTillWhitespace(ReportHelper.GetRestFromWhitespace(descRest6, Consts.QuantitySymbols.QuantitySymbols75, 0), Consts.QuantitySymbols.QuantitySymbols75);
 
-                WordHelper.SetTemplateExcel2003Compatibility(wordDoc, app, "VIOLATION_DESC", _v1);
-                WordHelper.SetTemplateExcel2003Compatibility(wordDoc, app, "VIOLATION_DESC2", _v2);
-                WordHelper.SetTemplateExcel2003Compatibility(wordDoc, app, "VIOLATION_DESC3", _v3);
-                WordHelper.SetTemplateExcel2003Compatibility(wordDoc, app, "VIOLATION_DESC4", _v4);
-                WordHelper.SetTemplateExcel2003Compatibility(wordDoc, app, "VIOLATION_DESC5", _v5);
-                WordHelper.SetTemplateExcel2003Compatibility(wordDoc, app, "VIOLATION_DESC6", _v6);
-                WordHelper.SetTemplateExcel2003Compatibility(wordDoc, app, "VIOLATION_DESC7", _v7);
-                WordHelper.SetTemplateExcel2003Compatibility(wordDoc, app, "VIOLATION_DESC8", _v72);
+                WordHelper.SetTemplateExcel2003Compatibility(wordDoc, app, "VIOLATION_DESC", descLine1);
+                WordHelper.SetTemplateExcel2003Compatibility(wordDoc, app, "VIOLATION_DESC2", descLine2);
+                WordHelper.SetTemplateExcel2003Compatibility(wordDoc, app, "VIOLATION_DESC3", descLine3);
+                WordHelper.SetTemplateExcel2003Compatibility(wordDoc, app, "VIOLATION_DESC4", descLine4);
+                WordHelper.SetTemplateExcel2003Compatibility(wordDoc, app, "VIOLATION_DESC5", descLine5);
+                WordHelper.SetTemplateExcel2003Compatibility(wordDoc, app, "VIOLATION_DESC6", descLine6);
+                WordHelper.SetTemplateExcel2003Compatibility(wordDoc, app, "VIOLATION_DESC7", descLine7);
+                WordHelper.SetTemplateExcel2003Compatibility(wordDoc, app, "VIOLATION_DESC8", descLine8);
 
                 WordHelper.SetTemplateExcel2003Compatibility(wordDoc, app, "WITNESS1_SURNAME", item.WitnessSuraneme1);
                 WordHelper.SetTemplateExcel2003Compatibility(wordDoc, app, "WITNESS1_FIRSTNAME", item.WitnessName1);

@@ -176,11 +176,11 @@ namespace IS.DaldeNia.UI.AdministrativeViolation
 
                 IS.DaldeNia.UI.Common.Helpers.WordHelper.SetTemplate(doc, word, "PART", part);
 
-                var claude = violationArticle[1].Replace("ст.", string.Empty);
-                claude = claude.Replace("Ст.", string.Empty);
-                claude = claude.Replace("СТ.", string.Empty);
+                var clause = violationArticle[1].Replace("ст.", string.Empty);
+                clause = clause.Replace("Ст.", string.Empty);
+                clause = clause.Replace("СТ.", string.Empty);
 
-                IS.DaldeNia.UI.Common.Helpers.WordHelper.SetTemplate(doc, word, "CLAUSE", claude);
+                IS.DaldeNia.UI.Common.Helpers.WordHelper.SetTemplate(doc, word, "CLAUSE", clause);
             }
             else if (violationArticle.Length == 3)
             {
@@ -188,10 +188,10 @@ namespace IS.DaldeNia.UI.AdministrativeViolation
                 part = part.Replace("Ч.", string.Empty);
                 IS.DaldeNia.UI.Common.Helpers.WordHelper.SetTemplate(doc, word, "PART", part);
 
-                var claude = violationArticle[2].Replace("ст.", string.Empty);
-                claude = claude.Replace("Ст.", string.Empty);
-                claude = claude.Replace("СТ.", string.Empty);
-                IS.DaldeNia.UI.Common.Helpers.WordHelper.SetTemplate(doc, word, "CLAUSE", claude);
+                var clause = violationArticle[2].Replace("ст.", string.Empty);
+                clause = clause.Replace("Ст.", string.Empty);
+                clause = clause.Replace("СТ.", string.Empty);
+                IS.DaldeNia.UI.Common.Helpers.WordHelper.SetTemplate(doc, word, "CLAUSE", clause);
             }
             else
             {

@@ -21,18 +21,18 @@ namespace IS.DaldeNia.UI.AdministrativeViolation
 {
     public static partial class AdministrativeViolationBlankWordManager
     {
-        private static void SetBookmarkResolutionPhys(Core.Data.AdministrativeViolation admVialat, long idPersonType, Platform.Core.Data.Person person, object doc, object word, bool removeCommas, string inspectorateAddress = null, long? inspectorateId = null)
+        private static void SetBookmarkResolutionPhys(Core.Data.AdministrativeViolation violation, long idPersonType, Platform.Core.Data.Person person, object doc, object word, bool removeCommas, string inspectorateAddress = null, long? inspectorateId = null)
         {
-            if (admVialat == null) return;
+            if (violation == null) return;
 
             //соотнесение статей нарушений из бд с составом
-            var articleName = admVialat?.ArticleViolations?.Number.Split(' ') ?? new[] { "" };//The main article
-            if (admVialat.AdministrationViolationDecision != null && admVialat.AdministrationViolationDecision.ResolutionCreatingDatetime != null)
+            var articleName = violation?.ArticleViolations?.Number.Split(' ') ?? new[] { "" };//The main article
+            if (violation.AdministrationViolationDecision != null && violation.AdministrationViolationDecision.ResolutionCreatingDatetime != null)
             {
-                WordHelper.SetTemplate(doc, word, "RESOLUTION_DAY", String.Format("{0:dd}", admVialat.AdministrationViolationDecision.ResolutionCreatingDatetime));
-                var currentMonth = admVialat.AdministrationViolationDecision.ResolutionCreatingDatetime.Value.Month;//номер месяца
+                WordHelper.SetTemplate(doc, word, "RESOLUTION_DAY", String.Format("{0:dd}", violation.AdministrationViolationDecision.ResolutionCreatingDatetime));
+                var currentMonth = violation.AdministrationViolationDecision.ResolutionCreatingDatetime.Value.Month;//номер месяца
                 WordHelper.SetTemplate(doc, word, "RESOLUTION_MONTH", StringMonth.GetStringMonth(currentMonth));//месяц
-                WordHelper.SetTemplate(doc, word, "RESOLUTION_YEAR", String.Format("{0:yy}", admVialat.AdministrationViolationDecision.ResolutionCreatingDatetime));
+                WordHelper.SetTemplate(doc, word, "RESOLUTION_YEAR", String.Format("{0:yy}", violation.AdministrationViolationDecision.ResolutionCreatingDatetime));
             }
             else
             {
@@ -40,13 +40,13 @@ namespace IS.DaldeNia.UI.AdministrativeViolation
                 WordHelper.SetTemplate(doc, word, "RESOLUTION_MONTH", " ");
                 WordHelper.SetTemplate(doc, word, "RESOLUTION_YEAR", " ");
             }
-            WordHelper.SetTemplate(doc, word, "RESOLUTION_PLACE", admVialat.AdministrationViolationDecision != null ? admVialat.AdministrationViolationDecision.ResolutionCreatingPlace : " ", 50);
+            WordHelper.SetTemplate(doc, word, "RESOLUTION_PLACE", violation.AdministrationViolationDecision != null ? violation.AdministrationViolationDecision.ResolutionCreatingPlace : " ", 50);
             WordHelper.SetTemplate(doc, word, "INSPECTOR_POST_FIO",
                                            !string.IsNullOrWhiteSpace(
-                                               String.Format("{0}{1}", admVialat.AdministrationViolationDecision != null ? admVialat.AdministrationViolationDecision.ResolutionCreatingPost : " ",
-                                               admVialat.AdministrationViolationDecision != null ? admVialat.AdministrationViolationDecision.ResolutionCreatingName : " "))
-                                           ? String.Format("{0},{1}", admVialat.AdministrationViolationDecision != null ? admVialat.AdministrationViolationDecision.ResolutionCreatingPost : null,
-                                           admVialat.AdministrationViolationDecision != null ? admVialat.AdministrationViolationDecision.ResolutionCreatingName : " ")
+                                               String.Format("{0}{1}", violation.AdministrationViolationDecision != null ? violation.AdministrationViolationDecision.ResolutionCreatingPost : " ",
+                                               violation.AdministrationViolationDecision != null ? violation.AdministrationViolationDecision.ResolutionCreatingName : " "))
+                                           ? String.Format("{0},{1}", violation.AdministrationViolationDecision != null ? violation.AdministrationViolationDecision.ResolutionCreatingPost : null,
+                                           violation.AdministrationViolationDecision != null ? violation.AdministrationViolationDecision.ResolutionCreatingName : " ")
                                            : " "
                                            );
             WordHelper.SetTemplate(doc, word, "INSP_ADDRESS",
@@ -54,14 +54,14 @@ namespace IS.DaldeNia.UI.AdministrativeViolation
                                                         ? ReportHelper.RemoveCommas(inspectorateAddress ?? Current.Inspectorate.Address, removeCommas)
                                                         : " ");
 
-            WordHelper.SetTemplate(doc, word, "DateIssueResolution", String.Format("{0:dd.MM.yyyy}", admVialat.AdministrationViolationDecision == null ? (DateTime?)null : admVialat.AdministrationViolationDecision.DeliveryDate));
+            WordHelper.SetTemplate(doc, word, "DateIssueResolution", String.Format("{0:dd.MM.yyyy}", violation.AdministrationViolationDecision == null ? (DateTime?)null : violation.AdministrationViolationDecision.DeliveryDate));
             if (idPersonType == 3 || idPersonType == 4 || idPersonType == 1)
             {
-                WordHelper.SetTemplate(doc, word, "FULLNAME_GENITIV", !String.IsNullOrWhiteSpace(admVialat.AdministrationViolationDecision != null ? admVialat.AdministrationViolationDecision.PersonNameGenitive : String.Empty) ? admVialat.AdministrationViolationDecision != null ? admVialat.AdministrationViolationDecision.PersonNameGenitive : " " : " ");
+                WordHelper.SetTemplate(doc, word, "FULLNAME_GENITIV", !String.IsNullOrWhiteSpace(violation.AdministrationViolationDecision != null ? violation.AdministrationViolationDecision.PersonNameGenitive : String.Empty) ? violation.AdministrationViolationDecision != null ? violation.AdministrationViolationDecision.PersonNameGenitive : " " : " ");
                 WordHelper.SetTemplate(doc, word, "BIRTHDAY", String.Format("{0:dd.MM.yyyy}", ((PhysicalPerson)person).BirthDate));
                 WordHelper.SetTemplate(doc, word, "ADDRESS_BIRTH", ReportHelper.RemoveCommas(((PhysicalPerson)person).Birthplace, removeCommas), 33);
                 WordHelper.SetTemplate(doc, word, "ADDRESS_LIVE", ReportHelper.RemoveCommas(((PhysicalPerson)person).FullAddress, removeCommas));
-                WordHelper.SetTemplate(doc, word, "ORGANIZATION", !String.IsNullOrWhiteSpace(admVialat.WorkplaceName + admVialat.WorkplaceAddress + admVialat.WorkplacePosition) ? ReportHelper.RemoveCommas(admVialat.WorkplaceName + admVialat.WorkplaceAddress + admVialat.WorkplacePosition, removeCommas) : " ", 50);
+                WordHelper.SetTemplate(doc, word, "ORGANIZATION", !String.IsNullOrWhiteSpace(violation.WorkplaceName + violation.WorkplaceAddress + violation.WorkplacePosition) ? ReportHelper.RemoveCommas(violation.WorkplaceName + violation.WorkplaceAddress + violation.WorkplacePosition, removeCommas) : " ", 50);
 
                 if (idPersonType == 3 || idPersonType == 4)
                 {
@@ -86,24 +86,24 @@ namespace IS.DaldeNia.UI.AdministrativeViolation
                     WordHelper.SetTemplate(doc, word, "OGRN", " ");
                     WordHelper.SetTemplate(doc, word, "INN", " ");
                     WordHelper.SetTemplate(doc, word, "UR_PHONE", " ");
-                    WordHelper.SetTemplate(doc, word, "AUTHORIZED_FIO", String.Format("{0} {1} {2}", admVialat.AuthorizedSurename,
-                                                                                      admVialat.AuthorizedFirstname, admVialat.AuthorizedMiddlename));
-                    WordHelper.SetTemplate(doc, word, "AUTHORIZED_POST", !String.IsNullOrEmpty(admVialat.AuthorizedPosition) ? admVialat.AuthorizedPosition : " ");
-                    WordHelper.SetTemplate(doc, word, "AUTHORIZED_PHONE", !String.IsNullOrEmpty(admVialat.AuthorizedPhoneNumber) ? admVialat.AuthorizedPhoneNumber : " ");
-                    WordHelper.SetTemplate(doc, word, "AUTHORIZED_OTHER", !String.IsNullOrEmpty(admVialat.AuthorizedOtherInformation) ? admVialat.AuthorizedOtherInformation : " ");
+                    WordHelper.SetTemplate(doc, word, "AUTHORIZED_FIO", String.Format("{0} {1} {2}", violation.AuthorizedSurename,
+                                                                                      violation.AuthorizedFirstname, violation.AuthorizedMiddlename));
+                    WordHelper.SetTemplate(doc, word, "AUTHORIZED_POST", !String.IsNullOrEmpty(violation.AuthorizedPosition) ? violation.AuthorizedPosition : " ");
+                    WordHelper.SetTemplate(doc, word, "AUTHORIZED_PHONE", !String.IsNullOrEmpty(violation.AuthorizedPhoneNumber) ? violation.AuthorizedPhoneNumber : " ");
+                    WordHelper.SetTemplate(doc, word, "AUTHORIZED_OTHER", !String.IsNullOrEmpty(violation.AuthorizedOtherInformation) ? violation.AuthorizedOtherInformation : " ");
                 }
 
             }
-            WordHelper.SetTemplate(doc, word, "ORG_PHONE", !String.IsNullOrEmpty(admVialat.WorkplacePhoneNumber) ? admVialat.WorkplacePhoneNumber : " ");
+            WordHelper.SetTemplate(doc, word, "ORG_PHONE", !String.IsNullOrEmpty(violation.WorkplacePhoneNumber) ? violation.WorkplacePhoneNumber : " ");
 
             WordHelper.SetTemplate(doc, word, "PHONE", !String.IsNullOrEmpty(person.PhoneNumber) ? person.PhoneNumber : " ");
 
 
-            if (admVialat.AdministrationViolationDecision != null)
+            if (violation.AdministrationViolationDecision != null)
             {
-                if (!String.IsNullOrWhiteSpace(admVialat.AdministrationViolationDecision.Decision))
+                if (!String.IsNullOrWhiteSpace(violation.AdministrationViolationDecision.Decision))
                 {
-                    var lText = StringParser.GetSplit(4, admVialat.AdministrationViolationDecision.Decision, 126, 144, 144, 1000);
+                    var lText = StringParser.GetSplit(4, violation.AdministrationViolationDecision.Decision, 126, 144, 144, 1000);
                     WordHelper.SetTemplate(doc, word, "ESTABLISHED0", lText[0]);
                     WordHelper.SetTemplate(doc, word, "ESTABLISHED1", lText[1]);
                     WordHelper.SetTemplate(doc, word, "ESTABLISHED2", lText[2]);
@@ -126,14 +126,14 @@ namespace IS.DaldeNia.UI.AdministrativeViolation
                 WordHelper.SetTemplate(doc, word, "ESTABLISHED3", String.Empty);
             }
 
-            WordHelper.SetTemplate(doc, word, "CONSIDERATING", !String.IsNullOrEmpty(admVialat.AdministrationViolationDecision != null ? admVialat.AdministrationViolationDecision.Consider : " ") ? admVialat.AdministrationViolationDecision != null ? admVialat.AdministrationViolationDecision.Consider : " " : " ");
+            WordHelper.SetTemplate(doc, word, "CONSIDERATING", !String.IsNullOrEmpty(violation.AdministrationViolationDecision != null ? violation.AdministrationViolationDecision.Consider : " ") ? violation.AdministrationViolationDecision != null ? violation.AdministrationViolationDecision.Consider : " " : " ");
 
-            if (admVialat.AdministrationViolationDecision != null)
+            if (violation.AdministrationViolationDecision != null)
             {
 
-                if (!String.IsNullOrWhiteSpace(admVialat.AdministrationViolationDecision.Punishment))
+                if (!String.IsNullOrWhiteSpace(violation.AdministrationViolationDecision.Punishment))
                 {
-                    var lText = StringParser.GetSplit(2, admVialat.AdministrationViolationDecision.Punishment, 96, 112);
+                    var lText = StringParser.GetSplit(2, violation.AdministrationViolationDecision.Punishment, 96, 112);
                     WordHelper.SetTemplate(doc, word, "DECIDED0", lText[0]);
                     WordHelper.SetTemplate(doc, word, "DECIDED1", lText[1]);
                 }

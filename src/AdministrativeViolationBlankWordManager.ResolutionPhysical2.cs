@@ -39,8 +39,8 @@ namespace IS.DaldeNia.UI.AdministrativeViolation
                 if (item.AdministrationViolationDecision != null
                     && item.AdministrationViolationDecision.ResolutionCreatingDatetime.HasValue)
                 {
-                    var nm = Convert.ToDateTime(item.AdministrationViolationDecision?.ResolutionCreatingDatetime).Month;
-                    Common.Helpers.WordHelper.SetTemplate(doc, ctrlWord, "RESOLUTION_MONTH", Common.Helpers.StringMonth.GetStringMonth(nm));
+                    var month = item.AdministrationViolationDecision.ResolutionCreatingDatetime.Value.Month;
+                    Common.Helpers.WordHelper.SetTemplate(doc, ctrlWord, "RESOLUTION_MONTH", Common.Helpers.StringMonth.GetStringMonth(month));
                 } else
                 {
                     Common.Helpers.WordHelper.SetTemplate(doc, ctrlWord, "RESOLUTION_MONTH", " ");
@@ -109,16 +109,16 @@ namespace IS.DaldeNia.UI.AdministrativeViolation
             {
                 if (!string.IsNullOrWhiteSpace(item.AdministrationViolationDecision.Decision))
                 {
-                    var ek = Platform.Common.Parsers.StringParser.GetSplit(8, item.AdministrationViolationDecision.Decision, new[] { 95, 95, 95, 95, 95, 95, 95, 1000 });
+                    var establishedLines = Platform.Common.Parsers.StringParser.GetSplit(8, item.AdministrationViolationDecision.Decision, new[] { 95, 95, 95, 95, 95, 95, 95, 1000 });
 
-                    Common.Helpers.WordHelper.SetTemplate(doc, ctrlWord, "ESTABLISHED1", ek[0]);
-                    Common.Helpers.WordHelper.SetTemplate(doc, ctrlWord, "ESTABLISHED2", ek[1]);
-                    Common.Helpers.WordHelper.SetTemplate(doc, ctrlWord, "ESTABLISHED3", ek[2]);
-                    Common.Helpers.WordHelper.SetTemplate(doc, ctrlWord, "ESTABLISHED4", ek[3]);
-                    Common.Helpers.WordHelper.SetTemplate(doc, ctrlWord, "ESTABLISHED5", ek[4]);
-                    Common.Helpers.WordHelper.SetTemplate(doc, ctrlWord, "ESTABLISHED6", ek[5]);
-                    Common.Helpers.WordHelper.SetTemplate(doc, ctrlWord, "ESTABLISHED7", ek[6]);
-                    Common.Helpers.WordHelper.SetTemplate(doc, ctrlWord, "ESTABLISHED8", ek[7]);
+                    Common.Helpers.WordHelper.SetTemplate(doc, ctrlWord, "ESTABLISHED1", establishedLines[0]);
+                    Common.Helpers.WordHelper.SetTemplate(doc, ctrlWord, "ESTABLISHED2", establishedLines[1]);
+                    Common.Helpers.WordHelper.SetTemplate(doc, ctrlWord, "ESTABLISHED3", establishedLines[2]);
+                    Common.Helpers.WordHelper.SetTemplate(doc, ctrlWord, "ESTABLISHED4", establishedLines[3]);
+                    Common.Helpers.WordHelper.SetTemplate(doc, ctrlWord, "ESTABLISHED5", establishedLines[4]);
+                    Common.Helpers.WordHelper.SetTemplate(doc, ctrlWord, "ESTABLISHED6", establishedLines[5]);
+                    Common.Helpers.WordHelper.SetTemplate(doc, ctrlWord, "ESTABLISHED7", establishedLines[6]);
+                    Common.Helpers.WordHelper.SetTemplate(doc, ctrlWord, "ESTABLISHED8", establishedLines[7]);
                 }
                 else
                 {
@@ -157,11 +157,11 @@ namespace IS.DaldeNia.UI.AdministrativeViolation
             {
                 if (!string.IsNullOrWhiteSpace(item.AdministrationViolationDecision.Consider))
                 {
-                    var sh = Platform.Common.Parsers.StringParser.GetSplit(4, item.AdministrationViolationDecision.Consider, new[] { 85, 95, 95, 1000 });
-                    Common.Helpers.WordHelper.SetTemplate(doc, ctrlWord, "CONSIDER1", sh[0]);
-                    Common.Helpers.WordHelper.SetTemplate(doc, ctrlWord, "CONSIDER2", sh[1]);
-                    Common.Helpers.WordHelper.SetTemplate(doc, ctrlWord, "CONSIDER3", sh[2]);
-                    Common.Helpers.WordHelper.SetTemplate(doc, ctrlWord, "CONSIDER4", sh[3]);
+                    var considerLines = Platform.Common.Parsers.StringParser.GetSplit(4, item.AdministrationViolationDecision.Consider, new[] { 85, 95, 95, 1000 });
+                    Common.Helpers.WordHelper.SetTemplate(doc, ctrlWord, "CONSIDER1", considerLines[0]);
+                    Common.Helpers.WordHelper.SetTemplate(doc, ctrlWord, "CONSIDER2", considerLines[1]);
+                    Common.Helpers.WordHelper.SetTemplate(doc, ctrlWord, "CONSIDER3", considerLines[2]);
+                    Common.Helpers.WordHelper.SetTemplate(doc, ctrlWord, "CONSIDER4", considerLines[3]);
                 }
                 else
                 {
@@ -183,11 +183,11 @@ namespace IS.DaldeNia.UI.AdministrativeViolation
             {
                 if (!string.IsNullOrWhiteSpace(item.AdministrationViolationDecision.Punishment))
                 {
-                    var cm = Platform.Common.Parsers.StringParser.GetSplit(3, item.AdministrationViolationDecision.Punishment, new[] { 95, 95, 1000 });
+                    var decidedLines = Platform.Common.Parsers.StringParser.GetSplit(3, item.AdministrationViolationDecision.Punishment, new[] { 95, 95, 1000 });
 
-                    Common.Helpers.WordHelper.SetTemplate(doc, ctrlWord, "DECIDED1", cm[0]);
-                    Common.Helpers.WordHelper.SetTemplate(doc, ctrlWord, "DECIDED2", cm[1]);
-                    Common.Helpers.WordHelper.SetTemplate(doc, ctrlWord, "DECIDED3", cm[2]);
+                    Common.Helpers.WordHelper.SetTemplate(doc, ctrlWord, "DECIDED1", decidedLines[0]);
+                    Common.Helpers.WordHelper.SetTemplate(doc, ctrlWord, "DECIDED2", decidedLines[1]);
+                    Common.Helpers.WordHelper.SetTemplate(doc, ctrlWord, "DECIDED3", decidedLines[2]);
                 }
                 else
                 {
@@ -208,8 +208,8 @@ namespace IS.DaldeNia.UI.AdministrativeViolation
                 if (item.AdministrationViolationDecision.DeliveryDate.HasValue)
                 {
                     Common.Helpers.WordHelper.SetTemplate(doc, ctrlWord, "DELIVERY_DAY", string.Format("{0:dd}", item.AdministrationViolationDecision.DeliveryDate));
-                    var mn = item.AdministrationViolationDecision.DeliveryDate.Value.Month;
-                    Common.Helpers.WordHelper.SetTemplate(doc, ctrlWord, "DELIVERY_MONTH", Common.Helpers.StringMonth.GetStringMonth(mn));
+                    var month = item.AdministrationViolationDecision.DeliveryDate.Value.Month;
+                    Common.Helpers.WordHelper.SetTemplate(doc, ctrlWord, "DELIVERY_MONTH", Common.Helpers.StringMonth.GetStringMonth(month));
                     Common.Helpers.WordHelper.SetTemplate(doc, ctrlWord, "DELIVERY_YEAR", string.Format("{0:yyyy}", item.AdministrationViolationDecision.DeliveryDate));
                 }
                 else
@@ -231,8 +231,8 @@ namespace IS.DaldeNia.UI.AdministrativeViolation
                 if (item.AdministrationViolationDecision.ActivateDate.HasValue)
                 {
                     Common.Helpers.WordHelper.SetTemplate(doc, ctrlWord, "ACTIVATE_DAY", string.Format("{0:dd}", item.AdministrationViolationDecision.ActivateDate));
-                    var mn = item.AdministrationViolationDecision.ActivateDate.Value.Month;
-                    Common.Helpers.WordHelper.SetTemplate(doc, ctrlWord, "ACTIVATE_MONTH", Common.Helpers.StringMonth.GetStringMonth(mn));
+                    var month = item.AdministrationViolationDecision.ActivateDate.Value.Month;
+                    Common.Helpers.WordHelper.SetTemplate(doc, ctrlWord, "ACTIVATE_MONTH", Common.Helpers.StringMonth.GetStringMonth(month));
                     Common.Helpers.WordHelper.SetTemplate(doc, ctrlWord, "ACTIVATE_YEAR", string.Format("{0:yyyy}", item.AdministrationViolationDecision.ActivateDate));
                 }
                 else
