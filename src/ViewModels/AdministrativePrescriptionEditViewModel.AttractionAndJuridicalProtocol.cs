@@ -150,9 +150,9 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
 
         public void AddAdministrationViolationToJuridical()
         {
-            var _ProtocolForJuridical = Model.AdministrativeViolation.
+            var juridicalProtocol = Model.AdministrativeViolation.
                     Where(x => x.TypePerson.Id == IDPersonType).FirstOrDefault();
-            if (_ProtocolForJuridical != null)
+            if (juridicalProtocol != null)
             {
                 SaveBeforeCreateProtocol = true;
                 if (!Save(false))
@@ -161,7 +161,7 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
                     return;
                 }
                 _view.AddAdministrativeViolation.Execute(ExecuteType.Edit,
-                   _ProtocolForJuridical,
+                   juridicalProtocol,
                 delegate(Core.Data.AdministrativeViolation item)
                 {
                     if (Model.AdministrativeViolation.Where(x => x.TypePerson.Id == IDPersonType).FirstOrDefault().AdministrationViolationDecision != null)

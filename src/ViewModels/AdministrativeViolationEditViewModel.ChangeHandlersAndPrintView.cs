@@ -136,16 +136,16 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
         {
             if (Model.GrzNumber != null && rgx.IsMatch(Model.GrzNumber, 0) && Model.GrzNumber.Length <= 11)
             {
-                string grzNumberV = Model.GrzNumber;
-                string ggg = grzNumberV.Substring((0), grzNumberV.IndexOf(" "));
-                grzNumberV = grzNumberV.Substring(Model.GrzNumber.IndexOf(" ") + 1, grzNumberV.Length - 1 - Model.GrzNumber.IndexOf(" "));
-                string series = grzNumberV.Substring((0), grzNumberV.IndexOf(" "));
-                grzNumberV = grzNumberV.Substring(grzNumberV.IndexOf(" ") + 1, grzNumberV.Length - 1 - grzNumberV.IndexOf(" "));
-                string number = grzNumberV;
+                string plateRest = Model.GrzNumber;
+                string plateDigits = plateRest.Substring(0, plateRest.IndexOf(" "));
+                plateRest = plateRest.Substring(Model.GrzNumber.IndexOf(" ") + 1, plateRest.Length - 1 - Model.GrzNumber.IndexOf(" "));
+                string series = plateRest.Substring(0, plateRest.IndexOf(" "));
+                plateRest = plateRest.Substring(plateRest.IndexOf(" ") + 1, plateRest.Length - 1 - plateRest.IndexOf(" "));
+                string number = plateRest;
                 int n;
                 if (int.TryParse(number, out n))
                 {
-                    CheckSpecialDocument(PlatformSpecialDocumentTypeConsts.Grz, series, Convert.ToInt32(ggg), Convert.ToInt32(number));
+                    CheckSpecialDocument(PlatformSpecialDocumentTypeConsts.Grz, series, Convert.ToInt32(plateDigits), Convert.ToInt32(number));
                 }
             }
 

@@ -76,7 +76,7 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
         /// </summary>
         public void PrintDecisionRegion()
         {
-            Int32 multNum = 100;
+            Int32 kopecksPerRuble = 100;
             if (ExecuteType == ExecuteType.Create)
             {
                 Model.Inspector = GetDAO<InspectorDAO>().GetById(Model.Inspector_Id.Value);
@@ -103,7 +103,7 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
                 var inn = Options.INN;
                 var kpp = Options.KPP;
                 var uin = String.IsNullOrWhiteSpace(bill?.BillSupplierBillID) ? "Отсутствует" : bill.BillSupplierBillID;
-                var dog = String.IsNullOrWhiteSpace(bill?.BillSupplierBillID) ? String.Empty : bill.BillBillFor;
+                var paymentPurpose = String.IsNullOrWhiteSpace(bill?.BillSupplierBillID) ? String.Empty : bill.BillBillFor;
                 var payerAddress = ClientOptionManager.IsQrCodeShortAddress ? person.ShortAddress : person.Address;
                 param.Add("RECIPIENT1", recipient);
                 param.Add("UIN", uin);
@@ -112,10 +112,10 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
                 param.Add("KPP1", kpp);
                 param.Add("KBK", kbk);
                 param.Add("OKTMO", okato);
-                param.Add("PAYMENT_ASSIGNMENT", dog);
+                param.Add("PAYMENT_ASSIGNMENT", paymentPurpose);
                 if (!String.IsNullOrWhiteSpace(bill?.BillSupplierBillID))
                 {
-                    var Sum = ((long)(Model.AdministrationViolationDecision?.FineSum * multNum).Value).ToString();
+                    var Sum = ((long)(Model.AdministrationViolationDecision?.FineSum * kopecksPerRuble).Value).ToString();
                     var _QRCode = new QRCodeDAO((UnitOfWorkBase)_context).Create();
                     _QRCode.IsPP = true;
                     _QRCode.CreateDate = System.DateTime.Now;
@@ -156,7 +156,7 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
                             + (!String.IsNullOrWhiteSpace(kbk) ? "|CBC=" + kbk : "")
                             + (!String.IsNullOrWhiteSpace(okato) ? "|OKTMO=" + okato : "")
                             + (!String.IsNullOrWhiteSpace(Sum) ? "|Sum=" + Sum : "")
-                            + (!String.IsNullOrWhiteSpace(dog) ? "|Purpose=" + dog : "|Purpose=0")
+                            + (!String.IsNullOrWhiteSpace(paymentPurpose) ? "|Purpose=" + paymentPurpose : "|Purpose=0")
                             + (!String.IsNullOrWhiteSpace(inn) ? "|PayeeINN=" + inn : "")
                             + (!String.IsNullOrWhiteSpace(kpp) ? "|KPP=" + kpp : "")
                             + FIO

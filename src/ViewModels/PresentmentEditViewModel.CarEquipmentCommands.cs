@@ -195,11 +195,11 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
             {
                 if (Model.AdministrativeViolation.Where(x => IDPersonTypes.Exists(y => y == x.TypePerson.Id)).Count() > 0)
                 {
-                    var itemAdject = GetDAO<AdministrativeViolationDAO>()
+                    var juridicalProtocol = GetDAO<AdministrativeViolationDAO>()
                         .GetById(Model.AdministrativeViolation.Where(x => IDPersonTypes.Exists(y => y == x.TypePerson.Id))
                         .First().Id);
-                    Model.AdministrativeViolation.Remove(itemAdject);
-                    GetDAO<AdministrativeViolationDAO>().DeleteAndCommit(itemAdject.Id);
+                    Model.AdministrativeViolation.Remove(juridicalProtocol);
+                    GetDAO<AdministrativeViolationDAO>().DeleteAndCommit(juridicalProtocol.Id);
                     IsProtocolToJuridicalCreated = false;
                     OnPropertyChanged(() => ProtocolForJuridical);
                     OnPropertyChanged(() => ArticleJur);
@@ -214,11 +214,11 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
             {
                 if (Model.AdministrativeViolation.Where(x => x.TypePerson.Id == 1).Count() > 0)
                 {
-                    var itemAdject = GetDAO<AdministrativeViolationDAO>()
+                    var officialProtocol = GetDAO<AdministrativeViolationDAO>()
                         .GetById(Model.AdministrativeViolation.Where(x => x.TypePerson.Id == 1)
                         .First().Id);
-                    Model.AdministrativeViolation.Remove(itemAdject);
-                    GetDAO<AdministrativeViolationDAO>().DeleteAndCommit(itemAdject.Id);
+                    Model.AdministrativeViolation.Remove(officialProtocol);
+                    GetDAO<AdministrativeViolationDAO>().DeleteAndCommit(officialProtocol.Id);
                     IsProtocolToOfficialCreated = false;
                     OnPropertyChanged(() => ProtocolForOfficial);
                     OnPropertyChanged(() => DecisionToOfficial);

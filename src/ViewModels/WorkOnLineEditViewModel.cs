@@ -138,9 +138,9 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
                             {
                                 if (this.Model.Person_Id.HasValue)
                                 {
-                                    var pvPl = GetDAO<PersonViewDAO>().GetById(this.Model.Person_Id.Value, 0);
+                                    var ownerPerson = GetDAO<PersonViewDAO>().GetById(this.Model.Person_Id.Value, 0);
 
-                                    if (pvPl.PersonGroupName == "ФЛ")
+                                    if (ownerPerson.PersonGroupName == "ФЛ")
                                     {
                                         RemoveOwner();
                                     }
@@ -1036,7 +1036,7 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
 
                 if (!this.Model.DriverPerson_Id.HasValue) return;
 
-                var pvPl = GetDAO<PersonViewDAO>().GetById(Model.DriverPerson_Id.Value);
+                var driverPerson = GetDAO<PersonViewDAO>().GetById(Model.DriverPerson_Id.Value);
 
                 _view.AdministrativeViolationEditWinForm
                     .Execute(Platform.Core.Data.Enum.ExecuteType.Create, null, item =>
@@ -1045,7 +1045,7 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
                         DriverProtocolsList.Add(item);
                         _view.AddDriverAdministrativeViolationControl(item, null);
                     },
-                    pvPl, 3L, param);
+                    driverPerson, 3L, param);
             }
             else if (criminalType == WorkOnlineViolatorType.Owner)
             {
@@ -1059,7 +1059,7 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
 
                 if (!this.Model.Person_Id.HasValue) return;
 
-                var pvPl = GetDAO<PersonViewDAO>().GetById(Model.Person_Id.Value);
+                var ownerPerson = GetDAO<PersonViewDAO>().GetById(Model.Person_Id.Value);
 
                 _view.AdministrativeViolationEditWinForm
                     .Execute(Platform.Core.Data.Enum.ExecuteType.Create, null, item =>
@@ -1068,7 +1068,7 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
                         OwnerProtocolsList.Add(item);
                         _view.AddOwnerAdministrativeViolationControl(item, null);
                     },
-                    pvPl, OwnerType == WorkOnlinePersonType.Physical ? 3L : OwnerType == WorkOnlinePersonType.Juridical ? 2L : 4L, param);
+                    ownerPerson, OwnerType == WorkOnlinePersonType.Physical ? 3L : OwnerType == WorkOnlinePersonType.Juridical ? 2L : 4L, param);
             }
             else if (criminalType == WorkOnlineViolatorType.Placeman)
             {
@@ -1088,7 +1088,7 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
                     return;
                 }
 
-                var pvPl = GetDAO<PersonViewDAO>().GetById(Model.PlacemanPerson_Id.Value);
+                var placemanPerson = GetDAO<PersonViewDAO>().GetById(Model.PlacemanPerson_Id.Value);
 
                 param.Add(x => x.Model.WorkplacePosition = this.Model.PlacemanPosition);
 
@@ -1099,7 +1099,7 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
                         PlacemanProtocolsList.Add(item);
                         _view.AddPlacemanAdministrativeViolationControl(item, null);
                     },
-                    pvPl, 1L, param);
+                    placemanPerson, 1L, param);
             }
         }
 
@@ -1127,23 +1127,23 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
                 switch (violatorType)
                 {
                     case WorkOnlineViolatorType.Driver:
-                        var pvPl = GetDAO<PersonViewDAO>().GetById((long)Model.DriverPerson_Id);
+                        var driverPerson = GetDAO<PersonViewDAO>().GetById((long)Model.DriverPerson_Id);
                         _view.AdministrativeViolationEditWinForm
                             .Execute(Platform.Core.Data.Enum.ExecuteType.Edit, av, new AfterExecuteAction<AdministrativeViolation>(updateControl),
-                            pvPl, 3L, param);
+                            driverPerson, 3L, param);
                         break;
                     case WorkOnlineViolatorType.Owner:
-                        var pvPl1 = GetDAO<PersonViewDAO>().GetById((long)Model.Person_Id);
+                        var ownerPerson = GetDAO<PersonViewDAO>().GetById((long)Model.Person_Id);
                         _view.AdministrativeViolationEditWinForm
                             .Execute(Platform.Core.Data.Enum.ExecuteType.Edit, av, new AfterExecuteAction<AdministrativeViolation>(updateControl),
-                            pvPl1, OwnerType == WorkOnlinePersonType.Physical ? 3L : OwnerType == WorkOnlinePersonType.Juridical ? 2L : 4L, param);
+                            ownerPerson, OwnerType == WorkOnlinePersonType.Physical ? 3L : OwnerType == WorkOnlinePersonType.Juridical ? 2L : 4L, param);
                         break;
                     case WorkOnlineViolatorType.Placeman:
                         param.Add(x => x.Model.WorkplacePosition = this.Model.PlacemanPosition);
-                        var pvPl2 = GetDAO<PersonViewDAO>().GetById((long)Model.PlacemanPerson_Id);
+                        var placemanPerson = GetDAO<PersonViewDAO>().GetById((long)Model.PlacemanPerson_Id);
                         _view.AdministrativeViolationEditWinForm
                             .Execute(Platform.Core.Data.Enum.ExecuteType.Edit, av, new AfterExecuteAction<AdministrativeViolation>(updateControl),
-                            pvPl2, 1L, param);
+                            placemanPerson, 1L, param);
                         break;
                 }
             }
@@ -1239,7 +1239,7 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
 
                     if (!this.Model.DriverPerson_Id.HasValue) return;
 
-                    var pvPl = GetDAO<PersonViewDAO>().GetById(Model.DriverPerson_Id.Value);
+                    var driverPerson = GetDAO<PersonViewDAO>().GetById(Model.DriverPerson_Id.Value);
 
                     _view.AdministrativePrescriptionEditWinForm
                         .Execute(Platform.Core.Data.Enum.ExecuteType.Create, null, item =>
@@ -1248,7 +1248,7 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
                             DriverPrescriptionsList.Add(item);
                             (_view as WinForms.WorkOnLineEditWinForm).AddDriverPrescriptionControl(item, null);
                         },
-                        pvPl, 3L, param);
+                        driverPerson, 3L, param);
 
                     break;
                 case WorkOnlineViolatorType.Owner:
@@ -1263,7 +1263,7 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
 
                     if (!this.Model.Person_Id.HasValue) return;
 
-                    var pvPl1 = GetDAO<PersonViewDAO>().GetById(Model.Person_Id.Value);
+                    var ownerPerson = GetDAO<PersonViewDAO>().GetById(Model.Person_Id.Value);
 
                     _view.AdministrativePrescriptionEditWinForm
                         .Execute(Platform.Core.Data.Enum.ExecuteType.Create, null, item =>
@@ -1272,7 +1272,7 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
                             OwnerPrescriptionsList.Add(item);
                             (_view as WinForms.WorkOnLineEditWinForm).AddOwnerPrescriptionControl(item, null);
                         },
-                        pvPl1, OwnerType == WorkOnlinePersonType.Physical ? 3L : OwnerType == WorkOnlinePersonType.Juridical ? 2L : 4L, param);
+                        ownerPerson, OwnerType == WorkOnlinePersonType.Physical ? 3L : OwnerType == WorkOnlinePersonType.Juridical ? 2L : 4L, param);
 
                     break;
                 case WorkOnlineViolatorType.Placeman:
@@ -1287,7 +1287,7 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
 
                     if (!this.Model.PlacemanPerson_Id.HasValue) return;
 
-                    var pvPl2 = GetDAO<PersonViewDAO>().GetById(Model.PlacemanPerson_Id.Value);
+                    var placemanPerson = GetDAO<PersonViewDAO>().GetById(Model.PlacemanPerson_Id.Value);
 
                     param.Add(x => x.Model.WorkplacePosition = this.Model.PlacemanPosition);
 
@@ -1298,7 +1298,7 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
                             PlacemanPrescriptionsList.Add(item);
                             (_view as WinForms.WorkOnLineEditWinForm).AddPlacemanPrescriptionControl(item, null);
                         },
-                        pvPl2, 1L, param);
+                        placemanPerson, 1L, param);
 
                     break;
             }
@@ -1326,23 +1326,23 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
                 switch (violatorType)
                 {
                     case WorkOnlineViolatorType.Driver:
-                        var pvPl = GetDAO<PersonViewDAO>().GetById((long)Model.DriverPerson_Id);
+                        var driverPerson = GetDAO<PersonViewDAO>().GetById((long)Model.DriverPerson_Id);
                         _view.AdministrativePrescriptionEditWinForm
                             .Execute(Platform.Core.Data.Enum.ExecuteType.Edit, prescription, new AfterExecuteAction<AdministrativePrescription>(updateControl),
-                            pvPl, 3L, param);
+                            driverPerson, 3L, param);
                         break;
                     case WorkOnlineViolatorType.Owner:
-                        var pvPl1 = GetDAO<PersonViewDAO>().GetById((long)Model.Person_Id);
+                        var ownerPerson = GetDAO<PersonViewDAO>().GetById((long)Model.Person_Id);
                         _view.AdministrativePrescriptionEditWinForm
                             .Execute(Platform.Core.Data.Enum.ExecuteType.Edit, prescription, new AfterExecuteAction<AdministrativePrescription>(updateControl),
-                            pvPl1, OwnerType == WorkOnlinePersonType.Physical ? 3L : OwnerType == WorkOnlinePersonType.Juridical ? 2L : 4L, param);
+                            ownerPerson, OwnerType == WorkOnlinePersonType.Physical ? 3L : OwnerType == WorkOnlinePersonType.Juridical ? 2L : 4L, param);
                         break;
                     case WorkOnlineViolatorType.Placeman:
                         param.Add(x => x.Model.WorkplacePosition = this.Model.PlacemanPosition);
-                        var pvPl2 = GetDAO<PersonViewDAO>().GetById((long)Model.PlacemanPerson_Id);
+                        var placemanPerson = GetDAO<PersonViewDAO>().GetById((long)Model.PlacemanPerson_Id);
                         _view.AdministrativePrescriptionEditWinForm
                             .Execute(Platform.Core.Data.Enum.ExecuteType.Edit, prescription, new AfterExecuteAction<AdministrativePrescription>(updateControl),
-                            pvPl2, 1L, param);
+                            placemanPerson, 1L, param);
                         break;
                 }
             }
@@ -1483,7 +1483,7 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
 
             if (!this.Model.Person_Id.HasValue) return;
 
-            var pvPl = GetDAO<PersonViewDAO>().GetById(Model.Person_Id.Value);
+            var ownerPerson = GetDAO<PersonViewDAO>().GetById(Model.Person_Id.Value);
 
             _view.AdministrativeViolationEditWinForm
                 .Execute(Platform.Core.Data.Enum.ExecuteType.Create, null, item =>
@@ -1492,7 +1492,7 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
                     OwnerProtocolsList.Add(item);
                     _view.AddOwnerAdministrativeViolationControl(item, null);
                 },
-                pvPl, OwnerType == WorkOnlinePersonType.Physical ? 3L : OwnerType == WorkOnlinePersonType.Juridical ? 2L : 4L, this.Model.CarName, this.Model.CarMark, this.Model.Grz, this.NotStandartGrz,
+                ownerPerson, OwnerType == WorkOnlinePersonType.Physical ? 3L : OwnerType == WorkOnlinePersonType.Juridical ? 2L : 4L, this.Model.CarName, this.Model.CarMark, this.Model.Grz, this.NotStandartGrz,
                 this.Model.CarOwner, this.Model.CarOwnerAddress, this.Model.Id);
         }
 

@@ -229,7 +229,7 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.WinForms
             _viewModel.Model.AdministrationViolationDecision.IsMovedToEmployerSafe = (bool) checkEdit8.Checked;
             SetEmployerMoveDateAvailability();
         }
-        private void barPrintPrintDecisionSyvizo_ItemClick(object sender, ItemClickEventArgs e)
+        private void barPrintDecisionSakh_ItemClick(object sender, ItemClickEventArgs e)
         {
             // Each print item delegates to the view model and does nothing if no view model is
             // attached.

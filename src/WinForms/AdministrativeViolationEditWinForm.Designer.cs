@@ -582,7 +582,7 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.WinForms
             this.barPrintDecisionSakh.Caption = "Печать постановления №2";
             this.barPrintDecisionSakh.Id = 42;
             this.barPrintDecisionSakh.Name = "barPrintDecisionSakh";
-            this.barPrintDecisionSakh.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barPrintPrintDecisionSyvizo_ItemClick);
+            this.barPrintDecisionSakh.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barPrintDecisionSakh_ItemClick);
             // 
             // barButtonItem22
             // 
