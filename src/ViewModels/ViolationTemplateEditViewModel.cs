@@ -13,7 +13,7 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
             : base(executeType, item, view)
         {
             ListArticleViolations =
-                GetDAO<ArticleViolationsDAO>().GetAll().OrderBy(x => x.Number).ToList(); //dh2#117
+                GetDAO<ArticleViolationsDAO>().GetAll().OrderBy(x => x.Number).ToList();
             if (ExecuteType == ExecuteType.Add)
             {
                 Model.HasNormFact= 0;

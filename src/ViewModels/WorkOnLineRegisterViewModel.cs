@@ -36,7 +36,7 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
             StartDate = DateTime.Parse("01.01." + DateTime.Now.Year);
             EndDate = DateTime.Now;
             
-            DataCollection.SortDescriptions.Add(new SortDescription(GetPropertyName<long?>(x => x.Number), ListSortDirection.Ascending)); //dh2#412
+            DataCollection.SortDescriptions.Add(new SortDescription(GetPropertyName<long?>(x => x.Number), ListSortDirection.Ascending));
         }
 
         protected override void Show()
@@ -117,7 +117,7 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
             if (workOnLineList.Count == 0)
                 workOnLineList.Add(SelectedItem);
             
-            if (workOnLineList.Select(x => x.RaidNumber).Distinct().Count() != 1) //dh2#412
+            if (workOnLineList.Select(x => x.RaidNumber).Distinct().Count() != 1)
             {
                 _view.ShowMessage("Все выбранные акты должны относиться к одному рейду!", MessageBoxButton.OK, MessageBoxImage.Exclamation);
                 return;
