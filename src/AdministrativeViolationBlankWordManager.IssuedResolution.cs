@@ -3,6 +3,7 @@ using IS.DaldeNia.Core.Data;
 using IS.DaldeNia.UI.Common.Helpers;
 using IS.DaldeNia.UI.Common.ViewModels;
 using IS.DaldeNia.Platform.Common.Parsers;
+using IS.DaldeNia.Platform.Core.Data.Consts;
 
 namespace IS.DaldeNia.UI.AdministrativeViolation
 {
@@ -100,7 +101,7 @@ namespace IS.DaldeNia.UI.AdministrativeViolation
             }
             WordHelper.SetTemplate(oDoc, oMissing, "INSPECTOR_NAME", inspectorName);
             WordHelper.SetTemplate(oDoc, oMissing, "INSP_ADDRESS", ReportHelper.RemoveCommas(inspectorateAddress,  removeCommas) ?? string.Empty);
-            if (IDPersonType == 3 || IDPersonType == 4 || IDPersonType == 1)
+            if (IDPersonType == PlatformPersonTypeConsts.PhysicalPerson || IDPersonType == PlatformPersonTypeConsts.PhysicalPerson_IP || IDPersonType == PlatformPersonTypeConsts.OfficialPerson)
             {
                 WordHelper.SetTemplate(oDoc, oMissing, "FULLNAME_GENITIV",
                     !string.IsNullOrWhiteSpace(item.AdministrationViolationDecision?.PersonNameGenitive ?? string.Empty)
@@ -125,7 +126,7 @@ namespace IS.DaldeNia.UI.AdministrativeViolation
                         ? ReportHelper.RemoveCommas(item.WorkplaceName + item.WorkplaceAddress + item.WorkplacePosition,
                             removeCommas)
                         : " ", 50);
-                if (IDPersonType == 3 || IDPersonType == 4)
+                if (IDPersonType == PlatformPersonTypeConsts.PhysicalPerson || IDPersonType == PlatformPersonTypeConsts.PhysicalPerson_IP)
                 {
                     WordHelper.SetTemplate(oDoc, oMissing, "UR_ADDRESS", " ");
                     WordHelper.SetTemplate(oDoc, oMissing, "UR_PHONE", " ");

@@ -25,6 +25,7 @@ using IS.DaldeNia.UI.Payment;
 using MessagingToolkit.QRCode.Codec;
 using IS.DaldeNia.UI.GISGMP;
 using IS.DaldeNia.DAL.Stealing;
+using IS.DaldeNia.Platform.Core.Data.Consts;
 
 namespace IS.DaldeNia.UI.AdministrativeViolation
 {
@@ -42,24 +43,24 @@ namespace IS.DaldeNia.UI.AdministrativeViolation
                     return;
 
                 var fullAddress = string.Empty;
-                if (item.TypePerson.Id == 3)
+                if (item.TypePerson.Id == PlatformPersonTypeConsts.PhysicalPerson)
                 {
                     var personDAO = new PhysicalPersonDAO(new UnitOfWork(false));
                     var pp = personDAO.GetById(item.Person_Id.Value);
                     fullAddress = string.Format("{0} {1}", pp.Name, pp.FullAddress);
                     fullAddress = ReportHelper.RemoveCommas(fullAddress, removeCommas);
                 }
-                else if (item.TypePerson.Id == 4)
+                else if (item.TypePerson.Id == PlatformPersonTypeConsts.PhysicalPerson_IP)
                 {
                     fullAddress = string.Format("{0} {1} {2}", item.WorkplaceName, item.WorkplacePosition, item.WorkplaceAddress);
                     fullAddress = ReportHelper.RemoveCommas(fullAddress, removeCommas);
                 }
-                else if (item.TypePerson.Id == 1)
+                else if (item.TypePerson.Id == PlatformPersonTypeConsts.OfficialPerson)
                 {
                     fullAddress = string.Format("{0} {1} {2}", item.WorkplaceName, item.WorkplacePosition, item.WorkplaceAddress);
                     fullAddress = ReportHelper.RemoveCommas(fullAddress, removeCommas);
                 }
-                else if (item.TypePerson.Id == 2)
+                else if (item.TypePerson.Id == PlatformPersonTypeConsts.JuridicalPerson)
                 {
                     var personDAO = new JuridicalPersonDAO(new UnitOfWork(false));
                     var pp = personDAO.GetById(item.Person_Id.Value);
@@ -118,24 +119,24 @@ namespace IS.DaldeNia.UI.AdministrativeViolation
                     return;
                 
                 var fullAddress = string.Empty;
-                if (item.TypePerson.Id == 3)
+                if (item.TypePerson.Id == PlatformPersonTypeConsts.PhysicalPerson)
                 {
                     var personDAO = new PhysicalPersonDAO(new UnitOfWork(false));
                     person = personDAO.GetById(item.Person_Id.Value);
                     fullAddress = string.Format("{0} {1}", (person as PhysicalPerson).Name, person.FullAddress);
                     fullAddress = ReportHelper.RemoveCommas(fullAddress, removeCommas);
                 }
-                else if (item.TypePerson.Id == 4)
+                else if (item.TypePerson.Id == PlatformPersonTypeConsts.PhysicalPerson_IP)
                 {
                     fullAddress = string.Format("{0} {1} {2}", item.WorkplaceName, item.WorkplacePosition, item.WorkplaceAddress);
                     fullAddress = ReportHelper.RemoveCommas(fullAddress, removeCommas);
                 }
-                else if (item.TypePerson.Id == 1)
+                else if (item.TypePerson.Id == PlatformPersonTypeConsts.OfficialPerson)
                 {
                     fullAddress = string.Format("{0} {1} {2}", item.WorkplaceName, item.WorkplacePosition, item.WorkplaceAddress);
                     fullAddress = ReportHelper.RemoveCommas(fullAddress, removeCommas);
                 }
-                else if (item.TypePerson.Id == 2)
+                else if (item.TypePerson.Id == PlatformPersonTypeConsts.JuridicalPerson)
                 {
                     var personDAO = new JuridicalPersonDAO(new UnitOfWork(false));
                     var jp = personDAO.GetById(item.Person_Id.Value);

@@ -1,3 +1,5 @@
+using IS.DaldeNia.Platform.Core.Data.Consts;
+
 namespace IS.DaldeNia.UI.AdministrativeViolation
 {
     public static partial class AdministrativeViolationBlankWordManager
@@ -42,7 +44,7 @@ namespace IS.DaldeNia.UI.AdministrativeViolation
                 word,
                 "DateIssueResolution",
                 string.Format("{0:dd.MM.yyyy}", item.AdministrationViolationDecision?.DeliveryDate));
-            if (IDPersonType == 3 || IDPersonType == 4 || IDPersonType == 1)
+            if (IDPersonType == PlatformPersonTypeConsts.PhysicalPerson || IDPersonType == PlatformPersonTypeConsts.PhysicalPerson_IP || IDPersonType == PlatformPersonTypeConsts.OfficialPerson)
             {
                 IS.DaldeNia.UI.Common.Helpers.WordHelper.SetTemplate(
                     doc,
@@ -69,8 +71,8 @@ namespace IS.DaldeNia.UI.AdministrativeViolation
                     50,
                     -1,
                     true);
-                if (IDPersonType == 3
-                    || IDPersonType == 4)
+                if (IDPersonType == PlatformPersonTypeConsts.PhysicalPerson
+                    || IDPersonType == PlatformPersonTypeConsts.PhysicalPerson_IP)
                 {
                     IS.DaldeNia.UI.Common.Helpers.WordHelper.SetTemplate(doc, word, "UR_NAME", " ");
                     IS.DaldeNia.UI.Common.Helpers.WordHelper.SetTemplate(doc, word, "UR_REG_DATE", " ");
@@ -113,7 +115,7 @@ namespace IS.DaldeNia.UI.AdministrativeViolation
                 }
             }
 
-            if (IDPersonType == 2)
+            if (IDPersonType == PlatformPersonTypeConsts.JuridicalPerson)
             {
                 IS.DaldeNia.UI.Common.Helpers.WordHelper.SetTemplate(doc, word, "FULLNAME_GENITIV", " ");
                 IS.DaldeNia.UI.Common.Helpers.WordHelper.SetTemplate(doc, word, "BIRTHDAY", " ");

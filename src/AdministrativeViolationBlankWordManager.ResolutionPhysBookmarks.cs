@@ -16,6 +16,7 @@ using IS.DaldeNia.DAL.Operation;
 using IS.DaldeNia.Platform.Common;
 using IS.DaldeNia.Platform.Common.Parsers;
 using IS.DaldeNia.Platform.DAL.Common;
+using IS.DaldeNia.Platform.Core.Data.Consts;
 
 namespace IS.DaldeNia.UI.AdministrativeViolation
 {
@@ -55,7 +56,7 @@ namespace IS.DaldeNia.UI.AdministrativeViolation
                                                         : " ");
 
             WordHelper.SetTemplate(doc, word, "DateIssueResolution", String.Format("{0:dd.MM.yyyy}", violation.AdministrationViolationDecision == null ? (DateTime?)null : violation.AdministrationViolationDecision.DeliveryDate));
-            if (idPersonType == 3 || idPersonType == 4 || idPersonType == 1)
+            if (idPersonType == PlatformPersonTypeConsts.PhysicalPerson || idPersonType == PlatformPersonTypeConsts.PhysicalPerson_IP || idPersonType == PlatformPersonTypeConsts.OfficialPerson)
             {
                 WordHelper.SetTemplate(doc, word, "FULLNAME_GENITIV", !String.IsNullOrWhiteSpace(violation.AdministrationViolationDecision != null ? violation.AdministrationViolationDecision.PersonNameGenitive : String.Empty) ? violation.AdministrationViolationDecision != null ? violation.AdministrationViolationDecision.PersonNameGenitive : " " : " ");
                 WordHelper.SetTemplate(doc, word, "BIRTHDAY", String.Format("{0:dd.MM.yyyy}", ((PhysicalPerson)person).BirthDate));
@@ -63,7 +64,7 @@ namespace IS.DaldeNia.UI.AdministrativeViolation
                 WordHelper.SetTemplate(doc, word, "ADDRESS_LIVE", ReportHelper.RemoveCommas(((PhysicalPerson)person).FullAddress, removeCommas));
                 WordHelper.SetTemplate(doc, word, "ORGANIZATION", !String.IsNullOrWhiteSpace(violation.WorkplaceName + violation.WorkplaceAddress + violation.WorkplacePosition) ? ReportHelper.RemoveCommas(violation.WorkplaceName + violation.WorkplaceAddress + violation.WorkplacePosition, removeCommas) : " ", 50);
 
-                if (idPersonType == 3 || idPersonType == 4)
+                if (idPersonType == PlatformPersonTypeConsts.PhysicalPerson || idPersonType == PlatformPersonTypeConsts.PhysicalPerson_IP)
                 {
                     WordHelper.SetTemplate(doc, word, "UR_NAME", " ");
                     WordHelper.SetTemplate(doc, word, "UR_REG_DATE", " ");

@@ -7,6 +7,7 @@ using IS.DaldeNia.Platform.Common;
 using IS.DaldeNia.Platform.Common.Parsers;
 using IS.DaldeNia.UI.Common;
 using IS.DaldeNia.UI.Common.Helpers;
+using IS.DaldeNia.Platform.Core.Data.Consts;
 namespace IS.DaldeNia.UI.AdministrativeViolation
 {
     /// <summary>
@@ -40,7 +41,7 @@ namespace IS.DaldeNia.UI.AdministrativeViolation
             {
             if (person is Core.Data.PhysicalPerson)
             {
-                if (IDPersonType == 4 || IDPersonType == 1)
+                if (IDPersonType == PlatformPersonTypeConsts.PhysicalPerson_IP || IDPersonType == PlatformPersonTypeConsts.OfficialPerson)
                 {
                     template = WordHelper.GetDoc(Core.Data.Consts.PrintTypeConsts.PrintResolutionMoscowAuthorized, ref missing);
                 }
@@ -337,7 +338,7 @@ namespace IS.DaldeNia.UI.AdministrativeViolation
             {
             if (person is Core.Data.PhysicalPerson)
             {
-                if (IDPersonType == 4 || IDPersonType == 1)
+                if (IDPersonType == PlatformPersonTypeConsts.PhysicalPerson_IP || IDPersonType == PlatformPersonTypeConsts.OfficialPerson)
                 {
                     template = WordHelper.GetDoc(Core.Data.Consts.PrintTypeConsts.PrintProtocolMoscowAuthorized, ref missing);
                 }

@@ -24,6 +24,7 @@ using IS.DaldeNia.DAL.Common;
 using IS.DaldeNia.UI.NSI.ViewModels;
 using IS.DaldeNia.DAL.GISGMP;
 using IS.DaldeNia.DAL.Certificate;
+using IS.DaldeNia.Platform.Core.Data.Consts;
 
 namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
 {
@@ -116,7 +117,7 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
                     
                     if (IsProtocolToOfficialCreated && !SaveBeforeCreateProtocol)
                     {
-                        if (Model.AdministrativeViolation.Where(x => x.TypePerson.Id == 1).FirstOrDefault() == null)
+                        if (Model.AdministrativeViolation.Where(x => x.TypePerson.Id == PlatformPersonTypeConsts.OfficialPerson).FirstOrDefault() == null)
                         {
                             ((IView)_view).ShowMessage("Добавьте протокол об административном правонарушении для должностного лица.",
                                                 MessageBoxButton.OK, MessageBoxImage.Warning);
@@ -339,7 +340,7 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
         /// </summary>
         private bool IsJuridicalProtocol(IS.DaldeNia.Core.Data.AdministrativeViolation x)
         {
-            return x.TypePerson.Id == this.IDPersonType && x.TypePerson.Id != 1;
+            return x.TypePerson.Id == this.IDPersonType && x.TypePerson.Id != PlatformPersonTypeConsts.OfficialPerson;
         }
 
         /// <summary>
@@ -355,7 +356,7 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
         /// </summary>
         private bool IsNotOfficialForDocuments(IS.DaldeNia.Core.Data.AdministrativeViolation x)
         {
-            return x.TypePerson.Id == this.IDPersonType && x.TypePerson.Id != 1;
+            return x.TypePerson.Id == this.IDPersonType && x.TypePerson.Id != PlatformPersonTypeConsts.OfficialPerson;
         }
 
         /// <summary>
@@ -363,7 +364,7 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
         /// </summary>
         private bool IsNotOfficialForDocumentsList(IS.DaldeNia.Core.Data.AdministrativeViolation x)
         {
-            return x.TypePerson.Id == this.IDPersonType && x.TypePerson.Id != 1;
+            return x.TypePerson.Id == this.IDPersonType && x.TypePerson.Id != PlatformPersonTypeConsts.OfficialPerson;
         }
 
         /// <summary>
@@ -371,7 +372,7 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
         /// </summary>
         private bool IsNotOfficialForLegalActs(IS.DaldeNia.Core.Data.AdministrativeViolation x)
         {
-            return x.TypePerson.Id == this.IDPersonType && x.TypePerson.Id != 1;
+            return x.TypePerson.Id == this.IDPersonType && x.TypePerson.Id != PlatformPersonTypeConsts.OfficialPerson;
         }
 
         private void ApplySelectedCars(List<ViolationCarView> listItem)

@@ -33,7 +33,7 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
         /// </summary>
         public void AddAdministrationViolationToOfficial()
         {
-            if (Model.AdministrativeViolation.Where(x => x.TypePerson.Id == 1).FirstOrDefault() != null)
+            if (Model.AdministrativeViolation.Where(x => x.TypePerson.Id == PlatformPersonTypeConsts.OfficialPerson).FirstOrDefault() != null)
             {
                 SaveBeforeCreateProtocol = true;
 
@@ -43,20 +43,20 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
                     return;
                 }
                 _view.AddAdministrativeViolation.Execute(ExecuteType.Edit,
-                    Model.AdministrativeViolation.Where(x => x.TypePerson.Id == 1).FirstOrDefault(),
+                    Model.AdministrativeViolation.Where(x => x.TypePerson.Id == PlatformPersonTypeConsts.OfficialPerson).FirstOrDefault(),
                     (item) =>
                     {
                         if (
-                            Model.AdministrativeViolation.Where(x => x.TypePerson.Id == 1)
+                            Model.AdministrativeViolation.Where(x => x.TypePerson.Id == PlatformPersonTypeConsts.OfficialPerson)
                                 .FirstOrDefault()
                                 .AdministrationViolationDecision != null)
                         {
                             _context.Detach(
-                                Model.AdministrativeViolation.Where(x => x.TypePerson.Id == 1)
+                                Model.AdministrativeViolation.Where(x => x.TypePerson.Id == PlatformPersonTypeConsts.OfficialPerson)
                                     .FirstOrDefault()
                                     .AdministrationViolationDecision);
                         }
-                        _context.Detach(Model.AdministrativeViolation.Where(x => x.TypePerson.Id == 1)
+                        _context.Detach(Model.AdministrativeViolation.Where(x => x.TypePerson.Id == PlatformPersonTypeConsts.OfficialPerson)
                             .FirstOrDefault());
                         ReloadAndFill(Model);
                         IsProtocolToOfficialCreated = true;
@@ -120,10 +120,10 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
             if (_view.ShowMessage("Удалить протокол об административном правонарушении для должностного лица?",
                 MessageBoxButton.YesNo, MessageBoxImage.Question) == MessageBoxResult.Yes)
             {
-                if (Model.AdministrativeViolation.Where(x => x.TypePerson.Id == 1).Count() > 0)
+                if (Model.AdministrativeViolation.Where(x => x.TypePerson.Id == PlatformPersonTypeConsts.OfficialPerson).Count() > 0)
                 {
                     Core.Data.AdministrativeViolation protocol = GetDAO<AdministrativeViolationDAO>().GetById(
-                        Model.AdministrativeViolation.Where(x => x.TypePerson.Id == 1).First().Id);
+                        Model.AdministrativeViolation.Where(x => x.TypePerson.Id == PlatformPersonTypeConsts.OfficialPerson).First().Id);
                     Model.AdministrativeViolation.Remove(protocol);
                     GetDAO<AdministrativeViolationDAO>().DeleteAndCommit(protocol.Id);
                     IsProtocolToOfficialCreated = false;

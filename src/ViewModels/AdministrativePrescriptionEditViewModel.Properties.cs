@@ -12,6 +12,7 @@ using IS.DaldeNia.DAL.AdministrativeViolation;
 using IS.DaldeNia.Platform.Core.Data;
 using IS.DaldeNia.DAL.Common;
 using IS.DaldeNia.UI.AdministrativeViolation.Views;
+using IS.DaldeNia.Platform.Core.Data.Consts;
 namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
 {
     /// <summary>
@@ -405,7 +406,7 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
         {
             get
             {
-                return Model.AdministrativeViolation.FirstOrDefault(x => x.TypePerson.Id == IDPersonType && x.TypePerson.Id != 1);
+                return Model.AdministrativeViolation.FirstOrDefault(x => x.TypePerson.Id == IDPersonType && x.TypePerson.Id != PlatformPersonTypeConsts.OfficialPerson);
             }
         }
 
@@ -416,7 +417,7 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
         {
             get
             {
-                return Model.AdministrativeViolation.FirstOrDefault(x => x.TypePerson.Id == 1);
+                return Model.AdministrativeViolation.FirstOrDefault(x => x.TypePerson.Id == PlatformPersonTypeConsts.OfficialPerson);
             }
         }
 
@@ -424,9 +425,9 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
         {
             get
             {
-                if (Model.AdministrativeViolation.FirstOrDefault(x => x.TypePerson.Id == IDPersonType && x.TypePerson.Id != 1) != null)
+                if (Model.AdministrativeViolation.FirstOrDefault(x => x.TypePerson.Id == IDPersonType && x.TypePerson.Id != PlatformPersonTypeConsts.OfficialPerson) != null)
                 {
-                    return Model.AdministrativeViolation.FirstOrDefault(x => x.TypePerson.Id == IDPersonType && x.TypePerson.Id != 1).AdministrationViolationDecision;
+                    return Model.AdministrativeViolation.FirstOrDefault(x => x.TypePerson.Id == IDPersonType && x.TypePerson.Id != PlatformPersonTypeConsts.OfficialPerson).AdministrationViolationDecision;
                 }
                 return null;
             }
@@ -436,9 +437,9 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
         {
             get
             {
-                if (Model.AdministrativeViolation.FirstOrDefault(x => x.TypePerson.Id == 1) != null)
+                if (Model.AdministrativeViolation.FirstOrDefault(x => x.TypePerson.Id == PlatformPersonTypeConsts.OfficialPerson) != null)
                 {
-                    return Model.AdministrativeViolation.FirstOrDefault(x => x.TypePerson.Id == 1).AdministrationViolationDecision;
+                    return Model.AdministrativeViolation.FirstOrDefault(x => x.TypePerson.Id == PlatformPersonTypeConsts.OfficialPerson).AdministrationViolationDecision;
                 }
                 return null;
             }
@@ -717,11 +718,11 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
         {
             get
             {
-                if (IDPersonType == 4)
+                if (IDPersonType == PlatformPersonTypeConsts.PhysicalPerson_IP)
                 {
                     return "К индивидуальному предпринимателю";
                 }
-                else if (IDPersonType == 3)
+                else if (IDPersonType == PlatformPersonTypeConsts.PhysicalPerson)
                 {
                     return "К физическому лицу";
                 }

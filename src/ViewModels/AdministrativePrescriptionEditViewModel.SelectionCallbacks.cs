@@ -4,6 +4,7 @@ using IS.DaldeNia.Core.Data;
 using IS.DaldeNia.DAL.AdministrativeViolation;
 using IS.DaldeNia.DAL.NSI;
 using IS.DaldeNia.UI.Common.ViewModels;
+using IS.DaldeNia.Platform.Core.Data.Consts;
 
 namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
 {
@@ -100,12 +101,12 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
 
         private void OnCreateAdmViolationForJuridicalFLExecute(IS.DaldeNia.Core.Data.AdministrativeViolation item)
         {
-            if (Model.AdministrativeViolation.Where(x => x.TypePerson.Id == 1).FirstOrDefault().AdministrationViolationDecision != null)
+            if (Model.AdministrativeViolation.Where(x => x.TypePerson.Id == PlatformPersonTypeConsts.OfficialPerson).FirstOrDefault().AdministrationViolationDecision != null)
             {
-                _context.Detach(Model.AdministrativeViolation.Where(x => x.TypePerson.Id == 1).FirstOrDefault().AdministrationViolationDecision);
+                _context.Detach(Model.AdministrativeViolation.Where(x => x.TypePerson.Id == PlatformPersonTypeConsts.OfficialPerson).FirstOrDefault().AdministrationViolationDecision);
             }
 
-            _context.Detach(Model.AdministrativeViolation.Where(x => x.TypePerson.Id == 1).FirstOrDefault());
+            _context.Detach(Model.AdministrativeViolation.Where(x => x.TypePerson.Id == PlatformPersonTypeConsts.OfficialPerson).FirstOrDefault());
 
             ReloadAndFill(Model);
 

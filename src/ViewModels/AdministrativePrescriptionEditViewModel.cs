@@ -255,7 +255,7 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
         {
             get
             {
-                return Model.AdministrativeViolation.Where(x => x.TypePerson.Id == IDPersonType && x.TypePerson.Id != 1).Count() > 0;
+                return Model.AdministrativeViolation.Where(x => x.TypePerson.Id == IDPersonType && x.TypePerson.Id != PlatformPersonTypeConsts.OfficialPerson).Count() > 0;
             }
         }
         public int? TypeMachineryIndex { get; set; }
@@ -265,7 +265,7 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
         {
             get
             {
-                return Model.AdministrativeViolation.Where(x => x.TypePerson.Id == 1).Count() > 0;
+                return Model.AdministrativeViolation.Where(x => x.TypePerson.Id == PlatformPersonTypeConsts.OfficialPerson).Count() > 0;
             }
         }
         public string BtnCreateAdmViolationForJuridical
@@ -286,7 +286,7 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
             get
             {
                 if (Model.AdministrativeViolation.Where(x =>
-                    x.TypePerson.Id == 1).Count() > 0)
+                    x.TypePerson.Id == PlatformPersonTypeConsts.OfficialPerson).Count() > 0)
                 {
                     return "Редактировать протокол";
                 }

@@ -17,6 +17,7 @@ using IS.DaldeNia.UI.Common;
 using IS.DaldeNia.DAL.Payment;
 using IS.DaldeNia.DAL.Operation;
 using IS.DaldeNia.BLL.NSI;
+using IS.DaldeNia.Platform.Core.Data.Consts;
 
 namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
 {
@@ -197,7 +198,7 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
             var OptValue110 = GetDAO<RegionOptionDAO>().Get(110);
             if(OptValue110.ValueData == "1")
             {
-            if (IDPersonType == 1)
+            if (IDPersonType == PlatformPersonTypeConsts.OfficialPerson)
             {
                 if (string.IsNullOrEmpty(this.Model.WorkplaceName))
                 {

@@ -29,6 +29,7 @@ using MessagingToolkit.QRCode.Codec;
 using IS.DaldeNia.DAL.Certificate;
 using IS.DaldeNia.Core.Configuration.AdministrativeViolation;
 using IS.DaldeNia.Core.Configuration;
+using IS.DaldeNia.Platform.Core.Data.Consts;
 
 namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
 {
@@ -249,7 +250,7 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
                 return;
             }
 
-            var isJuridical = IDPersonType == 1;
+            var isJuridical = IDPersonType == PlatformPersonTypeConsts.OfficialPerson;
 
             AdministrativeViolationBlankManager.PrintPersonJurisdictionStatement(person, isJuridical, Current.Inspectorate, Current.Inspector, Model, ClientOptionManager.TemplatesType);
         }
@@ -265,7 +266,7 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
                 return;
             }
 
-            var isJuridical = IDPersonType == 1 || IDPersonType == 4;
+            var isJuridical = IDPersonType == PlatformPersonTypeConsts.OfficialPerson || IDPersonType == PlatformPersonTypeConsts.PhysicalPerson_IP;
 
             AdministrativeViolationBlankManager.PrintPersonJurisdictionAdmissibilityStatement(person, isJuridical, Current.Inspectorate, Current.Inspector, Model, ClientOptionManager.TemplatesType);
         }
@@ -281,7 +282,7 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
                 return;
             }
 
-            var isJuridical = IDPersonType == 1 || IDPersonType == 4;
+            var isJuridical = IDPersonType == PlatformPersonTypeConsts.OfficialPerson || IDPersonType == PlatformPersonTypeConsts.PhysicalPerson_IP;
 
             AdministrativeViolationBlankManager.PrintPersonProductionCessationProtocol(person, isJuridical, Current.Inspectorate, Current.Inspector, Model, ClientOptionManager.TemplatesType);
         }
@@ -297,7 +298,7 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
                 return;
             }
 
-            var isJuridical = IDPersonType == 1 || IDPersonType == 4;
+            var isJuridical = IDPersonType == PlatformPersonTypeConsts.OfficialPerson || IDPersonType == PlatformPersonTypeConsts.PhysicalPerson_IP;
 
             AdministrativeViolationBlankManager.PrintPersonProductionCessationAdmonishmentProtocol(person, isJuridical, Current.Inspectorate, Current.Inspector, Model, ClientOptionManager.TemplatesType);
         }

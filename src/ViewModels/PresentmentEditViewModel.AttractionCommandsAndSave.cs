@@ -19,6 +19,7 @@ using IS.DaldeNia.UI.Common.ViewModels;
 using IS.DaldeNia.UI.Equipment.Views;
 using Current = IS.DaldeNia.Platform.DAL.Common.Current;
 using IEditView = IS.DaldeNia.UI.Equipment.Views.IEditView;
+using IS.DaldeNia.Platform.Core.Data.Consts;
 
 namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
 {
@@ -227,7 +228,7 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
 
                     if (IsProtocolToOfficialCreated && !SaveBeforeCreateProtocol)
                     {
-                        if (Model.AdministrativeViolation.Where(x => x.TypePerson.Id == 1).FirstOrDefault() == null)
+                        if (Model.AdministrativeViolation.Where(x => x.TypePerson.Id == PlatformPersonTypeConsts.OfficialPerson).FirstOrDefault() == null)
                         {
                             _view.ShowMessage("Добавьте протокол об административном правонарушении для должностного лица.",
                                 MessageBoxButton.OK, MessageBoxImage.Warning);
@@ -296,7 +297,7 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
                         {
                             administrativeviolationDao.Delete(d.Id);
                             Model.AdministrativeViolation.Remove(d);
-                            if (d.TypePerson.Id == 1)
+                            if (d.TypePerson.Id == PlatformPersonTypeConsts.OfficialPerson)
                             {
                                 IsProtocolToOfficialCreated = false;
                                 OnPropertyChanged(() => ProtocolForOfficial);

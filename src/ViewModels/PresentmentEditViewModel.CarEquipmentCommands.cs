@@ -18,6 +18,7 @@ using MessageBox = System.Windows.MessageBox;
 using IS.DaldeNia.Platform.DAL.Common;
 using IS.DaldeNia.Platform.Core.Data;
 using Decision = IS.DaldeNia.Platform.Core.Data.Decision;
+using IS.DaldeNia.Platform.Core.Data.Consts;
 
 namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
 {
@@ -212,10 +213,10 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
             if (_view.ShowMessage("Удалить протокол об административном правонарушении для должностного лица?", 
                 MessageBoxButton.YesNo, MessageBoxImage.Question) == MessageBoxResult.Yes)
             {
-                if (Model.AdministrativeViolation.Where(x => x.TypePerson.Id == 1).Count() > 0)
+                if (Model.AdministrativeViolation.Where(x => x.TypePerson.Id == PlatformPersonTypeConsts.OfficialPerson).Count() > 0)
                 {
                     var officialProtocol = GetDAO<AdministrativeViolationDAO>()
-                        .GetById(Model.AdministrativeViolation.Where(x => x.TypePerson.Id == 1)
+                        .GetById(Model.AdministrativeViolation.Where(x => x.TypePerson.Id == PlatformPersonTypeConsts.OfficialPerson)
                         .First().Id);
                     Model.AdministrativeViolation.Remove(officialProtocol);
                     GetDAO<AdministrativeViolationDAO>().DeleteAndCommit(officialProtocol.Id);

@@ -7,6 +7,7 @@ using IS.DaldeNia.Platform.Core.Data.Enum;
 using IS.DaldeNia.UI.AdministrativeViolation.Views;
 using IS.DaldeNia.UI.Common.ViewModels;
 using IS.DaldeNia.UI.Common.ViewModels.Controls;
+using IS.DaldeNia.Platform.Core.Data.Consts;
 
 namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
 {
@@ -201,23 +202,23 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
 
         public void AddAdministrationViolationToOfficial()
         {
-                if (Model.AdministrativeViolation.Where(x => x.TypePerson.Id == 1).FirstOrDefault() != null)
+                if (Model.AdministrativeViolation.Where(x => x.TypePerson.Id == PlatformPersonTypeConsts.OfficialPerson).FirstOrDefault() != null)
                 {
                     ShowMessage(true);
                     SaveBeforeCreateProtocol = true;
                     if (Save(false))
                     {
                         _view.AddAdministrativeViolation.Execute(ExecuteType.Update,
-                        Model.AdministrativeViolation.Where(x => x.TypePerson.Id == 1).FirstOrDefault(),
+                        Model.AdministrativeViolation.Where(x => x.TypePerson.Id == PlatformPersonTypeConsts.OfficialPerson).FirstOrDefault(),
                         delegate(Core.Data.AdministrativeViolation item)
                         {
                             // Открытие формы сохранения данных прерывает жизненных цикл контекста,
                             // из-за чего выполнение следующего шага вызывает обвал программы
-                            if (Model.AdministrativeViolation.Where(x => x.TypePerson.Id == 1).FirstOrDefault().
+                            if (Model.AdministrativeViolation.Where(x => x.TypePerson.Id == PlatformPersonTypeConsts.OfficialPerson).FirstOrDefault().
                                 AdministrationViolationDecision != null)
-                                _context.Detach(Model.AdministrativeViolation.Where(x => x.TypePerson.Id == 1).FirstOrDefault().
+                                _context.Detach(Model.AdministrativeViolation.Where(x => x.TypePerson.Id == PlatformPersonTypeConsts.OfficialPerson).FirstOrDefault().
                                     AdministrationViolationDecision);
-                            _context.Detach(Model.AdministrativeViolation.Where(x => x.TypePerson.Id == 1).FirstOrDefault());
+                            _context.Detach(Model.AdministrativeViolation.Where(x => x.TypePerson.Id == PlatformPersonTypeConsts.OfficialPerson).FirstOrDefault());
                             ReloadAndFill(Model);
 
                             IsProtocolToOfficialCreated = true;

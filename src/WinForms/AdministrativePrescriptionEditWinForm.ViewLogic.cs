@@ -26,6 +26,7 @@ using IS.DaldeNia.UI.Common.WinForms;
 using IS.DaldeNia.UI.Common.Views;
 using IS.DaldeNia.UI.NSI.WinForms;
 using IS.DaldeNia.UI.Payment.WinForms;
+using IS.DaldeNia.Platform.Core.Data.Consts;
 
 #endregion
 
@@ -147,10 +148,10 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.WinForms
             // The regional print item is shown only for region code 77 when the model's person
             // type Id is 2. This reads TypePerson.Id directly, so TypePerson must already be set
             // on the model.
-            barButtonItemMoscow.Visibility = Platform.DAL.Common.Current.RegionCode == 77 && _viewModel.Model.TypePerson.Id == 2 ? BarItemVisibility.Always : BarItemVisibility.Never;
+            barButtonItemMoscow.Visibility = Platform.DAL.Common.Current.RegionCode == 77 && _viewModel.Model.TypePerson.Id == PlatformPersonTypeConsts.JuridicalPerson ? BarItemVisibility.Always : BarItemVisibility.Never;
             // For person type 1, the protocol link and the juridical-violation sections are
             // hidden. Visibility for other types is left as the designer set it.
-            if (_viewModel.IDPersonType == 1)
+            if (_viewModel.IDPersonType == PlatformPersonTypeConsts.OfficialPerson)
             {
                 liProtocolToCurrent.Visibility = LayoutVisibility.Never;
                 lgOnProtocolToJuridical.Visibility = LayoutVisibility.Never;
