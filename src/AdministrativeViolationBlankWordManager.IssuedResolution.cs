@@ -26,7 +26,7 @@ namespace IS.DaldeNia.UI.AdministrativeViolation
             {
                 if (item.AdministrationViolationDecision?.ResolutionCreatingDatetime != null)
                 {
-                    int monthSend = Convert.ToDateTime(item.AdministrationViolationDecision?.ResolutionCreatingDatetime).Month;
+                    int monthSend = item.AdministrationViolationDecision.ResolutionCreatingDatetime.Value.Month;
                     WordHelper.SetTemplate(oDoc, oMissing, "RESOLUTION_MONTH", StringMonth.GetStringMonth(monthSend));
                 }
                 else

@@ -38,7 +38,7 @@ namespace IS.DaldeNia.UI.AdministrativeViolation
             {
                 if (item.AdministrationViolationDecision?.ResolutionCreatingDatetime != null)
                 {
-                    var dt = Convert.ToDateTime(item.AdministrationViolationDecision.ResolutionCreatingDatetime);
+                    var dt = item.AdministrationViolationDecision.ResolutionCreatingDatetime.Value;
                     var m = dt.Month;
                     WordHelper.SetTemplateExcel2003Compatibility(document, application, "RESOLUTION_MONTH", StringMonth.GetStringMonth(m)); 
                 }

@@ -81,10 +81,9 @@ namespace IS.DaldeNia.UI.AdministrativeViolation
             {
                 if (person.BirthDate.HasValue)
                 {
-                    var m = Convert.ToDateTime(person.BirthDate).Month;
-                    string t = string.Empty;
-                    t += string.Format("{0:dd}", person.BirthDate) + " " + Common.Helpers.StringMonth.GetStringMonth(m) + " " + string.Format("{0:yyyy}", person.BirthDate);
-                    Common.Helpers.WordHelper.SetTemplate(doc, ctrlWord, "BIRTHDAY", t + "г.р.,");
+                    var m = person.BirthDate.Value.Month;
+                    string birthDate = string.Format("{0:dd}", person.BirthDate) + " " + Common.Helpers.StringMonth.GetStringMonth(m) + " " + string.Format("{0:yyyy}", person.BirthDate);
+                    Common.Helpers.WordHelper.SetTemplate(doc, ctrlWord, "BIRTHDAY", birthDate + "г.р.,");
                 }
                 else
                 {

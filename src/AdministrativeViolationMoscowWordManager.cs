@@ -68,7 +68,7 @@ namespace IS.DaldeNia.UI.AdministrativeViolation
             WordHelper.SetTemplate(template, missing, "ORDER_DAY", $"{date:dd}");
             try
             {
-                int m = Convert.ToDateTime(date).Month;
+                int m = date.Month;
                 WordHelper.SetTemplate(template, missing, "ORDER_MONTH", StringMonth.GetStringMonth(m));
             }
             catch
@@ -99,7 +99,7 @@ namespace IS.DaldeNia.UI.AdministrativeViolation
                 WordHelper.SetTemplate(template, missing, "ACTIVATE_DAY", $"{item.AdministrationViolationDecision?.ActivateDate:dd}");
                 try
                 {
-                    int m = Convert.ToDateTime(item.AdministrationViolationDecision.ActivateDate).Month;
+                    int m = item.AdministrationViolationDecision.ActivateDate.Value.Month;
                     WordHelper.SetTemplate(template, missing, "ACTIVATE_MOUNTH", StringMonth.GetStringMonth(m));
                 }
                 catch
@@ -122,7 +122,7 @@ namespace IS.DaldeNia.UI.AdministrativeViolation
                 WordHelper.SetTemplate(template, missing, "DELIVERY_DAY", $"{item.AdministrationViolationDecision?.DeliveryDate:dd}");
                 try
                 {
-                    int m = Convert.ToDateTime(item.AdministrationViolationDecision.DeliveryDate).Month;
+                    int m = item.AdministrationViolationDecision.DeliveryDate.Value.Month;
                     WordHelper.SetTemplate(template, missing, "DELIVERY_MONTH", StringMonth.GetStringMonth(m));
                 }
                 catch

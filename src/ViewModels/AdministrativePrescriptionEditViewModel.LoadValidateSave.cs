@@ -377,13 +377,12 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
 
         private void ApplySelectedCars(List<ViolationCarView> listItem)
         {
-            var listIds = listItem;
             #region Добавление violationcarview в список Prescriptionobjectviolation(таблица, записи о машинах, назначаемые к протоколу)
             var prescriptionobjectDAO = GetDAO<PrescriptionObjectViolationDAO>();
             var violationtypeDAO = GetDAO<ViolationTypeDAO>();
             var typemachineryDAO = GetDAO<TypeMachineryDAO>();
-            var todelete = (from x in this.Model.PrescriptionObjectViolation where x.Car_Id != null && !(from z in listIds select z.Car_Id).ToList().Contains((long)x.Car_Id) select x.Car_Id).ToList();
-            var todelete2 = (from x in listIds where !(from z in this.Model.PrescriptionObjectViolation select z.Car_Id).ToList().Contains(x.Car_Id) select x.Car_Id).ToList();
+            var todelete = (from x in this.Model.PrescriptionObjectViolation where x.Car_Id != null && !(from z in listItem select z.Car_Id).ToList().Contains((long)x.Car_Id) select x.Car_Id).ToList();
+            var todelete2 = (from x in listItem where !(from z in this.Model.PrescriptionObjectViolation select z.Car_Id).ToList().Contains(x.Car_Id) select x.Car_Id).ToList();
 
             foreach (var id in todelete)
             {
@@ -391,7 +390,7 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
                 this.Model.PrescriptionObjectViolation.Remove(this.Model.PrescriptionObjectViolation.Where(x => x.Car_Id == id).FirstOrDefault());
             }
 
-            foreach (var x in listIds)
+            foreach (var x in listItem)
             { 
                 if (todelete2.Contains(x.Car_Id))
                 {

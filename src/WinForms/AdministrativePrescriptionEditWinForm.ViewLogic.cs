@@ -143,7 +143,7 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.WinForms
 
             // The juridical prescription form is offered only for region code 50, and only when
             // the view model reports a juridical person.
-            var rc = Platform.DAL.Common.Current.RegionCode == 50 ? true : false;
+            var rc = Platform.DAL.Common.Current.RegionCode == 50;
             btnPrintPrescriptionForm.Visibility = rc && _viewModel.IsJuridicalPerson ? BarItemVisibility.Always : BarItemVisibility.Never;
             // The regional print item is shown only for region code 77 when the model's person
             // type Id is 2. This reads TypePerson.Id directly, so TypePerson must already be set

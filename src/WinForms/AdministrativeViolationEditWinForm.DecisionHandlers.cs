@@ -226,7 +226,7 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.WinForms
             if (_viewModel?.Model?.AdministrationViolationDecision == null)
                 return;
 
-            _viewModel.Model.AdministrationViolationDecision.IsMovedToEmployerSafe = (bool) checkEdit8.Checked;
+            _viewModel.Model.AdministrationViolationDecision.IsMovedToEmployerSafe = checkEdit8.Checked;
             SetEmployerMoveDateAvailability();
         }
         private void barPrintDecisionSakh_ItemClick(object sender, ItemClickEventArgs e)
