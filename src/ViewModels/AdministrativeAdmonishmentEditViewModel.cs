@@ -787,7 +787,7 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
             switch (e.PropertyName)
             {
                 case ("ReceivingDate"):
-                    Model.DueDate = Model.ReceivingDate.Value.AddDays(60);
+                    if (Model.ReceivingDate.HasValue) Model.DueDate = Model.ReceivingDate.Value.AddDays(60);
                     break;
                 case ("IsConsidered"):
                     if (!Model.IsConsidered.HasValue || !Model.IsConsidered.Value) Model.IsObjectionFiled = null;

@@ -291,6 +291,7 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
                     }
                 }
             }
+            }
             
             var result = Bll.IsValidate(Model, new DaldeNia.Platform.BLL.Param.BaseParamValidate());
             HandleValidateResult(result);
@@ -298,7 +299,6 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
             if (!result.IsValidate)
             {
                 return false;
-            }
             }
 
             if (!CorrectPaidActions())

@@ -243,6 +243,19 @@ namespace IS.DaldeNia.Tests
         }
 
         [Fact]
+        public void ClearedReceivingDateKeepsTheDueDate()
+        {
+            using (new TestData())
+            {
+                long statusId, attractionId;
+                var model = new AdministrativeAdmonishmentEditViewModel(ExecuteType.Create, null, new AdmonishmentTestView(), new object[] { Seed(out statusId, out attractionId) });
+                var dueDate = model.Model.DueDate;
+                model.Model.ReceivingDate = null;
+                Assert.Equal(dueDate, model.Model.DueDate);
+            }
+        }
+
+        [Fact]
         public void MachinePickedIntoNewAdmonishmentCarriesEachViolationOnce()
         {
             using (new TestData())

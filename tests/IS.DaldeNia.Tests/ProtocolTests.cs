@@ -239,6 +239,20 @@ namespace IS.DaldeNia.Tests
         }
 
         [Fact]
+        public void ViolationDateAfterTheProtocolIsRefused()
+        {
+            using (new TestData())
+            {
+                var view = new ProtocolView();
+                var model = NewProtocol(view, NewPerson(), false);
+                model.Model.ViolationDate = model.Model.ProtocolCreatingDatetime.Value.AddDays(6);
+                model.SaveCommand.Execute(null);
+                Assert.Contains(view.Messages, x => x.Contains("Дата нарушения не может быть позже даты составления протокола."));
+                Assert.Empty(Register(view));
+            }
+        }
+
+        [Fact]
         public void DecidedFineMakesOneChargeNotTwo()
         {
             using (var data = new TestData())
